@@ -1,0 +1,736 @@
+namespace Welririx.Resources.WebServices {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BudgetNumberSegment10CollectionSoap", Namespace="http://welririx.com/")]
+    public class BudgetNumberSegment10CollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
+        
+        /// <summary>
+        /// Each operation keeps its own completion callback, created lazily by its async method. A
+        /// callback is never shared between operations.
+        /// </summary>
+        private System.Threading.SendOrPostCallback LoadOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Load1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Load2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback Load3OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadSlimOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadSlim1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadSlim2OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLastResultOperationCompleted;
+
+        /// <summary>
+        /// These are backing fields for the events below. A null field means no subscribers, and
+        /// the completion methods check for that before raising.
+        /// </summary>
+        private LoadCompletedEventHandler LoadCompletedEvent;
+        
+        private UpdateCompletedEventHandler UpdateCompletedEvent;
+        
+        private Load1CompletedEventHandler Load1CompletedEvent;
+        
+        private Load2CompletedEventHandler Load2CompletedEvent;
+        
+        private Load3CompletedEventHandler Load3CompletedEvent;
+        
+        private LoadSlimCompletedEventHandler LoadSlimCompletedEvent;
+        
+        private LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent;
+        
+        private LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent;
+        
+        private GetLastResultCompletedEventHandler GetLastResultCompletedEvent;
+        
+        /// <remarks/>
+        public BudgetNumberSegment10CollectionService() {
+            // The name and path are set in the constructor so they are in place before any call is
+            // made.
+            this.ServiceName="Welririx.Resources.BudgetNumberSegment10Collection.asmx";
+            this.ServicePath="Resources";
+        }
+        
+        /// <remarks/>
+        public event LoadCompletedEventHandler LoadCompleted {
+            add {
+                LoadCompletedEventHandler LoadCompletedEvent2 = LoadCompletedEvent;
+                LoadCompletedEventHandler LoadCompletedEvent3;
+                do {
+                    LoadCompletedEvent3 = LoadCompletedEvent2;
+                    LoadCompletedEventHandler LoadCompletedEvent4 = ((LoadCompletedEventHandler)(System.Delegate.Combine(LoadCompletedEvent3, value)));
+                    // This is a lock-free add. CompareExchange stores the combined list only if
+                    // the field still holds the list this loop started from. If another thread
+                    // changed the field in between, the loop retries with the value it found, so
+                    // no concurrent subscription is lost.
+                    LoadCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadCompletedEvent, LoadCompletedEvent4, LoadCompletedEvent3);
+                } while ((LoadCompletedEvent2 != LoadCompletedEvent3));
+            }
+            remove {
+                LoadCompletedEventHandler LoadCompletedEvent2 = LoadCompletedEvent;
+                LoadCompletedEventHandler LoadCompletedEvent3;
+                do {
+                    LoadCompletedEvent3 = LoadCompletedEvent2;
+                    LoadCompletedEventHandler LoadCompletedEvent4 = ((LoadCompletedEventHandler)(System.Delegate.Remove(LoadCompletedEvent3, value)));
+                    // This is the same retry pattern for removal. Removing a handler that was
+                    // never added leaves the list as it is. Removing the last handler sets the
+                    // field to null, which the completion method then treats as having no
+                    // subscribers.
+                    LoadCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadCompletedEvent, LoadCompletedEvent4, LoadCompletedEvent3);
+                } while ((LoadCompletedEvent2 != LoadCompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        public event UpdateCompletedEventHandler UpdateCompleted {
+            add {
+                UpdateCompletedEventHandler UpdateCompletedEvent2 = UpdateCompletedEvent;
+                UpdateCompletedEventHandler UpdateCompletedEvent3;
+                do {
+                    UpdateCompletedEvent3 = UpdateCompletedEvent2;
+                    UpdateCompletedEventHandler UpdateCompletedEvent4 = ((UpdateCompletedEventHandler)(System.Delegate.Combine(UpdateCompletedEvent3, value)));
+                    UpdateCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, UpdateCompletedEvent4, UpdateCompletedEvent3);
+                } while ((UpdateCompletedEvent2 != UpdateCompletedEvent3));
+            }
+            remove {
+                UpdateCompletedEventHandler UpdateCompletedEvent2 = UpdateCompletedEvent;
+                UpdateCompletedEventHandler UpdateCompletedEvent3;
+                do {
+                    UpdateCompletedEvent3 = UpdateCompletedEvent2;
+                    UpdateCompletedEventHandler UpdateCompletedEvent4 = ((UpdateCompletedEventHandler)(System.Delegate.Remove(UpdateCompletedEvent3, value)));
+                    UpdateCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, UpdateCompletedEvent4, UpdateCompletedEvent3);
+                } while ((UpdateCompletedEvent2 != UpdateCompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        public event Load1CompletedEventHandler Load1Completed {
+            add {
+                Load1CompletedEventHandler Load1CompletedEvent2 = Load1CompletedEvent;
+                Load1CompletedEventHandler Load1CompletedEvent3;
+                do {
+                    Load1CompletedEvent3 = Load1CompletedEvent2;
+                    Load1CompletedEventHandler Load1CompletedEvent4 = ((Load1CompletedEventHandler)(System.Delegate.Combine(Load1CompletedEvent3, value)));
+                    Load1CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load1CompletedEvent, Load1CompletedEvent4, Load1CompletedEvent3);
+                } while ((Load1CompletedEvent2 != Load1CompletedEvent3));
+            }
+            remove {
+                Load1CompletedEventHandler Load1CompletedEvent2 = Load1CompletedEvent;
+                Load1CompletedEventHandler Load1CompletedEvent3;
+                do {
+                    Load1CompletedEvent3 = Load1CompletedEvent2;
+                    Load1CompletedEventHandler Load1CompletedEvent4 = ((Load1CompletedEventHandler)(System.Delegate.Remove(Load1CompletedEvent3, value)));
+                    Load1CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load1CompletedEvent, Load1CompletedEvent4, Load1CompletedEvent3);
+                } while ((Load1CompletedEvent2 != Load1CompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        public event Load2CompletedEventHandler Load2Completed {
+            add {
+                Load2CompletedEventHandler Load2CompletedEvent2 = Load2CompletedEvent;
+                Load2CompletedEventHandler Load2CompletedEvent3;
+                do {
+                    Load2CompletedEvent3 = Load2CompletedEvent2;
+                    Load2CompletedEventHandler Load2CompletedEvent4 = ((Load2CompletedEventHandler)(System.Delegate.Combine(Load2CompletedEvent3, value)));
+                    Load2CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load2CompletedEvent, Load2CompletedEvent4, Load2CompletedEvent3);
+                } while ((Load2CompletedEvent2 != Load2CompletedEvent3));
+            }
+            remove {
+                Load2CompletedEventHandler Load2CompletedEvent2 = Load2CompletedEvent;
+                Load2CompletedEventHandler Load2CompletedEvent3;
+                do {
+                    Load2CompletedEvent3 = Load2CompletedEvent2;
+                    Load2CompletedEventHandler Load2CompletedEvent4 = ((Load2CompletedEventHandler)(System.Delegate.Remove(Load2CompletedEvent3, value)));
+                    Load2CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load2CompletedEvent, Load2CompletedEvent4, Load2CompletedEvent3);
+                } while ((Load2CompletedEvent2 != Load2CompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        public event Load3CompletedEventHandler Load3Completed {
+            add {
+                Load3CompletedEventHandler Load3CompletedEvent2 = Load3CompletedEvent;
+                Load3CompletedEventHandler Load3CompletedEvent3;
+                do {
+                    Load3CompletedEvent3 = Load3CompletedEvent2;
+                    Load3CompletedEventHandler Load3CompletedEvent4 = ((Load3CompletedEventHandler)(System.Delegate.Combine(Load3CompletedEvent3, value)));
+                    Load3CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load3CompletedEvent, Load3CompletedEvent4, Load3CompletedEvent3);
+                } while ((Load3CompletedEvent2 != Load3CompletedEvent3));
+            }
+            remove {
+                Load3CompletedEventHandler Load3CompletedEvent2 = Load3CompletedEvent;
+                Load3CompletedEventHandler Load3CompletedEvent3;
+                do {
+                    Load3CompletedEvent3 = Load3CompletedEvent2;
+                    Load3CompletedEventHandler Load3CompletedEvent4 = ((Load3CompletedEventHandler)(System.Delegate.Remove(Load3CompletedEvent3, value)));
+                    Load3CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load3CompletedEvent, Load3CompletedEvent4, Load3CompletedEvent3);
+                } while ((Load3CompletedEvent2 != Load3CompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        public event LoadSlimCompletedEventHandler LoadSlimCompleted {
+            add {
+                LoadSlimCompletedEventHandler LoadSlimCompletedEvent2 = LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler LoadSlimCompletedEvent3;
+                do {
+                    LoadSlimCompletedEvent3 = LoadSlimCompletedEvent2;
+                    LoadSlimCompletedEventHandler LoadSlimCompletedEvent4 = ((LoadSlimCompletedEventHandler)(System.Delegate.Combine(LoadSlimCompletedEvent3, value)));
+                    LoadSlimCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlimCompletedEvent, LoadSlimCompletedEvent4, LoadSlimCompletedEvent3);
+                } while ((LoadSlimCompletedEvent2 != LoadSlimCompletedEvent3));
+            }
+            remove {
+                LoadSlimCompletedEventHandler LoadSlimCompletedEvent2 = LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler LoadSlimCompletedEvent3;
+                do {
+                    LoadSlimCompletedEvent3 = LoadSlimCompletedEvent2;
+                    LoadSlimCompletedEventHandler LoadSlimCompletedEvent4 = ((LoadSlimCompletedEventHandler)(System.Delegate.Remove(LoadSlimCompletedEvent3, value)));
+                    LoadSlimCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlimCompletedEvent, LoadSlimCompletedEvent4, LoadSlimCompletedEvent3);
+                } while ((LoadSlimCompletedEvent2 != LoadSlimCompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
+            add {
+                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent2 = LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent3;
+                do {
+                    LoadSlim1CompletedEvent3 = LoadSlim1CompletedEvent2;
+                    LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent4 = ((LoadSlim1CompletedEventHandler)(System.Delegate.Combine(LoadSlim1CompletedEvent3, value)));
+                    LoadSlim1CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlim1CompletedEvent, LoadSlim1CompletedEvent4, LoadSlim1CompletedEvent3);
+                } while ((LoadSlim1CompletedEvent2 != LoadSlim1CompletedEvent3));
+            }
+            remove {
+                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent2 = LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent3;
+                do {
+                    LoadSlim1CompletedEvent3 = LoadSlim1CompletedEvent2;
+                    LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent4 = ((LoadSlim1CompletedEventHandler)(System.Delegate.Remove(LoadSlim1CompletedEvent3, value)));
+                    LoadSlim1CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlim1CompletedEvent, LoadSlim1CompletedEvent4, LoadSlim1CompletedEvent3);
+                } while ((LoadSlim1CompletedEvent2 != LoadSlim1CompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
+            add {
+                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent2 = LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent3;
+                do {
+                    LoadSlim2CompletedEvent3 = LoadSlim2CompletedEvent2;
+                    LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent4 = ((LoadSlim2CompletedEventHandler)(System.Delegate.Combine(LoadSlim2CompletedEvent3, value)));
+                    LoadSlim2CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlim2CompletedEvent, LoadSlim2CompletedEvent4, LoadSlim2CompletedEvent3);
+                } while ((LoadSlim2CompletedEvent2 != LoadSlim2CompletedEvent3));
+            }
+            remove {
+                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent2 = LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent3;
+                do {
+                    LoadSlim2CompletedEvent3 = LoadSlim2CompletedEvent2;
+                    LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent4 = ((LoadSlim2CompletedEventHandler)(System.Delegate.Remove(LoadSlim2CompletedEvent3, value)));
+                    LoadSlim2CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlim2CompletedEvent, LoadSlim2CompletedEvent4, LoadSlim2CompletedEvent3);
+                } while ((LoadSlim2CompletedEvent2 != LoadSlim2CompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        public event GetLastResultCompletedEventHandler GetLastResultCompleted {
+            add {
+                GetLastResultCompletedEventHandler GetLastResultCompletedEvent2 = GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler GetLastResultCompletedEvent3;
+                do {
+                    GetLastResultCompletedEvent3 = GetLastResultCompletedEvent2;
+                    GetLastResultCompletedEventHandler GetLastResultCompletedEvent4 = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(GetLastResultCompletedEvent3, value)));
+                    GetLastResultCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, GetLastResultCompletedEvent4, GetLastResultCompletedEvent3);
+                } while ((GetLastResultCompletedEvent2 != GetLastResultCompletedEvent3));
+            }
+            remove {
+                GetLastResultCompletedEventHandler GetLastResultCompletedEvent2 = GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler GetLastResultCompletedEvent3;
+                do {
+                    GetLastResultCompletedEvent3 = GetLastResultCompletedEvent2;
+                    GetLastResultCompletedEventHandler GetLastResultCompletedEvent4 = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(GetLastResultCompletedEvent3, value)));
+                    GetLastResultCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, GetLastResultCompletedEvent4, GetLastResultCompletedEvent3);
+                } while ((GetLastResultCompletedEvent2 != GetLastResultCompletedEvent3));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment10Collection_Load_All", RequestElementName="Welririx.Resources.BudgetNumberSegment10Collection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment10Collection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment10Collection_Load_AllResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref BudgetNumberSegment10Collection oBusinessObject) {
+            this.Validate();
+            // The string passed to Invoke is the MessageName the service knows this call by, not
+            // the C# method name. For the first overload it is plain "Load"; the other Load
+            // overloads use "Load1", "Load2" and "Load3". Every overload shares one C# name, so a
+            // wrong string here would silently send the call to another operation.
+            object[] results = this.Invoke("Load", new object[] {
+                        oBusinessObject});
+            // The response array holds the return value first and each ref parameter after it, in
+            // declaration order. That makes index 0 the WebServiceResult and index 1 the
+            // collection. The caller's variable is replaced by the collection read back from the
+            // response, so it is not the instance that was sent. Any change to the parameter list
+            // moves these indexes and breaks both casts.
+            oBusinessObject = ((BudgetNumberSegment10Collection)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadAsync(BudgetNumberSegment10Collection oBusinessObject) {
+            this.Validate();
+            // Validate runs here and again inside the overload it calls, so this path checks twice
+            // before sending.
+            this.LoadAsync(oBusinessObject, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadAsync(BudgetNumberSegment10Collection oBusinessObject, object userState) {
+            this.Validate();
+            // The callback delegate is created on first use and reused afterwards. If two threads
+            // get here at once, each may create one. Both delegates point at the same method, so
+            // either one works.
+            if ((this.LoadOperationCompleted == null)) {
+                this.LoadOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadOperationCompleted);
+            }
+            // The async form takes no ref parameter. The updated collection and the result reach
+            // the caller only through LoadCompletedEventArgs, built from the Results array. A
+            // non-null userState must be unique among calls still pending on this proxy, or
+            // InvokeAsync throws.
+            this.InvokeAsync("Load", new object[] {
+                        oBusinessObject}, this.LoadOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// This runs when the async call ends: on success, on error and on cancel. The error and
+        /// cancel flags are passed on unchanged, so a subscriber must check them before reading any
+        /// results. If nothing is subscribed, the outcome is dropped.
+        /// </summary>
+        private void OnLoadOperationCompleted(object arg) {
+            // Validate runs again here on completion, so a failing check raises an exception from
+            // the callback and not from the method that started the call.
+            this.Validate();
+            if ((this.LoadCompletedEvent != null)) {
+                // The argument is always the InvokeCompletedEventArgs that the base class hands to
+                // the SendOrPostCallback. The cast depends on that.
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadCompletedEvent(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment10Collection_Update", RequestElementName="Welririx.Resources.BudgetNumberSegment10Collection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment10Collection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment10Collection_UpdateResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref BudgetNumberSegment10Collection oBusinessObject) {
+            this.Validate();
+            // Update uses the same response layout as Load: the result is at index 0 and the
+            // collection returned by the service is at index 1. The caller's reference then points
+            // at that returned copy.
+            object[] results = this.Invoke("Update", new object[] {
+                        oBusinessObject});
+            oBusinessObject = ((BudgetNumberSegment10Collection)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void UpdateAsync(BudgetNumberSegment10Collection oBusinessObject) {
+            this.Validate();
+            this.UpdateAsync(oBusinessObject, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void UpdateAsync(BudgetNumberSegment10Collection oBusinessObject, object userState) {
+            this.Validate();
+            if ((this.UpdateOperationCompleted == null)) {
+                this.UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOperationCompleted);
+            }
+            // As with LoadAsync, the updated collection comes back only through
+            // UpdateCompletedEventArgs. A non-null userState must not match another pending call.
+            this.InvokeAsync("Update", new object[] {
+                        oBusinessObject}, this.UpdateOperationCompleted, userState);
+        }
+        
+        private void OnUpdateOperationCompleted(object arg) {
+            // Validate runs on completion as well as on start. Errors and cancellation are still
+            // reported through the event arguments, not thrown.
+            this.Validate();
+            if ((this.UpdateCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment10Collection_Load_Sea" +
+            "rchOptions", RequestElementName="Welririx.Resources.BudgetNumberSegment10Collection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment10Collection_Load_SearchOptionsRespon" +
+            "se", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment10Collection_Load_SearchOptionsResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+            this.Validate();
+            // "Load1" must match the MessageName attribute above. The SOAP action still names the
+            // search options operation. The object array must follow the parameter order of this
+            // overload: collection first, then search.
+            object[] results = this.Invoke("Load1", new object[] {
+                        oBusinessObject,
+                        search});
+            oBusinessObject = ((BudgetNumberSegment10Collection)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void Load1Async(BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+            this.Validate();
+            this.Load1Async(oBusinessObject, search, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void Load1Async(BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
+            this.Validate();
+            if ((this.Load1OperationCompleted == null)) {
+                this.Load1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoad1OperationCompleted);
+            }
+            // The async form uses the same "Load1" message name as the synchronous overload, so
+            // the two must change together.
+            this.InvokeAsync("Load1", new object[] {
+                        oBusinessObject,
+                        search}, this.Load1OperationCompleted, userState);
+        }
+        
+        private void OnLoad1OperationCompleted(object arg) {
+            this.Validate();
+            if ((this.Load1CompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Load1CompletedEvent(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment10Collection_Load_Ord" +
+            "erByOptions", RequestElementName="Welririx.Resources.BudgetNumberSegment10Collection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment10Collection_Load_OrderByOptionsResp" +
+            "onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment10Collection_Load_OrderByOptionsResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
+            this.Validate();
+            // "Load2" must match this overload's MessageName. The order of collection, search and
+            // order in the array must follow the declared parameters, or the service will read a
+            // filter as a sort list.
+            object[] results = this.Invoke("Load2", new object[] {
+                        oBusinessObject,
+                        search,
+                        order});
+            oBusinessObject = ((BudgetNumberSegment10Collection)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void Load2Async(BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
+            this.Validate();
+            this.Load2Async(oBusinessObject, search, order, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void Load2Async(BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, object userState) {
+            this.Validate();
+            if ((this.Load2OperationCompleted == null)) {
+                this.Load2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoad2OperationCompleted);
+            }
+            // The async form uses the same "Load2" message name and argument order as the
+            // synchronous overload.
+            this.InvokeAsync("Load2", new object[] {
+                        oBusinessObject,
+                        search,
+                        order}, this.Load2OperationCompleted, userState);
+        }
+        
+        private void OnLoad2OperationCompleted(object arg) {
+            this.Validate();
+            if ((this.Load2CompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Load2CompletedEvent(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment10Collection_Load_Max" +
+            "Records", RequestElementName="Welririx.Resources.BudgetNumberSegment10Collection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment10Collection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment10Collection_Load_MaxRecordsResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
+            this.Validate();
+            // "Load3" must match this overload's MessageName. MaxRecords is boxed into the array
+            // as an int, and it sits after order, as in the signature.
+            object[] results = this.Invoke("Load3", new object[] {
+                        oBusinessObject,
+                        search,
+                        order,
+                        MaxRecords});
+            oBusinessObject = ((BudgetNumberSegment10Collection)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void Load3Async(BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
+            this.Validate();
+            this.Load3Async(oBusinessObject, search, order, MaxRecords, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void Load3Async(BudgetNumberSegment10Collection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords, object userState) {
+            this.Validate();
+            if ((this.Load3OperationCompleted == null)) {
+                this.Load3OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoad3OperationCompleted);
+            }
+            // The async form uses the same "Load3" message name and argument order as the
+            // synchronous overload.
+            this.InvokeAsync("Load3", new object[] {
+                        oBusinessObject,
+                        search,
+                        order,
+                        MaxRecords}, this.Load3OperationCompleted, userState);
+        }
+        
+        private void OnLoad3OperationCompleted(object arg) {
+            this.Validate();
+            if ((this.Load3CompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Load3CompletedEvent(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim" +
+            "_LoadSlim", RequestElementName="Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlimRespo" +
+            "nse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlimResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref BudgetNumberSegment10Collection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+            this.Validate();
+            object[] results = this.Invoke("LoadSlim", new object[] {
+                        columnsToReturn,
+                        oSlimBusinessObject,
+                        search});
+            // In every LoadSlim overload, columnsToReturn comes first in the request, but the
+            // response carries only the result and the ref collection. The collection is still
+            // read from index 1.
+            oSlimBusinessObject = ((BudgetNumberSegment10Collection)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadSlimAsync(string[] columnsToReturn, BudgetNumberSegment10Collection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+            this.Validate();
+            this.LoadSlimAsync(columnsToReturn, oSlimBusinessObject, search, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadSlimAsync(string[] columnsToReturn, BudgetNumberSegment10Collection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
+            this.Validate();
+            if ((this.LoadSlimOperationCompleted == null)) {
+                this.LoadSlimOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadSlimOperationCompleted);
+            }
+            this.InvokeAsync("LoadSlim", new object[] {
+                        columnsToReturn,
+                        oSlimBusinessObject,
+                        search}, this.LoadSlimOperationCompleted, userState);
+        }
+        
+        private void OnLoadSlimOperationCompleted(object arg) {
+            this.Validate();
+            if ((this.LoadSlimCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadSlimCompletedEvent(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim" +
+            "_LoadSlimMaxRecords", RequestElementName="Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlimMaxR" +
+            "ecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlimMaxRecordsRes" +
+            "ult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref BudgetNumberSegment10Collection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+            this.Validate();
+            // In this overload MaxRecords comes before search, unlike Load3, where it comes after
+            // order. The array has to keep this order, because entries are matched to parameters
+            // by position.
+            object[] results = this.Invoke("LoadSlim1", new object[] {
+                        columnsToReturn,
+                        oSlimBusinessObject,
+                        MaxRecords,
+                        search});
+            oSlimBusinessObject = ((BudgetNumberSegment10Collection)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadSlim1Async(string[] columnsToReturn, BudgetNumberSegment10Collection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+            this.Validate();
+            this.LoadSlim1Async(columnsToReturn, oSlimBusinessObject, MaxRecords, search, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadSlim1Async(string[] columnsToReturn, BudgetNumberSegment10Collection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
+            this.Validate();
+            if ((this.LoadSlim1OperationCompleted == null)) {
+                this.LoadSlim1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadSlim1OperationCompleted);
+            }
+            // The argument order must match the synchronous LoadSlim1, with MaxRecords before
+            // search.
+            this.InvokeAsync("LoadSlim1", new object[] {
+                        columnsToReturn,
+                        oSlimBusinessObject,
+                        MaxRecords,
+                        search}, this.LoadSlim1OperationCompleted, userState);
+        }
+        
+        private void OnLoadSlim1OperationCompleted(object arg) {
+            this.Validate();
+            if ((this.LoadSlim1CompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadSlim1CompletedEvent(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim" +
+            "_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlimOrder" +
+            "yByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment10Collection_LoadSlim_LoadSlimOrderyByResul" +
+            "t")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref BudgetNumberSegment10Collection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
+            this.Validate();
+            // MaxRecords is third and order is last here, matching this overload's declared
+            // parameters and not the Load3 layout. columnsToReturn is not a ref parameter, so only
+            // the collection comes back, at index 1.
+            object[] results = this.Invoke("LoadSlim2", new object[] {
+                        columnsToReturn,
+                        oSlimBusinessObject,
+                        MaxRecords,
+                        search,
+                        order});
+            oSlimBusinessObject = ((BudgetNumberSegment10Collection)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadSlim2Async(string[] columnsToReturn, BudgetNumberSegment10Collection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
+            this.Validate();
+            this.LoadSlim2Async(columnsToReturn, oSlimBusinessObject, MaxRecords, search, order, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadSlim2Async(string[] columnsToReturn, BudgetNumberSegment10Collection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, object userState) {
+            this.Validate();
+            if ((this.LoadSlim2OperationCompleted == null)) {
+                this.LoadSlim2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadSlim2OperationCompleted);
+            }
+            // The argument order must match the synchronous LoadSlim2, with MaxRecords before
+            // search and order last.
+            this.InvokeAsync("LoadSlim2", new object[] {
+                        columnsToReturn,
+                        oSlimBusinessObject,
+                        MaxRecords,
+                        search,
+                        order}, this.LoadSlim2OperationCompleted, userState);
+        }
+        
+        private void OnLoadSlim2OperationCompleted(object arg) {
+            this.Validate();
+            if ((this.LoadSlim2CompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadSlim2CompletedEvent(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
+            this.Validate();
+            // The request has no parameters, so an empty array is sent. The response holds only
+            // the result, at index 0.
+            object[] results = this.Invoke("GetLastResult", new object[0]);
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void GetLastResultAsync() {
+            this.Validate();
+            this.GetLastResultAsync(null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void GetLastResultAsync(object userState) {
+            this.Validate();
+            if ((this.GetLastResultOperationCompleted == null)) {
+                this.GetLastResultOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLastResultOperationCompleted);
+            }
+            // This sends an empty argument array, like the synchronous call. The outcome is
+            // reached only through GetLastResultCompletedEventArgs.
+            this.InvokeAsync("GetLastResult", new object[0], this.GetLastResultOperationCompleted, userState);
+        }
+        
+        private void OnGetLastResultOperationCompleted(object arg) {
+            this.Validate();
+            if ((this.GetLastResultCompletedEvent != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            // This hides the base method, so the check runs only when the caller's variable has
+            // this class's type. A call through a base reference skips Validate.
+            this.Validate();
+            // Only a call whose userState equals this value is cancelled. Calls started with a
+            // null userState cannot be picked out here. A cancelled call still reaches its
+            // completion method, with Cancelled set.
+            base.CancelAsync(userState);
+        }
+    }
+}

@@ -1,0 +1,714 @@
+namespace Welririx.Property.WebServices
+{
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System;
+    using System.Xml.Serialization;
+    using Welririx.Core.WebServiceUtilities;
+    using Welririx.Core.Security.WebServices.Proxy.Client;
+    using Welririx.Core.WebServices.Proxy.Client;
+
+
+    /// <summary>
+    /// This is a proxy for the parcel log type service. Every public operation calls Validate
+    /// before it sends anything.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ParcelLogTypeSoap", Namespace="http://welririx.com/")]
+    public class ParcelLogTypeService : WebServiceProxyBase
+    {
+        
+        /// <summary>
+        /// These fields hold the cached completion callbacks, one per operation. Each stays null
+        /// until that operation is first called asynchronously.
+        /// </summary>
+        private System.Threading.SendOrPostCallback AddOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadByIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadByID1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadByKeyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadByKey1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLastResultOperationCompleted;
+
+        /// <summary>
+        /// These fields hold the backing delegates for the completed events. They change only
+        /// through the compare-exchange loops in the event accessors.
+        /// </summary>
+        private AddCompletedEventHandler AddCompletedEvent;
+
+        private UpdateCompletedEventHandler UpdateCompletedEvent;
+
+        private DeleteCompletedEventHandler DeleteCompletedEvent;
+
+        private LoadByIDCompletedEventHandler LoadByIDCompletedEvent;
+
+        private LoadByID1CompletedEventHandler LoadByID1CompletedEvent;
+
+        private LoadByKeyCompletedEventHandler LoadByKeyCompletedEvent;
+
+        private LoadByKey1CompletedEventHandler LoadByKey1CompletedEvent;
+
+        private GetLastResultCompletedEventHandler GetLastResultCompletedEvent;
+
+        /// <summary>
+        /// The service name and path are set before any call. Every operation on this instance is
+        /// sent to that endpoint.
+        /// </summary>
+        public ParcelLogTypeService()
+        {
+            base.ServiceName = "Welririx.Property.ParcelLogType.asmx";
+            base.ServicePath = "Property";
+        }
+
+        /// <summary>
+        /// Adding and removing handlers is lock-free. The loop reads the current delegate, builds a
+        /// new combined delegate, and publishes it only if the field still holds the delegate it
+        /// read. If another thread changed the field in between, CompareExchange returns that newer
+        /// value and the loop retries with it. This way no concurrent subscription is lost.
+        /// </summary>
+        public event AddCompletedEventHandler AddCompleted
+        {
+            add
+            {
+                AddCompletedEventHandler handler;
+                AddCompletedEventHandler value2 = this.AddCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    AddCompletedEventHandler handler3 = (AddCompletedEventHandler)Delegate.Combine(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+            remove
+            {
+                AddCompletedEventHandler handler;
+                AddCompletedEventHandler value2 = this.AddCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    // Removing a handler that was never added leaves the list as it is, and the
+                    // exchange still succeeds. If the same handler was added more than once, only
+                    // its last occurrence is removed.
+                    AddCompletedEventHandler handler3 = (AddCompletedEventHandler)Delegate.Remove(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+        }
+
+        public event UpdateCompletedEventHandler UpdateCompleted
+        {
+            add
+            {
+                UpdateCompletedEventHandler handler;
+                UpdateCompletedEventHandler value2 = this.UpdateCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    UpdateCompletedEventHandler handler3 = (UpdateCompletedEventHandler)Delegate.Combine(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+            remove
+            {
+                UpdateCompletedEventHandler handler;
+                UpdateCompletedEventHandler value2 = this.UpdateCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    UpdateCompletedEventHandler handler3 = (UpdateCompletedEventHandler)Delegate.Remove(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+        }
+
+        public event DeleteCompletedEventHandler DeleteCompleted
+        {
+            add
+            {
+                DeleteCompletedEventHandler handler;
+                DeleteCompletedEventHandler value2 = this.DeleteCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    DeleteCompletedEventHandler handler3 = (DeleteCompletedEventHandler)Delegate.Combine(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+            remove
+            {
+                DeleteCompletedEventHandler handler;
+                DeleteCompletedEventHandler value2 = this.DeleteCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    DeleteCompletedEventHandler handler3 = (DeleteCompletedEventHandler)Delegate.Remove(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+        }
+
+        public event LoadByIDCompletedEventHandler LoadByIDCompleted
+        {
+            add
+            {
+                LoadByIDCompletedEventHandler handler;
+                LoadByIDCompletedEventHandler value2 = this.LoadByIDCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    LoadByIDCompletedEventHandler handler3 = (LoadByIDCompletedEventHandler)Delegate.Combine(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+            remove
+            {
+                LoadByIDCompletedEventHandler handler;
+                LoadByIDCompletedEventHandler value2 = this.LoadByIDCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    LoadByIDCompletedEventHandler handler3 = (LoadByIDCompletedEventHandler)Delegate.Remove(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+        }
+
+        public event LoadByID1CompletedEventHandler LoadByID1Completed
+        {
+            add
+            {
+                LoadByID1CompletedEventHandler handler;
+                LoadByID1CompletedEventHandler value2 = this.LoadByID1CompletedEvent;
+                do
+                {
+                    handler = value2;
+                    LoadByID1CompletedEventHandler handler3 = (LoadByID1CompletedEventHandler)Delegate.Combine(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+            remove
+            {
+                LoadByID1CompletedEventHandler handler;
+                LoadByID1CompletedEventHandler value2 = this.LoadByID1CompletedEvent;
+                do
+                {
+                    handler = value2;
+                    LoadByID1CompletedEventHandler handler3 = (LoadByID1CompletedEventHandler)Delegate.Remove(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+        }
+
+        public event LoadByKeyCompletedEventHandler LoadByKeyCompleted
+        {
+            add
+            {
+                LoadByKeyCompletedEventHandler handler;
+                LoadByKeyCompletedEventHandler value2 = this.LoadByKeyCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    LoadByKeyCompletedEventHandler handler3 = (LoadByKeyCompletedEventHandler)Delegate.Combine(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+            remove
+            {
+                LoadByKeyCompletedEventHandler handler;
+                LoadByKeyCompletedEventHandler value2 = this.LoadByKeyCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    LoadByKeyCompletedEventHandler handler3 = (LoadByKeyCompletedEventHandler)Delegate.Remove(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+        }
+
+        public event LoadByKey1CompletedEventHandler LoadByKey1Completed
+        {
+            add
+            {
+                LoadByKey1CompletedEventHandler handler;
+                LoadByKey1CompletedEventHandler value2 = this.LoadByKey1CompletedEvent;
+                do
+                {
+                    handler = value2;
+                    LoadByKey1CompletedEventHandler handler3 = (LoadByKey1CompletedEventHandler)Delegate.Combine(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+            remove
+            {
+                LoadByKey1CompletedEventHandler handler;
+                LoadByKey1CompletedEventHandler value2 = this.LoadByKey1CompletedEvent;
+                do
+                {
+                    handler = value2;
+                    LoadByKey1CompletedEventHandler handler3 = (LoadByKey1CompletedEventHandler)Delegate.Remove(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+        }
+
+        public event GetLastResultCompletedEventHandler GetLastResultCompleted
+        {
+            add
+            {
+                GetLastResultCompletedEventHandler handler;
+                GetLastResultCompletedEventHandler value2 = this.GetLastResultCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    GetLastResultCompletedEventHandler handler3 = (GetLastResultCompletedEventHandler)Delegate.Combine(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+            remove
+            {
+                GetLastResultCompletedEventHandler handler;
+                GetLastResultCompletedEventHandler value2 = this.GetLastResultCompletedEvent;
+                do
+                {
+                    handler = value2;
+                    GetLastResultCompletedEventHandler handler3 = (GetLastResultCompletedEventHandler)Delegate.Remove(handler, value);
+                    value2 = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, handler3, handler);
+                }
+                while ((object)value2 != (object)handler);
+            }
+        }
+
+		/// <summary>
+		/// Every SOAP method in this class follows one pattern. Invoke returns the return value
+		/// first and then each ref parameter in declaration order. So results[0] is the
+		/// WebServiceResult and results[1] is the record sent back by the server. Reordering
+		/// parameters without changing these indexes would break the casts.
+		/// </summary>
+		[WebServiceProxySecurityAttribute]
+		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.ParcelLogType_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.ParcelLogType_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.ParcelLogType_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.ParcelLogType_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebServiceResult Add(ref ParcelLogType oBusinessObject)
+        {
+            // Validate runs before the request is built, so a failure there means nothing is sent.
+            this.Validate();
+            object[] results = this.Invoke("Add", new object[] {oBusinessObject});
+            // The caller's reference is replaced with the object deserialized from the response,
+            // not updated in place. Any other reference the caller still holds to the old object
+            // keeps the pre-call values.
+            oBusinessObject = ((ParcelLogType)(results[1]));
+            return ((WebServiceResult)(results[0]));
+        }
+
+        [WebServiceProxySecurityAttribute]
+		public void AddAsync(ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            // A null user state means the caller has nothing to identify this call by when
+            // cancelling or when matching completions.
+            this.AddAsync(oBusinessObject, null);
+        }
+
+        /// <summary>
+        /// The asynchronous form takes the record by value. The updated record comes back only
+        /// inside the completion event's results, never through this argument.
+        /// </summary>
+        [WebServiceProxySecurityAttribute]
+        public void AddAsync(ParcelLogType oBusinessObject, object userState)
+        {
+            this.Validate();
+            // The completion callback is created once per proxy instance and reused for every
+            // later call. If two threads both see null, each creates an equivalent delegate, and
+            // either one works.
+            if ((this.AddOperationCompleted == null))
+            {
+                this.AddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddOperationCompleted);
+            }
+            // When the call finishes, the callback receives the framework's
+            // InvokeCompletedEventArgs, and the handler below forwards it.
+            this.InvokeAsync("Add", new object[] {oBusinessObject}, this.AddOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// When nobody is subscribed to AddCompleted, the result and any error from the call are
+        /// dropped silently.
+        /// </summary>
+        private void OnAddOperationCompleted(object arg)
+        {
+            this.Validate();
+            if ((this.AddCompletedEvent != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                // The raw results array, the error, the cancelled flag and the caller's state are
+                // passed on unchanged. Results uses the same index layout as the blocking call.
+                this.AddCompletedEvent(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        [WebServiceProxySecurityAttribute]
+		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.ParcelLogType_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.ParcelLogType_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.ParcelLogType_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.ParcelLogType_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebServiceResult Update(ref ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            // As with Add, the server's copy replaces the caller's record.
+            object[] results = this.Invoke("Update", new object[] {oBusinessObject});
+            oBusinessObject = ((ParcelLogType)(results[1]));
+            return ((WebServiceResult)(results[0]));
+        }
+
+        [WebServiceProxySecurityAttribute]
+		public void UpdateAsync(ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            this.UpdateAsync(oBusinessObject, null);
+        }
+
+        [WebServiceProxySecurityAttribute]
+        public void UpdateAsync(ParcelLogType oBusinessObject, object userState)
+        {
+            this.Validate();
+            if ((this.UpdateOperationCompleted == null))
+            {
+                this.UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOperationCompleted);
+            }
+            this.InvokeAsync("Update", new object[] {oBusinessObject}, this.UpdateOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// When no UpdateCompleted handler is attached, the outcome of the call is discarded.
+        /// </summary>
+        private void OnUpdateOperationCompleted(object arg)
+        {
+            this.Validate();
+            if ((this.UpdateCompletedEvent != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        [WebServiceProxySecurityAttribute]
+		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.ParcelLogType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.ParcelLogType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.ParcelLogType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.ParcelLogType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebServiceResult Delete(ref ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            // Even after a delete, the server sends a record back, and it replaces the caller's
+            // reference.
+            object[] results = this.Invoke("Delete", new object[] {oBusinessObject});
+            oBusinessObject = ((ParcelLogType)(results[1]));
+            return ((WebServiceResult)(results[0]));
+        }
+
+        [WebServiceProxySecurityAttribute]
+		public void DeleteAsync(ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            this.DeleteAsync(oBusinessObject, null);
+        }
+
+        [WebServiceProxySecurityAttribute]
+        public void DeleteAsync(ParcelLogType oBusinessObject, object userState)
+        {
+            this.Validate();
+            if ((this.DeleteOperationCompleted == null))
+            {
+                this.DeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteOperationCompleted);
+            }
+            this.InvokeAsync("Delete", new object[] {oBusinessObject}, this.DeleteOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// When no DeleteCompleted handler is attached, the outcome of the call is discarded.
+        /// </summary>
+        private void OnDeleteOperationCompleted(object arg)
+        {
+            this.Validate();
+            if ((this.DeleteCompletedEvent != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteCompletedEvent(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+		[WebServiceProxySecurityAttribute]
+		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.ParcelLogType_LoadByID_AllResult")]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.ParcelLogType_LoadByID_All", RequestElementName="Welririx.Property.ParcelLogType_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.ParcelLogType_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebServiceResult LoadByID(ref ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            // The incoming record carries the identifier to look up. On return, it is replaced
+            // with the server's fully loaded copy.
+            object[] results = this.Invoke("LoadByID", new object[] {oBusinessObject});
+            oBusinessObject = ((ParcelLogType)(results[1]));
+            return ((WebServiceResult)(results[0]));
+        }
+
+        [WebServiceProxySecurityAttribute]
+		public void LoadByIDAsync(ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            this.LoadByIDAsync(oBusinessObject, null);
+        }
+
+        [WebServiceProxySecurityAttribute]
+        public void LoadByIDAsync(ParcelLogType oBusinessObject, object userState)
+        {
+            this.Validate();
+            if ((this.LoadByIDOperationCompleted == null))
+            {
+                this.LoadByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByIDOperationCompleted);
+            }
+            this.InvokeAsync("LoadByID", new object[] {oBusinessObject}, this.LoadByIDOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// When no LoadByIDCompleted handler is attached, the loaded record is discarded.
+        /// </summary>
+        private void OnLoadByIDOperationCompleted(object arg)
+        {
+            this.Validate();
+            if ((this.LoadByIDCompletedEvent != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadByIDCompletedEvent(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+		/// <summary>
+		/// The C# overload shares the name LoadByID, but SOAP cannot tell overloads apart.
+		/// MessageName "LoadByID1" gives this form its own wire identity. That same name must be
+		/// passed to Invoke and InvokeAsync, and it is why the async methods and event carry the
+		/// "1" suffix.
+		/// </summary>
+		[WebServiceProxySecurityAttribute]
+		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.ParcelLogType_LoadByID_GenericComponentsResult")]
+		[System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.ParcelLogType_LoadByID_GenericComponents", RequestElementName="Welririx.Property.ParcelLogType_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.ParcelLogType_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebServiceResult LoadByID(ref ParcelLogType oBusinessObject, string[] properties, ref GenericComponentCollection genericComponents)
+        {
+            this.Validate();
+            // The order of the argument array must match the parameter order. properties is sent
+            // but never returned, while genericComponents is both sent and read back.
+            object[] results = this.Invoke("LoadByID1", new object[] {oBusinessObject, properties, genericComponents});
+            oBusinessObject = ((ParcelLogType)(results[1]));
+            // results[2] is the second ref parameter. Both the record and the component collection
+            // are replaced with the server's copies.
+            genericComponents = ((GenericComponentCollection)(results[2]));
+            return ((WebServiceResult)(results[0]));
+        }
+
+        [WebServiceProxySecurityAttribute]
+		public void LoadByID1Async(ParcelLogType oBusinessObject, string[] properties, GenericComponentCollection genericComponents)
+        {
+            this.Validate();
+            this.LoadByID1Async(oBusinessObject, properties, genericComponents, null);
+        }
+
+        /// <summary>
+        /// The record, properties and components are sent as they are. The returned copies appear
+        /// only in the completion event's results, at indexes 1 and 2.
+        /// </summary>
+        [WebServiceProxySecurityAttribute]
+        public void LoadByID1Async(ParcelLogType oBusinessObject, string[] properties, GenericComponentCollection genericComponents, object userState)
+        {
+            this.Validate();
+            if ((this.LoadByID1OperationCompleted == null))
+            {
+                this.LoadByID1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByID1OperationCompleted);
+            }
+            this.InvokeAsync("LoadByID1", new object[] {oBusinessObject, properties, genericComponents}, this.LoadByID1OperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// When no LoadByID1Completed handler is attached, the loaded record and components are
+        /// discarded.
+        /// </summary>
+        private void OnLoadByID1OperationCompleted(object arg)
+        {
+            this.Validate();
+            if ((this.LoadByID1CompletedEvent != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadByID1CompletedEvent(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+		[WebServiceProxySecurityAttribute]
+		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.ParcelLogType_LoadByKey_AllResult")]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.ParcelLogType_LoadByKey_All", RequestElementName="Welririx.Property.ParcelLogType_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.ParcelLogType_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebServiceResult LoadByKey(ref ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            // The incoming record carries the key to look up. On return, it is replaced with the
+            // server's loaded copy.
+            object[] results = this.Invoke("LoadByKey", new object[] {oBusinessObject});
+            oBusinessObject = ((ParcelLogType)(results[1]));
+            return ((WebServiceResult)(results[0]));
+        }
+
+        [WebServiceProxySecurityAttribute]
+		public void LoadByKeyAsync(ParcelLogType oBusinessObject)
+        {
+            this.Validate();
+            this.LoadByKeyAsync(oBusinessObject, null);
+        }
+
+        [WebServiceProxySecurityAttribute]
+        public void LoadByKeyAsync(ParcelLogType oBusinessObject, object userState)
+        {
+            this.Validate();
+            if ((this.LoadByKeyOperationCompleted == null))
+            {
+                this.LoadByKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByKeyOperationCompleted);
+            }
+            this.InvokeAsync("LoadByKey", new object[] {oBusinessObject}, this.LoadByKeyOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// When no LoadByKeyCompleted handler is attached, the loaded record is discarded.
+        /// </summary>
+        private void OnLoadByKeyOperationCompleted(object arg)
+        {
+            this.Validate();
+            if ((this.LoadByKeyCompletedEvent != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadByKeyCompletedEvent(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+		/// <summary>
+		/// The same MessageName scheme applies here. "LoadByKey1" keeps this overload distinct from
+		/// the plain LoadByKey on the wire.
+		/// </summary>
+		[WebServiceProxySecurityAttribute]
+		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.ParcelLogType_LoadByKey_GenericComponentsResult")]
+		[System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.ParcelLogType_LoadByKey_GenericComponents", RequestElementName="Welririx.Property.ParcelLogType_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.ParcelLogType_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebServiceResult LoadByKey(ref ParcelLogType oBusinessObject, string[] properties, ref GenericComponentCollection genericComponents)
+        {
+            this.Validate();
+            // The string passed here must equal the MessageName above, not the C# method name.
+            object[] results = this.Invoke("LoadByKey1", new object[] {oBusinessObject, properties, genericComponents});
+            oBusinessObject = ((ParcelLogType)(results[1]));
+            genericComponents = ((GenericComponentCollection)(results[2]));
+            return ((WebServiceResult)(results[0]));
+        }
+
+        [WebServiceProxySecurityAttribute]
+		public void LoadByKey1Async(ParcelLogType oBusinessObject, string[] properties, GenericComponentCollection genericComponents)
+        {
+            this.Validate();
+            this.LoadByKey1Async(oBusinessObject, properties, genericComponents, null);
+        }
+
+        [WebServiceProxySecurityAttribute]
+        public void LoadByKey1Async(ParcelLogType oBusinessObject, string[] properties, GenericComponentCollection genericComponents, object userState)
+        {
+            this.Validate();
+            if ((this.LoadByKey1OperationCompleted == null))
+            {
+                this.LoadByKey1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByKey1OperationCompleted);
+            }
+            this.InvokeAsync("LoadByKey1", new object[] {oBusinessObject, properties, genericComponents}, this.LoadByKey1OperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// When no LoadByKey1Completed handler is attached, the loaded record and components are
+        /// discarded.
+        /// </summary>
+        private void OnLoadByKey1OperationCompleted(object arg)
+        {
+            this.Validate();
+            if ((this.LoadByKey1CompletedEvent != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadByKey1CompletedEvent(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+		/// <summary>
+		/// No explicit request or response element names are given here, so the operation's own
+		/// name is used on the wire. Unlike the other operations, this one sends no parameters.
+		/// </summary>
+		[WebServiceProxySecurityAttribute]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebServiceResult GetLastResult()
+        {
+            this.Validate();
+            // The empty argument array matches the parameterless operation, and only results[0]
+            // comes back.
+            object[] results = this.Invoke("GetLastResult", new object[0]);
+            return ((WebServiceResult)(results[0]));
+        }
+
+        [WebServiceProxySecurityAttribute]
+		public void GetLastResultAsync()
+        {
+            this.Validate();
+            this.GetLastResultAsync(null);
+        }
+
+        [WebServiceProxySecurityAttribute]
+        public void GetLastResultAsync(object userState)
+        {
+            this.Validate();
+            if ((this.GetLastResultOperationCompleted == null))
+            {
+                this.GetLastResultOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLastResultOperationCompleted);
+            }
+            this.InvokeAsync("GetLastResult", new object[0], this.GetLastResultOperationCompleted, userState);
+        }
+        
+        /// <summary>
+        /// When no GetLastResultCompleted handler is attached, the fetched result is discarded.
+        /// </summary>
+        private void OnGetLastResultOperationCompleted(object arg)
+        {
+            this.Validate();
+            if ((this.GetLastResultCompletedEvent != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <summary>
+        /// This hides the base method with new, so the Validate call runs only when the proxy is
+        /// used through this type. To cancel a call, pass the same userState object that started
+        /// it.
+        /// </summary>
+        public new void CancelAsync(object userState)
+        {
+            this.Validate();
+            base.CancelAsync(userState);
+        }
+    }
+}

@@ -1,0 +1,556 @@
+namespace Welririx.Property.WebServices {
+    /// <remarks/>
+    [System.Web.Services.WebServiceBinding(Name="PropertyVesselsSoap", Namespace="http://welririx.com/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PropertyVesselsService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
+        
+        private System.Threading.SendOrPostCallback AddOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadByIDOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadByID1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadByKeyOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoadByKey1OperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetLastResultOperationCompleted;
+        
+        private AddCompletedEventHandler addCompletedHandler;
+        
+        private UpdateCompletedEventHandler updateCompletedHandler;
+        
+        private DeleteCompletedEventHandler deleteCompletedHandler;
+        
+        private LoadByIDCompletedEventHandler loadByIDCompletedHandler;
+        
+        private LoadByID1CompletedEventHandler loadByID1CompletedHandler;
+        
+        private LoadByKeyCompletedEventHandler loadByKeyCompletedHandler;
+        
+        private LoadByKey1CompletedEventHandler loadByKey1CompletedHandler;
+        
+        private GetLastResultCompletedEventHandler getLastResultCompletedHandler;
+        
+        /// <remarks/>
+        public PropertyVesselsService() {
+            this.ServiceName = "Welririx.Property.PropertyVessels.asmx";
+            base.ServicePath = "Property";
+        }
+
+        /// <remarks/>
+        public event AddCompletedEventHandler AddCompleted {
+            add {
+                AddCompletedEventHandler delegatecarg = this.addCompletedHandler;
+                AddCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    AddCompletedEventHandler delegatarg = ((AddCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+            remove {
+                AddCompletedEventHandler delegatecarg = this.addCompletedHandler;
+                AddCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    AddCompletedEventHandler delegatarg = ((AddCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+        }
+        
+        /// <remarks/>
+        public event UpdateCompletedEventHandler UpdateCompleted {
+            add {
+                UpdateCompletedEventHandler delegatecarg = this.updateCompletedHandler;
+                UpdateCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    UpdateCompletedEventHandler delegatarg = ((UpdateCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+            remove {
+                UpdateCompletedEventHandler delegatecarg = this.updateCompletedHandler;
+                UpdateCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    UpdateCompletedEventHandler delegatarg = ((UpdateCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+        }
+        
+        /// <remarks/>
+        public event DeleteCompletedEventHandler DeleteCompleted {
+            add {
+                DeleteCompletedEventHandler delegatecarg = this.deleteCompletedHandler;
+                DeleteCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    DeleteCompletedEventHandler delegatarg = ((DeleteCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+            remove {
+                DeleteCompletedEventHandler delegatecarg = this.deleteCompletedHandler;
+                DeleteCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    DeleteCompletedEventHandler delegatarg = ((DeleteCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+        }
+        
+        /// <remarks/>
+        public event LoadByIDCompletedEventHandler LoadByIDCompleted {
+            add {
+                LoadByIDCompletedEventHandler delegatecarg = this.loadByIDCompletedHandler;
+                LoadByIDCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    LoadByIDCompletedEventHandler delegatarg = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+            remove {
+                LoadByIDCompletedEventHandler delegatecarg = this.loadByIDCompletedHandler;
+                LoadByIDCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    LoadByIDCompletedEventHandler delegatarg = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+        }
+        
+        /// <remarks/>
+        public event LoadByID1CompletedEventHandler LoadByID1Completed {
+            add {
+                LoadByID1CompletedEventHandler delegatecarg = this.loadByID1CompletedHandler;
+                LoadByID1CompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    LoadByID1CompletedEventHandler delegatarg = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+            remove {
+                LoadByID1CompletedEventHandler delegatecarg = this.loadByID1CompletedHandler;
+                LoadByID1CompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    LoadByID1CompletedEventHandler delegatarg = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+        }
+        
+        /// <remarks/>
+        public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
+            add {
+                LoadByKeyCompletedEventHandler delegatecarg = this.loadByKeyCompletedHandler;
+                LoadByKeyCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    LoadByKeyCompletedEventHandler delegatarg = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+            remove {
+                LoadByKeyCompletedEventHandler delegatecarg = this.loadByKeyCompletedHandler;
+                LoadByKeyCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    LoadByKeyCompletedEventHandler delegatarg = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+        }
+        
+        /// <remarks/>
+        public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
+            add {
+                LoadByKey1CompletedEventHandler delegatecarg = this.loadByKey1CompletedHandler;
+                LoadByKey1CompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    LoadByKey1CompletedEventHandler delegatarg = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+            remove {
+                LoadByKey1CompletedEventHandler delegatecarg = this.loadByKey1CompletedHandler;
+                LoadByKey1CompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    LoadByKey1CompletedEventHandler delegatarg = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+        }
+        
+        /// <remarks/>
+        public event GetLastResultCompletedEventHandler GetLastResultCompleted {
+            add {
+                GetLastResultCompletedEventHandler delegatecarg = this.getLastResultCompletedHandler;
+                GetLastResultCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    GetLastResultCompletedEventHandler delegatarg = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+            remove {
+                GetLastResultCompletedEventHandler delegatecarg = this.getLastResultCompletedHandler;
+                GetLastResultCompletedEventHandler delegatelarg;
+                do {
+                    delegatelarg = delegatecarg;
+                    GetLastResultCompletedEventHandler delegatarg = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
+                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, delegatarg, delegatelarg);
+                }
+                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVessels_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyVessels_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVessels_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyVessels_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref PropertyVessels oBusinessObject) {
+            base.Validate();
+            object[] results = this.Invoke("Add", new object[] {
+                        oBusinessObject});
+            oBusinessObject = ((PropertyVessels)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void AddAsync(PropertyVessels oBusinessObject) {
+            base.Validate();
+            this.AddAsync(oBusinessObject, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void AddAsync(PropertyVessels oBusinessObject, object userState) {
+            base.Validate();
+            if ((this.AddOperationCompleted == null)) {
+                this.AddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddOperationCompleted);
+            }
+            this.InvokeAsync("Add", new object[] {
+                        oBusinessObject}, this.AddOperationCompleted, userState);
+        }
+        
+        private void OnAddOperationCompleted(object arg) {
+            base.Validate();
+            if ((this.addCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.addCompletedHandler(this, new AddCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVessels_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyVessels_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVessels_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyVessels_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref PropertyVessels oBusinessObject) {
+            base.Validate();
+            object[] results = this.Invoke("Update", new object[] {
+                        oBusinessObject});
+            oBusinessObject = ((PropertyVessels)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void UpdateAsync(PropertyVessels oBusinessObject) {
+            base.Validate();
+            this.UpdateAsync(oBusinessObject, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void UpdateAsync(PropertyVessels oBusinessObject, object userState) {
+            base.Validate();
+            if ((this.UpdateOperationCompleted == null)) {
+                this.UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOperationCompleted);
+            }
+            this.InvokeAsync("Update", new object[] {
+                        oBusinessObject}, this.UpdateOperationCompleted, userState);
+        }
+        
+        private void OnUpdateOperationCompleted(object arg) {
+            base.Validate();
+            if ((this.updateCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updateCompletedHandler(this, new UpdateCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVessels_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyVessels_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVessels_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyVessels_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref PropertyVessels oBusinessObject) {
+            base.Validate();
+            object[] results = this.Invoke("Delete", new object[] {
+                        oBusinessObject});
+            oBusinessObject = ((PropertyVessels)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void DeleteAsync(PropertyVessels oBusinessObject) {
+            base.Validate();
+            this.DeleteAsync(oBusinessObject, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void DeleteAsync(PropertyVessels oBusinessObject, object userState) {
+            base.Validate();
+            if ((this.DeleteOperationCompleted == null)) {
+                this.DeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteOperationCompleted);
+            }
+            this.InvokeAsync("Delete", new object[] {
+                        oBusinessObject}, this.DeleteOperationCompleted, userState);
+        }
+        
+        private void OnDeleteOperationCompleted(object arg) {
+            base.Validate();
+            if ((this.deleteCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.deleteCompletedHandler(this, new DeleteCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVessels_LoadByID_All", RequestElementName="Welririx.Property.PropertyVessels_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVessels_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyVessels_LoadByID_AllResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref PropertyVessels oBusinessObject) {
+            base.Validate();
+            object[] results = this.Invoke("LoadByID", new object[] {
+                        oBusinessObject});
+            oBusinessObject = ((PropertyVessels)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadByIDAsync(PropertyVessels oBusinessObject) {
+            base.Validate();
+            this.LoadByIDAsync(oBusinessObject, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadByIDAsync(PropertyVessels oBusinessObject, object userState) {
+            base.Validate();
+            if ((this.LoadByIDOperationCompleted == null)) {
+                this.LoadByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByIDOperationCompleted);
+            }
+            this.InvokeAsync("LoadByID", new object[] {
+                        oBusinessObject}, this.LoadByIDOperationCompleted, userState);
+        }
+        
+        private void OnLoadByIDOperationCompleted(object arg) {
+            base.Validate();
+            if ((this.loadByIDCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.loadByIDCompletedHandler(this, new LoadByIDCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVessels_LoadByID_GenericComponents", RequestElementName="Welririx.Property.PropertyVessels_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVessels_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyVessels_LoadByID_GenericComponentsResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref PropertyVessels oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
+            base.Validate();
+            object[] results = this.Invoke("LoadByID1", new object[] {
+                        oBusinessObject,
+                        properties,
+                        genericComponents});
+            oBusinessObject = ((PropertyVessels)(results[1]));
+            genericComponents = ((Welririx.Core.WebServiceUtilities.GenericComponentCollection)(results[2]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadByID1Async(PropertyVessels oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
+            base.Validate();
+            this.LoadByID1Async(oBusinessObject, properties, genericComponents, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadByID1Async(PropertyVessels oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents, object userState) {
+            base.Validate();
+            if ((this.LoadByID1OperationCompleted == null)) {
+                this.LoadByID1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByID1OperationCompleted);
+            }
+            this.InvokeAsync("LoadByID1", new object[] {
+                        oBusinessObject,
+                        properties,
+                        genericComponents}, this.LoadByID1OperationCompleted, userState);
+        }
+        
+        private void OnLoadByID1OperationCompleted(object arg) {
+            base.Validate();
+            if ((this.loadByID1CompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.loadByID1CompletedHandler(this, new LoadByID1CompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVessels_LoadByKey_All", RequestElementName="Welririx.Property.PropertyVessels_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVessels_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyVessels_LoadByKey_AllResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref PropertyVessels oBusinessObject) {
+            base.Validate();
+            object[] results = this.Invoke("LoadByKey", new object[] {
+                        oBusinessObject});
+            oBusinessObject = ((PropertyVessels)(results[1]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadByKeyAsync(PropertyVessels oBusinessObject) {
+            base.Validate();
+            this.LoadByKeyAsync(oBusinessObject, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadByKeyAsync(PropertyVessels oBusinessObject, object userState) {
+            base.Validate();
+            if ((this.LoadByKeyOperationCompleted == null)) {
+                this.LoadByKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByKeyOperationCompleted);
+            }
+            this.InvokeAsync("LoadByKey", new object[] {
+                        oBusinessObject}, this.LoadByKeyOperationCompleted, userState);
+        }
+        
+        private void OnLoadByKeyOperationCompleted(object arg) {
+            base.Validate();
+            if ((this.loadByKeyCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.loadByKeyCompletedHandler(this, new LoadByKeyCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVessels_LoadByKey_GenericComponents", RequestElementName="Welririx.Property.PropertyVessels_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVessels_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyVessels_LoadByKey_GenericComponentsResult")]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref PropertyVessels oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
+            base.Validate();
+            object[] results = this.Invoke("LoadByKey1", new object[] {
+                        oBusinessObject,
+                        properties,
+                        genericComponents});
+            oBusinessObject = ((PropertyVessels)(results[1]));
+            genericComponents = ((Welririx.Core.WebServiceUtilities.GenericComponentCollection)(results[2]));
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadByKey1Async(PropertyVessels oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
+            base.Validate();
+            this.LoadByKey1Async(oBusinessObject, properties, genericComponents, null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void LoadByKey1Async(PropertyVessels oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents, object userState) {
+            base.Validate();
+            if ((this.LoadByKey1OperationCompleted == null)) {
+                this.LoadByKey1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByKey1OperationCompleted);
+            }
+            this.InvokeAsync("LoadByKey1", new object[] {
+                        oBusinessObject,
+                        properties,
+                        genericComponents}, this.LoadByKey1OperationCompleted, userState);
+        }
+        
+        private void OnLoadByKey1OperationCompleted(object arg) {
+            base.Validate();
+            if ((this.loadByKey1CompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.loadByKey1CompletedHandler(this, new LoadByKey1CompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
+            base.Validate();
+            object[] results = this.Invoke("GetLastResult", new object[0]);
+            return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void GetLastResultAsync() {
+            base.Validate();
+            this.GetLastResultAsync(null);
+        }
+        
+        /// <remarks/>
+        [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
+        public void GetLastResultAsync(object userState) {
+            base.Validate();
+            if ((this.GetLastResultOperationCompleted == null)) {
+                this.GetLastResultOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetLastResultOperationCompleted);
+            }
+            this.InvokeAsync("GetLastResult", new object[0], this.GetLastResultOperationCompleted, userState);
+        }
+        
+        private void OnGetLastResultOperationCompleted(object arg) {
+            base.Validate();
+            if ((this.getLastResultCompletedHandler != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getLastResultCompletedHandler(this, new GetLastResultCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.Validate();
+            base.CancelAsync(userState);
+        }
+    }
+}
