@@ -115,6 +115,15 @@ namespace Welririx.Core.Security.WebServices {
             }
         }
         
+		[WebServiceProxySecurity]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetSystemVersion", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Welririx.Core.WebServiceUtilities.WebServiceResult GetSystemVersion(out string sVersion) {
+			this.Validate();
+			object[] results = this.Invoke("GetSystemVersion", new object[0]);
+			sVersion = ((string)(results[1]));
+			return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
+		}
+
         public void GetSystemVersionAsync() {
 			this.Validate();
 			this.GetSystemVersionAsync(null);
