@@ -13,7 +13,7 @@ namespace Welririx.Core.AccessControl.WebServices {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SubRoleSoap", Namespace="http://webservices.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="SubRoleSoap", Namespace="http://welririx.com/")]
     public class SubRoleService : WebServiceProxyBase {
         
         private System.Threading.SendOrPostCallback AddOperationCompleted;
@@ -142,8 +142,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Core.AccessControl.SubRole_Add_1B2M2Y8AsgTpgAmY7PhCfg" +
-            "AA", RequestElementName="Welririx.Core.AccessControl.SubRole_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Core.AccessControl.SubRole_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.SubRole_Add_1B2M2Y8AsgTpgAmY7PhCfg" +
+            "AA", RequestElementName="Welririx.Core.AccessControl.SubRole_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.SubRole_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.SubRole_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref Welririx.Core.AccessControl.WebServices.SubRole oBusinessObject) {
             // Validate is called before any request is built. If it throws, nothing is sent and
@@ -211,8 +211,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Core.AccessControl.SubRole_Update_1B2M2Y8AsgTpgAmY7PhCfg" +
-            "AA", RequestElementName="Welririx.Core.AccessControl.SubRole_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Core.AccessControl.SubRole_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.SubRole_Update_1B2M2Y8AsgTpgAmY7PhCfg" +
+            "AA", RequestElementName="Welririx.Core.AccessControl.SubRole_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.SubRole_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.SubRole_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref Welririx.Core.AccessControl.WebServices.SubRole oBusinessObject) {
             this.Validate() ;
@@ -250,8 +250,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Core.AccessControl.SubRole_Delete_1B2M2Y8AsgTpgAmY7PhCfg" +
-            "AA", RequestElementName="Welririx.Core.AccessControl.SubRole_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Core.AccessControl.SubRole_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.SubRole_Delete_1B2M2Y8AsgTpgAmY7PhCfg" +
+            "AA", RequestElementName="Welririx.Core.AccessControl.SubRole_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.SubRole_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.SubRole_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref Welririx.Core.AccessControl.WebServices.SubRole oBusinessObject) {
             this.Validate() ;
@@ -289,7 +289,7 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Core.AccessControl.SubRole_LoadByID_All", RequestElementName="Welririx.Core.AccessControl.SubRole_LoadByID_All", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Core.AccessControl.SubRole_LoadByID_AllResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.SubRole_LoadByID_All", RequestElementName="Welririx.Core.AccessControl.SubRole_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.SubRole_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.SubRole_LoadByID_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref Welririx.Core.AccessControl.WebServices.SubRole oBusinessObject) {
             this.Validate() ;
@@ -328,8 +328,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         /// <remarks/>
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Core.AccessControl.SubRole_LoadByID_GenericCompone" +
-            "nts", RequestElementName="Welririx.Core.AccessControl.SubRole_LoadByID_GenericComponents", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Core.AccessControl.SubRole_LoadByID_GenericComponentsResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.SubRole_LoadByID_GenericCompone" +
+            "nts", RequestElementName="Welririx.Core.AccessControl.SubRole_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.SubRole_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.SubRole_LoadByID_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref Welririx.Core.AccessControl.WebServices.SubRole oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate() ;
@@ -381,7 +381,7 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Core.AccessControl.SubRole_LoadByKey_All", RequestElementName="Welririx.Core.AccessControl.SubRole_LoadByKey_All", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Core.AccessControl.SubRole_LoadByKey_AllResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.SubRole_LoadByKey_All", RequestElementName="Welririx.Core.AccessControl.SubRole_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.SubRole_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.SubRole_LoadByKey_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref Welririx.Core.AccessControl.WebServices.SubRole oBusinessObject) {
             this.Validate() ;
@@ -418,8 +418,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Core.AccessControl.SubRole_LoadByKey_GenericComponen" +
-            "ts", RequestElementName="Welririx.Core.AccessControl.SubRole_LoadByKey_GenericComponents", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Core.AccessControl.SubRole_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.SubRole_LoadByKey_GenericComponen" +
+            "ts", RequestElementName="Welririx.Core.AccessControl.SubRole_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.SubRole_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.SubRole_LoadByKey_GenericComponentsResult")]
@@ -468,7 +468,7 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/GetLastResult", RequestNamespace="http://webservices.example/", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate() ;
             // An empty argument array is sent because the operation takes no parameters. Index 0

@@ -154,9 +154,9 @@ namespace Welririx.Core.AccessControl.WebServices {
         /// <remarks/>
         [global::Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.UserLogCollection_IsPasswordUnique_yC2E" +
-            "TynSEJA8v22vDAddjmEJ", RequestElementName="Welririx.Core.AccessControl.UserLogCollection_IsPasswordUnique_yC2ETynSEJA8v22vDAddjmEJ", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.UserLogCollection_IsPasswordUnique_yC2ETyoSYDZ5s25" +
+            "TyoSYDZ5s25mUFjbigAA", RequestElementName="Welririx.Core.AccessControl.UserLogCollection_IsPasswordUnique_yC2ETyoSYDZ5s25mUFjbigAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.UserLogCollection_IsPasswordUnique_yC2ETyoSYDZ5s25" +
             "mUFjbigAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.UserLogCollection_IsPasswordUnique_yC2ETynSEJA8v22vDAddjmEJR" +
+        [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.UserLogCollection_IsPasswordUnique_yC2ETyoSYDZ5s25mUFjbigAAR" +
             "esult")]
         public global::Welririx.Core.WebServiceUtilities.WebServiceResult IsPasswordUnique(ref UserLogCollection oBusinessObject, string password, int historyLength, out bool unique) {
             // The three values go to the service in this order and must match the order of the

@@ -543,8 +543,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.AccessUser_LoadByNTUserName_Vrq0tMCeF" +
-            "IzE37bV3Ow36gAA", RequestElementName="Welririx.Core.AccessControl.AccessUser_LoadByNTUserName_Vrq0tMCeFIzE37bV3Ow36gAA", RequestNamespace="http://han" +
-            "sen.com/", ResponseElementName="Welririx.Core.AccessControl.AccessUser_LoadByNTUserName_Vrq0tMCeFIzE37bV3Ow36gAAResponse", ResponseNamespace="http://welririx.com/" +
+            "IzE37bV3Ow36gAA", RequestElementName="Welririx.Core.AccessControl.AccessUser_LoadByNTUserName_Vrq0tMCeFIzE37bV3Ow36gAA", RequestNamespace="http://welririx.com/" +
+            "", ResponseElementName="Welririx.Core.AccessControl.AccessUser_LoadByNTUserName_Vrq0tMCeFIzE37bV3Ow36gAAResponse", ResponseNamespace="http://welririx.com/" +
             "", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.AccessUser_LoadByNTUserName_Vrq0tMCeFIzE37bV3Ow36gAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -588,8 +588,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.AccessUser_ClearAccessCaches_1B2M2Y" +
-            "8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Core.AccessControl.AccessUser_ClearAccessCaches_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://hans" +
-            "en.com/", ResponseElementName="Welririx.Core.AccessControl.AccessUser_ClearAccessCaches_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx." +
+            "8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Core.AccessControl.AccessUser_ClearAccessCaches_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/" +
+            "", ResponseElementName="Welririx.Core.AccessControl.AccessUser_ClearAccessCaches_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx." +
             "com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.AccessUser_ClearAccessCaches_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult ClearAccessCaches(ref AccessUser oBusinessObject) {
@@ -764,8 +764,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.AccessUser_RemoveSystemUserLog_dEutpl" +
-            "6Ry2NNnErbDq8S4QAA", RequestElementName="Welririx.Core.AccessControl.AccessUser_RemoveSystemUserLog_dEutpl6Ry2NNnErbDq8S4QAA", RequestNamespace="http://h" +
-            "ansen.com/", ResponseElementName="Welririx.Core.AccessControl.AccessUser_RemoveSystemUserLog_dEutpl6Ry2NNnErbDq8S4QAAResponse", 
+            "6Ry2NNnErbDq8S4QAA", RequestElementName="Welririx.Core.AccessControl.AccessUser_RemoveSystemUserLog_dEutpl6Ry2NNnErbDq8S4QAA", RequestNamespace="http://welririx.com/" +
+            "", ResponseElementName="Welririx.Core.AccessControl.AccessUser_RemoveSystemUserLog_dEutpl6Ry2NNnErbDq8S4QAAResponse", 
             ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.AccessUser_RemoveSystemUserLog_dEutpl6Ry2NNnErbDq8S4QAAResul" +
             "t")]
@@ -951,8 +951,8 @@ namespace Welririx.Core.AccessControl.WebServices {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Core.AccessControl.AccessUser_GetRoleKeys_zvBL0un8H49Wz" +
-            "YQuXcdSbAAA", RequestElementName="Welririx.Core.AccessControl.AccessUser_GetRoleKeys_zvBL0un8H49WzYQuXcdSbAAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.AccessUser_GetRoleKeys_zvBL0un8H49WzYQuXcdSbAAAResponse", ResponseNamespace="http://han" +
-            "sen.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            "YQuXcdSbAAA", RequestElementName="Welririx.Core.AccessControl.AccessUser_GetRoleKeys_zvBL0un8H49WzYQuXcdSbAAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Core.AccessControl.AccessUser_GetRoleKeys_zvBL0un8H49WzYQuXcdSbAAAResponse", ResponseNamespace="http://welririx.com/" +
+            "", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Core.AccessControl.AccessUser_GetRoleKeys_zvBL0un8H49WzYQuXcdSbAAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetRoleKeys(ref AccessUser oBusinessObject, out int[] roleKeys) {
