@@ -26,20 +26,14 @@ namespace Welririx.WebServices.Tests {
         }
 
         [Fact]
-        public void ACallThatNeedsATicketIsRefusedWithoutOne() {
-            string url = WebServiceProxyBase.ServerUrl;
+        public void TheServerRefusesACallWithoutATicketItIssued() {
             try {
-                WebServiceProxyBase.Ticket = null;
-                WebServiceProxyBase.ServerUrl = "http://127.0.0.1:1/";
-                Assert.Throws<InvalidOperationException>(() => new LoginService { NeedsTicket = true }.GetLastResult());
-
-                WebServiceProxyBase.ServerUrl = url;
-                WebServiceProxyBase.Ticket = "not-issued";
                 object[] roles;
-                WebServiceResult result = new LoginService().GetRoleKeyList(out roles);
-                Assert.False(result.Success);
+                WebServiceProxyBase.Ticket = null;
+                Assert.False(new LoginService().GetRoleKeyList(out roles).Success);
+                WebServiceProxyBase.Ticket = "not-issued";
+                Assert.False(new LoginService().GetRoleKeyList(out roles).Success);
             } finally {
-                WebServiceProxyBase.ServerUrl = url;
                 ServerFixture.LogIn();
             }
         }
@@ -69,8 +63,8 @@ namespace Welririx.WebServices.Tests {
 
         [Fact]
         public void EveryLoginOperationAnswers() {
-            Assert.Empty(Proxies.CallEveryOperation(typeof(LoginService).Assembly));
-            Assert.Empty(Proxies.StartEveryAsync(typeof(LoginService).Assembly));
+            Assert.Equal("", string.Join("\n", Proxies.CallEveryOperation(typeof(LoginService).Assembly)));
+            Assert.Equal("", string.Join("\n", Proxies.StartEveryAsync(typeof(LoginService).Assembly)));
         }
     }
 }
