@@ -12,7 +12,7 @@ namespace Welririx.Resources.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AlertDefinitionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="AlertDefinitionSoap", Namespace="http://welririx.com/")]
     public class AlertDefinitionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         private System.Threading.SendOrPostCallback ChangeTypeOperationCompleted;
@@ -61,9 +61,9 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.AlertDefinition_ChangeType_6Brn3vp3A0JgfEfqzBB9zA" +
-            "AA", RequestElementName="Welririx.Resources.AlertDefinition_ChangeType_6Brn3vp3A0JgfEfqzBB9zAAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.AlertDefinition_ChangeType_6Brn3vp3A0JgfEfqzBB9zAAAResp" +
-            "onse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertDefinition_ChangeType_6Brn3vp3A0JgfEfqzBB9zA" +
+            "AA", RequestElementName="Welririx.Resources.AlertDefinition_ChangeType_6Brn3vp3A0JgfEfqzBB9zAAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertDefinition_ChangeType_6Brn3vp3A0JgfEfqzBB9zAAAResp" +
+            "onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertDefinition_ChangeType_6Brn3vp3A0JgfEfqzBB9zAAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult ChangeType(ref AlertDefinition oBusinessObject, AlertDefinitionType p_NewType) {
             // The access check runs before anything is sent, so a failed check means no request is
@@ -122,8 +122,8 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.AlertDefinition_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.AlertDefinition_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.AlertDefinition_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResp" +
-            "onse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertDefinition_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.AlertDefinition_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertDefinition_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResp" +
+            "onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertDefinition_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref AlertDefinition oBusinessObject) {
             this.Validate();
@@ -160,8 +160,8 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.AlertDefinition_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.AlertDefinition_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.AlertDefinition_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResp" +
-            "onse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertDefinition_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.AlertDefinition_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertDefinition_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResp" +
+            "onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertDefinition_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref AlertDefinition oBusinessObject) {
             this.Validate();
@@ -196,8 +196,8 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.AlertDefinition_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.AlertDefinition_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.AlertDefinition_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResp" +
-            "onse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertDefinition_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.AlertDefinition_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertDefinition_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResp" +
+            "onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertDefinition_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref AlertDefinition oBusinessObject) {
             this.Validate();
@@ -234,7 +234,7 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.AlertDefinition_LoadByID_All", RequestElementName="Welririx.Resources.AlertDefinition_LoadByID_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.AlertDefinition_LoadByID_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertDefinition_LoadByID_All", RequestElementName="Welririx.Resources.AlertDefinition_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertDefinition_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertDefinition_LoadByID_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref AlertDefinition oBusinessObject) {
             this.Validate();
@@ -273,7 +273,7 @@ namespace Welririx.Resources.WebServices {
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.AlertDefinition_LoadByID_GenericComponents", RequestElementName="Welririx.Resources.AlertDefinition_LoadByID_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.AlertDefinition_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertDefinition_LoadByID_GenericComponents", RequestElementName="Welririx.Resources.AlertDefinition_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertDefinition_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertDefinition_LoadByID_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref AlertDefinition oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
@@ -321,7 +321,7 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.AlertDefinition_LoadByKey_All", RequestElementName="Welririx.Resources.AlertDefinition_LoadByKey_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.AlertDefinition_LoadByKey_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertDefinition_LoadByKey_All", RequestElementName="Welririx.Resources.AlertDefinition_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertDefinition_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertDefinition_LoadByKey_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref AlertDefinition oBusinessObject) {
             this.Validate();
@@ -357,7 +357,7 @@ namespace Welririx.Resources.WebServices {
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.AlertDefinition_LoadByKey_GenericComponents", RequestElementName="Welririx.Resources.AlertDefinition_LoadByKey_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.AlertDefinition_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertDefinition_LoadByKey_GenericComponents", RequestElementName="Welririx.Resources.AlertDefinition_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertDefinition_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertDefinition_LoadByKey_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref AlertDefinition oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
@@ -399,7 +399,7 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();
             // The operation takes no arguments, so an empty array is sent. The result at index 0

@@ -1,7 +1,7 @@
 namespace Welririx.Resources.WebServices {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="AlertResolutionSoap", Namespace="http://proxyvendor.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="AlertResolutionSoap", Namespace="http://welririx.com/")]
     public class AlertResolutionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -216,8 +216,8 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://proxyvendor.example/Welririx.Resources.AlertResolution_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Resources.AlertResolution_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://proxyvendor.example/", ResponseElementName="Welririx.Resources.AlertResolution_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://proxyvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertResolution_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Resources.AlertResolution_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertResolution_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertResolution_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref AlertResolution oBusinessObject) {
             // Validate runs before every call, both blocking and background. Any new operation
@@ -283,8 +283,8 @@ namespace Welririx.Resources.WebServices {
         /// as the service returns it.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://proxyvendor.example/Welririx.Resources.AlertResolution_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Resources.AlertResolution_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://proxyvendor.example/", ResponseElementName="Welririx.Resources.AlertResolution_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://proxyvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertResolution_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Resources.AlertResolution_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertResolution_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertResolution_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref AlertResolution oBusinessObject) {
             this.Validate();
@@ -323,8 +323,8 @@ namespace Welririx.Resources.WebServices {
         /// the record was deleted.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://proxyvendor.example/Welririx.Resources.AlertResolution_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Resources.AlertResolution_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://proxyvendor.example/", ResponseElementName="Welririx.Resources.AlertResolution_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://proxyvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertResolution_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Resources.AlertResolution_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertResolution_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertResolution_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref AlertResolution oBusinessObject) {
             this.Validate();
@@ -363,7 +363,7 @@ namespace Welririx.Resources.WebServices {
         /// loaded record comes back in its place.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://proxyvendor.example/Welririx.Resources.AlertResolution_LoadByID_All", RequestElementName="Welririx.Resources.AlertResolution_LoadByID_All", RequestNamespace="http://proxyvendor.example/", ResponseElementName="Welririx.Resources.AlertResolution_LoadByID_AllResponse", ResponseNamespace="http://proxyvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertResolution_LoadByID_All", RequestElementName="Welririx.Resources.AlertResolution_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertResolution_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertResolution_LoadByID_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref AlertResolution oBusinessObject) {
             this.Validate();
@@ -398,7 +398,7 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://proxyvendor.example/Welririx.Resources.AlertResolution_LoadByID_GenericComponents", RequestElementName="Welririx.Resources.AlertResolution_LoadByID_GenericComponents", RequestNamespace="http://proxyvendor.example/", ResponseElementName="Welririx.Resources.AlertResolution_LoadByID_GenericComponentsResponse", ResponseNamespace="http://proxyvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertResolution_LoadByID_GenericComponents", RequestElementName="Welririx.Resources.AlertResolution_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertResolution_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertResolution_LoadByID_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref AlertResolution oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
@@ -459,7 +459,7 @@ namespace Welririx.Resources.WebServices {
         /// and the loaded record replaces it.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://proxyvendor.example/Welririx.Resources.AlertResolution_LoadByKey_All", RequestElementName="Welririx.Resources.AlertResolution_LoadByKey_All", RequestNamespace="http://proxyvendor.example/", ResponseElementName="Welririx.Resources.AlertResolution_LoadByKey_AllResponse", ResponseNamespace="http://proxyvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertResolution_LoadByKey_All", RequestElementName="Welririx.Resources.AlertResolution_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertResolution_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertResolution_LoadByKey_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref AlertResolution oBusinessObject) {
             this.Validate();
@@ -494,7 +494,7 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://proxyvendor.example/Welririx.Resources.AlertResolution_LoadByKey_GenericComponents", RequestElementName="Welririx.Resources.AlertResolution_LoadByKey_GenericComponents", RequestNamespace="http://proxyvendor.example/", ResponseElementName="Welririx.Resources.AlertResolution_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://proxyvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.AlertResolution_LoadByKey_GenericComponents", RequestElementName="Welririx.Resources.AlertResolution_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.AlertResolution_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.AlertResolution_LoadByKey_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref AlertResolution oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
@@ -545,7 +545,7 @@ namespace Welririx.Resources.WebServices {
         /// operation on the same endpoint.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://proxyvendor.example/GetLastResult", RequestNamespace="http://proxyvendor.example/", ResponseNamespace="http://proxyvendor.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();
             // GetLastResult sends no arguments, so the response holds only the result at index 0.

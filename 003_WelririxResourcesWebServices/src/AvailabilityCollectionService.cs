@@ -501,7 +501,7 @@ namespace Welririx.Resources.WebServices
 
         /// <summary>
         /// This hides the inherited CancelAsync rather than overriding it, so it only runs when the
-        /// call is made through this type. The cast then reaches the base behaviour. Cancelling by
+        /// call is made through this type. base.CancelAsync then reaches the base behaviour. Cancelling by
         /// userState only works for calls started with that same state object. A cancelled call
         /// still raises its completion event, with Cancelled set.
         /// </summary>
@@ -510,7 +510,7 @@ namespace Welririx.Resources.WebServices
             // Validate runs before the cancel is passed on, so a cancel is subject to the same
             // check as starting a call.
             this.Validate();
-            ((System.Web.Services.Protocols.HttpWebClientProtocol)(this)).CancelAsync(userState);
+            base.CancelAsync(userState);
         }
     }
 }

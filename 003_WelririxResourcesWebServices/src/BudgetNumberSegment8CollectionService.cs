@@ -10,7 +10,7 @@ namespace Welririx.Resources.WebServices
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="BudgetNumberSegment8CollectionSoap", Namespace="http://services.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BudgetNumberSegment8CollectionSoap", Namespace="http://welririx.com/")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class BudgetNumberSegment8CollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase
@@ -359,8 +359,8 @@ namespace Welririx.Resources.WebServices
 
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment8Collection_Load_AllResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.BudgetNumberSegment8Collection_Load_All" +
-            "", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_All", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_AllResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment8Collection_Load_All" +
+            "", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref BudgetNumberSegment8Collection oBusinessObject)
         {
@@ -432,8 +432,8 @@ namespace Welririx.Resources.WebServices
         
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment8Collection_UpdateResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.BudgetNumberSegment8Collection_Update" +
-            "", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Update", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_UpdateResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment8Collection_Update" +
+            "", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref BudgetNumberSegment8Collection oBusinessObject)
         {
@@ -490,8 +490,8 @@ namespace Welririx.Resources.WebServices
         
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment8Collection_Load_SearchOptionsResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.BudgetNumberSegment8Collection_Load_Se" +
-            "archOptions", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_SearchOptions", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_SearchOptionsResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment8Collection_Load_Se" +
+            "archOptions", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref BudgetNumberSegment8Collection oBusinessObject, Core.WebServiceUtilities.SearchFieldCollection search)
@@ -549,8 +549,8 @@ namespace Welririx.Resources.WebServices
         
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment8Collection_Load_OrderByOptionsResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.BudgetNumberSegment8Collection_Load_Or" +
-            "derByOptions", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_OrderByOptions", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_OrderByOptionsResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment8Collection_Load_Or" +
+            "derByOptions", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref BudgetNumberSegment8Collection oBusinessObject, Core.WebServiceUtilities.SearchFieldCollection search, Core.WebServiceUtilities.SearchFieldCollection order)
@@ -606,8 +606,8 @@ namespace Welririx.Resources.WebServices
         
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment8Collection_Load_MaxRecordsResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.BudgetNumberSegment8Collection_Load_Ma" +
-            "xRecords", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_MaxRecords", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_MaxRecordsResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment8Collection_Load_Ma" +
+            "xRecords", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref BudgetNumberSegment8Collection oBusinessObject, Core.WebServiceUtilities.SearchFieldCollection search, Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords)
@@ -666,8 +666,8 @@ namespace Welririx.Resources.WebServices
         
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim" +
-            "_LoadSlim", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlim", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim" +
+            "_LoadSlim", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref BudgetNumberSegment8Collection oSlimBusinessObject, Core.WebServiceUtilities.SearchFieldCollection search)
         {
@@ -727,8 +727,8 @@ namespace Welririx.Resources.WebServices
         
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimMaxRecordsResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim" +
-            "_LoadSlimMaxRecords", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim" +
+            "_LoadSlimMaxRecords", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref BudgetNumberSegment8Collection oSlimBusinessObject, int MaxRecords, Core.WebServiceUtilities.SearchFieldCollection search)
@@ -787,8 +787,8 @@ namespace Welririx.Resources.WebServices
         /// <remarks/>
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimOrderyByResult" +
             "")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim" +
-            "_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim" +
+            "_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.BudgetNumberSegment8Collection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref BudgetNumberSegment8Collection oSlimBusinessObject, int MaxRecords, Core.WebServiceUtilities.SearchFieldCollection search, Core.WebServiceUtilities.SearchFieldCollection order)
@@ -849,7 +849,7 @@ namespace Welririx.Resources.WebServices
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetLastResult", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult()
         {

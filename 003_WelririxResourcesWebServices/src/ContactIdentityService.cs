@@ -6,7 +6,7 @@ namespace Welririx.Resources.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ContactIdentitySoap", Namespace="http://soap-services.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ContactIdentitySoap", Namespace="http://welririx.com/")]
     public class ContactIdentityService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         private System.Threading.SendOrPostCallback GetFullNameOperationCompleted;
@@ -79,9 +79,9 @@ namespace Welririx.Resources.WebServices {
         /// literal. The complete strings must match the server's contract character for character,
         /// or the server will not recognise the request.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_GetFullName_BpcIwlzp8zmXuRb5S" +
-            "RNzIgAA", RequestElementName="Welririx.Resources.ContactIdentity_GetFullName_BpcIwlzp8zmXuRb5SRNzIgAA", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_GetFullName_BpcIwlzp8zmXuRb5" +
-            "SRNzIgAAResponse", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_GetFullName_BpcIwlzp8zmXuRb5S" +
+            "RNzIgAA", RequestElementName="Welririx.Resources.ContactIdentity_GetFullName_BpcIwlzp8zmXuRb5SRNzIgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_GetFullName_BpcIwlzp8zmXuRb5" +
+            "SRNzIgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_GetFullName_BpcIwlzp8zmXuRb5SRNzIgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetFullName(ref ContactIdentity oBusinessObject, out string p_sFullName) {
@@ -147,9 +147,9 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_CheckSimilarIdentities_djHHgL" +
-            "B55BCIhjCM8BCoZQAA", RequestElementName="Welririx.Resources.ContactIdentity_CheckSimilarIdentities_djHHgLB55BCIhjCM8BCoZQAA", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_CheckSimilarIdentities_djHH" +
-            "gLB55BCIhjCM8BCoZQAAResponse", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_CheckSimilarIdentities_djHHgL" +
+            "B55BCIhjCM8BCoZQAA", RequestElementName="Welririx.Resources.ContactIdentity_CheckSimilarIdentities_djHHgLB55BCIhjCM8BCoZQAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_CheckSimilarIdentities_djHH" +
+            "gLB55BCIhjCM8BCoZQAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_CheckSimilarIdentities_djHHgLB55BCIhjCM8BCoZQAAResult" +
             "")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult CheckSimilarIdentities(ref ContactIdentity oBusinessObject, Contact contactToCheck) {
@@ -191,9 +191,9 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Resources.ContactIdentity_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse"+
-            "", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Resources.ContactIdentity_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse"+
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref ContactIdentity oBusinessObject) {
             base.Validate();
@@ -228,10 +228,10 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_CheckDuplicateContractorId_qu" +
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_CheckDuplicateContractorId_qu" +
             "IadHZm8WjsIru116c26QAA", RequestElementName="Welririx.Resources.ContactIdentity_CheckDuplicateContractorId_quIadHZm8WjsIru116c26QAA" +
-            "", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_CheckDuplicateContractorId_quIa" +
-            "dHZm8WjsIru116c26QAAResponse", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            "", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_CheckDuplicateContractorId_quIa" +
+            "dHZm8WjsIru116c26QAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_CheckDuplicateContractorId_quIadHZm8WjsIru116c26QAAR" +
             "esult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult CheckDuplicateContractorId(ref ContactIdentity oBusinessObject, bool adding) {
@@ -271,9 +271,9 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_Update_1B2M2Y8AsgTpgAmY7Ph" +
-            "CfgAA", RequestElementName="Welririx.Resources.ContactIdentity_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_Update_1B2M2Y8AsgTpgAmY7Ph" +
+            "CfgAA", RequestElementName="Welririx.Resources.ContactIdentity_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref ContactIdentity oBusinessObject) {
             base.Validate();
@@ -308,9 +308,9 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_Delete_1B2M2Y8AsgTpgAmY7Ph" +
-            "CfgAA", RequestElementName="Welririx.Resources.ContactIdentity_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_Delete_1B2M2Y8AsgTpgAmY7Ph" +
+            "CfgAA", RequestElementName="Welririx.Resources.ContactIdentity_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref ContactIdentity oBusinessObject) {
             base.Validate();
@@ -345,9 +345,9 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_LoadByContractorId_1B2M2Y8As" +
-            "gTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.ContactIdentity_LoadByContractorId_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByContractorId_1B2M" +
-            "2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_LoadByContractorId_1B2M2Y8As" +
+            "gTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.ContactIdentity_LoadByContractorId_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByContractorId_1B2M" +
+            "2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_LoadByContractorId_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByContractorId(ref ContactIdentity oBusinessObject) {
             base.Validate();
@@ -381,9 +381,9 @@ namespace Welririx.Resources.WebServices {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_GetContractorsLicenses_OCjP6p" +
-            "SUZH0CbnDjplAwRQAA", RequestElementName="Welririx.Resources.ContactIdentity_GetContractorsLicenses_OCjP6pSUZH0CbnDjplAwRQAA", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_GetContractorsLice" +
-            "nses_OCjP6pSUZH0CbnDjplAwRQAAResponse", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_GetContractorsLicenses_OCjP6p" +
+            "SUZH0CbnDjplAwRQAA", RequestElementName="Welririx.Resources.ContactIdentity_GetContractorsLicenses_OCjP6pSUZH0CbnDjplAwRQAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_GetContractorsLice" +
+            "nses_OCjP6pSUZH0CbnDjplAwRQAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_GetContractorsLicenses_OCjP6pSUZH0CbnDjplAwRQAAResult" +
             "")]
@@ -433,9 +433,9 @@ namespace Welririx.Resources.WebServices {
         /// names differ from the other overload's, and the server tells the two operations apart by
         /// them.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_GetContractorsLicenses_AKWD7" +
-            "3OtqrpxdqXUAcuX8gAA", RequestElementName="Welririx.Resources.ContactIdentity_GetContractorsLicenses_AKWD73OtqrpxdqXUAcuX8gAA", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_GetContractorsLice" +
-            "nses_AKWD73OtqrpxdqXUAcuX8gAAResponse", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_GetContractorsLicenses_AKWD7" +
+            "3OtqrpxdqXUAcuX8gAA", RequestElementName="Welririx.Resources.ContactIdentity_GetContractorsLicenses_AKWD73OtqrpxdqXUAcuX8gAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_GetContractorsLice" +
+            "nses_AKWD73OtqrpxdqXUAcuX8gAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="GetContractorsLicenses1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_GetContractorsLicenses_AKWD73OtqrpxdqXUAcuX8gAAResult")]
@@ -486,7 +486,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_LoadByID_All", RequestElementName="Welririx.Resources.ContactIdentity_LoadByID_All", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByID_AllResponse", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_LoadByID_All", RequestElementName="Welririx.Resources.ContactIdentity_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_LoadByID_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref ContactIdentity oBusinessObject) {
@@ -525,9 +525,9 @@ namespace Welririx.Resources.WebServices {
         /// This is the generic-components form of LoadByID. It sends a list of property names and a
         /// component collection, and gets both the identity and the collection back.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_LoadByID_GenericComponents" +
-            "", RequestElementName="Welririx.Resources.ContactIdentity_LoadByID_GenericComponents", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByID_GenericComponents" +
-            "Response", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_LoadByID_GenericComponents" +
+            "", RequestElementName="Welririx.Resources.ContactIdentity_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByID_GenericComponents" +
+            "Response", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_LoadByID_GenericComponentsResult")]
@@ -578,7 +578,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_LoadByKey_All", RequestElementName="Welririx.Resources.ContactIdentity_LoadByKey_All", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByKey_AllResponse", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_LoadByKey_All", RequestElementName="Welririx.Resources.ContactIdentity_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_LoadByKey_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref ContactIdentity oBusinessObject) {
@@ -615,9 +615,9 @@ namespace Welririx.Resources.WebServices {
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/Welririx.Resources.ContactIdentity_LoadByKey_GenericComponents" +
-            "", RequestElementName="Welririx.Resources.ContactIdentity_LoadByKey_GenericComponents", RequestNamespace="http://soap-services.example/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByKey_GenericComponents" +
-            "Response", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContactIdentity_LoadByKey_GenericComponents" +
+            "", RequestElementName="Welririx.Resources.ContactIdentity_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContactIdentity_LoadByKey_GenericComponents" +
+            "Response", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContactIdentity_LoadByKey_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref ContactIdentity oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             base.Validate();
@@ -667,7 +667,7 @@ namespace Welririx.Resources.WebServices {
         /// their default names from the method. The action is a plain "GetLastResult" rather than a
         /// prefixed, suffixed name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://soap-services.example/GetLastResult", RequestNamespace="http://soap-services.example/", ResponseNamespace="http://soap-services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             base.Validate();

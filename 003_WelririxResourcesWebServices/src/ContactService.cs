@@ -557,7 +557,7 @@ namespace Welririx.Resources.WebServices {
             "esponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.Contact_IsAddressDifferent_VdV63r6homy7sI50nDRB9AAAResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult IsAddressDifferent(ref Contact oBusinessObject, Welririx.Property.GenericAddress p_objAddressGeneric, out bool p_bIsAddressDiffrent) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult IsAddressDifferent(ref Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress p_objAddressGeneric, out bool p_bIsAddressDiffrent) {
             this.Validate();
             // The GenericAddress is sent with the Contact. Only the Contact and the comparison
             // flag come back; the address is not returned.
@@ -570,13 +570,13 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void IsAddressDifferentAsync(Contact oBusinessObject, Welririx.Property.GenericAddress p_objAddressGeneric) {
+        public void IsAddressDifferentAsync(Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress p_objAddressGeneric) {
             this.Validate();
             this.IsAddressDifferentAsync(oBusinessObject, p_objAddressGeneric, null);
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void IsAddressDifferentAsync(Contact oBusinessObject, Welririx.Property.GenericAddress p_objAddressGeneric, object userState) {
+        public void IsAddressDifferentAsync(Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress p_objAddressGeneric, object userState) {
             this.Validate();
             if ((this.IsAddressDifferentOperationCompleted == null)) {
                 this.IsAddressDifferentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnIsAddressDifferentOperationCompleted);
@@ -599,7 +599,7 @@ namespace Welririx.Resources.WebServices {
             "esponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.Contact_SetAddressInFields_AIppYuzEZxpqCcOyInPJqwAAResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult SetAddressInFields(ref Contact oBusinessObject, Welririx.Property.GenericAddress p_objAddressGeneric) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult SetAddressInFields(ref Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress p_objAddressGeneric) {
             this.Validate();
             // This call returns no output other than the updated Contact, which replaces the
             // caller's reference.
@@ -611,13 +611,13 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void SetAddressInFieldsAsync(Contact oBusinessObject, Welririx.Property.GenericAddress p_objAddressGeneric) {
+        public void SetAddressInFieldsAsync(Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress p_objAddressGeneric) {
             this.Validate();
             this.SetAddressInFieldsAsync(oBusinessObject, p_objAddressGeneric, null);
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void SetAddressInFieldsAsync(Contact oBusinessObject, Welririx.Property.GenericAddress p_objAddressGeneric, object userState) {
+        public void SetAddressInFieldsAsync(Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress p_objAddressGeneric, object userState) {
             this.Validate();
             if ((this.SetAddressInFieldsOperationCompleted == null)) {
                 this.SetAddressInFieldsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetAddressInFieldsOperationCompleted);
@@ -682,7 +682,7 @@ namespace Welririx.Resources.WebServices {
             "AA", RequestElementName="Welririx.Resources.Contact_PopulateAddressFields_H9lhcoRUyo9mjD8HqNH4FgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.Contact_PopulateAddressFields_H9lhcoRUyo9mjD8HqNH4Fg" +
             "AAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.Contact_PopulateAddressFields_H9lhcoRUyo9mjD8HqNH4FgAAResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult PopulateAddressFields(ref Contact oBusinessObject, Welririx.Property.GenericAddress addressGeneric) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult PopulateAddressFields(ref Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress addressGeneric) {
             this.Validate();
             // The caller's Contact reference is replaced by the one returned at results[1].
             object[] results = this.Invoke("PopulateAddressFields", new object[] {
@@ -693,13 +693,13 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void PopulateAddressFieldsAsync(Contact oBusinessObject, Welririx.Property.GenericAddress addressGeneric) {
+        public void PopulateAddressFieldsAsync(Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress addressGeneric) {
             this.Validate();
             this.PopulateAddressFieldsAsync(oBusinessObject, addressGeneric, null);
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void PopulateAddressFieldsAsync(Contact oBusinessObject, Welririx.Property.GenericAddress addressGeneric, object userState) {
+        public void PopulateAddressFieldsAsync(Contact oBusinessObject, Welririx.Property.WebServices.GenericAddress addressGeneric, object userState) {
             this.Validate();
             if ((this.PopulateAddressFieldsOperationCompleted == null)) {
                 this.PopulateAddressFieldsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPopulateAddressFieldsOperationCompleted);

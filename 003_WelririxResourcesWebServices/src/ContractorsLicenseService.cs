@@ -17,7 +17,7 @@ namespace Welririx.Resources.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ContractorsLicenseSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ContractorsLicenseSoap", Namespace="http://welririx.com/")]
     public class ContractorsLicenseService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -254,8 +254,8 @@ namespace Welririx.Resources.WebServices {
         /// The SOAP action and the element names must match the server contract exactly. If any of
         /// them is renamed here, the request no longer reaches the same server operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ContractorsLicense_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Resources.ContractorsLicense_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ContractorsLicense_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContractorsLicense_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Resources.ContractorsLicense_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContractorsLicense_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContractorsLicense_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add([System.Xml.Serialization.XmlElementAttribute("oBusinessObject")] ref ContractorsLicense oBusinessObject) {
@@ -312,8 +312,8 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ContractorsLicense_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Resources.ContractorsLicense_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ContractorsLicense_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContractorsLicense_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Resources.ContractorsLicense_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContractorsLicense_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContractorsLicense_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update([System.Xml.Serialization.XmlElementAttribute("oBusinessObject")] ref ContractorsLicense oBusinessObject) {
@@ -348,8 +348,8 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ContractorsLicense_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Resources.ContractorsLicense_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ContractorsLicense_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContractorsLicense_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Resources.ContractorsLicense_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContractorsLicense_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContractorsLicense_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete([System.Xml.Serialization.XmlElementAttribute("oBusinessObject")] ref ContractorsLicense oBusinessObject) {
@@ -384,7 +384,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ContractorsLicense_LoadByID_All", RequestElementName="Welririx.Resources.ContractorsLicense_LoadByID_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ContractorsLicense_LoadByID_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContractorsLicense_LoadByID_All", RequestElementName="Welririx.Resources.ContractorsLicense_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContractorsLicense_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContractorsLicense_LoadByID_AllResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID([System.Xml.Serialization.XmlElementAttribute("oBusinessObject")] ref ContractorsLicense oBusinessObject) {
@@ -423,7 +423,7 @@ namespace Welririx.Resources.WebServices {
         /// A second LoadByID overload needs its own message name, because SOAP cannot tell
         /// operations apart by parameter list. This name is the one the Invoke call below must use.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ContractorsLicense_LoadByID_GenericComponents", RequestElementName="Welririx.Resources.ContractorsLicense_LoadByID_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ContractorsLicense_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContractorsLicense_LoadByID_GenericComponents", RequestElementName="Welririx.Resources.ContractorsLicense_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContractorsLicense_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContractorsLicense_LoadByID_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -473,7 +473,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ContractorsLicense_LoadByKey_All", RequestElementName="Welririx.Resources.ContractorsLicense_LoadByKey_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ContractorsLicense_LoadByKey_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContractorsLicense_LoadByKey_All", RequestElementName="Welririx.Resources.ContractorsLicense_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContractorsLicense_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContractorsLicense_LoadByKey_AllResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey([System.Xml.Serialization.XmlElementAttribute("oBusinessObject")] ref ContractorsLicense oBusinessObject) {
@@ -512,7 +512,7 @@ namespace Welririx.Resources.WebServices {
         /// This is the same arrangement as the second LoadByID: a separate message name lets the
         /// overload carry properties and components in the same contract.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ContractorsLicense_LoadByKey_GenericComponents", RequestElementName="Welririx.Resources.ContractorsLicense_LoadByKey_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ContractorsLicense_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ContractorsLicense_LoadByKey_GenericComponents", RequestElementName="Welririx.Resources.ContractorsLicense_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ContractorsLicense_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ContractorsLicense_LoadByKey_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -561,7 +561,7 @@ namespace Welririx.Resources.WebServices {
         /// This operation keeps the default element names taken from the method name, unlike the
         /// others. Renaming the method would therefore change the message it sends.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();

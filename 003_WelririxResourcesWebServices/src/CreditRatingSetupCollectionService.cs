@@ -6,9 +6,7 @@ namespace Welririx.Resources.WebServices {
     using System.ComponentModel;
     using Welririx.Core.Security.WebServices.Proxy.Client;
     using Welririx.Core.WebServices.Proxy.Client;
-    using Welririx.Core.WebServices.Proxy.Client.EventArguments;
     using Welririx.Core.WebServiceUtilities;
-    using Welririx.Core.WebServices.Proxy.Client.EventHandlers;
     
     
     /// <summary>

@@ -17,7 +17,7 @@ namespace Welririx.Resources.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="EscrowAdjustmentReasonSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="EscrowAdjustmentReasonSoap", Namespace="http://welririx.com/")]
     public class EscrowAdjustmentReasonService : WebServiceProxyBase {
         
         /// <summary>
@@ -68,8 +68,8 @@ namespace Welririx.Resources.WebServices {
         public event GetLastResultCompletedEventHandler GetLastResultCompleted;
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.EscrowAdjustmentReason_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.EscrowAdjustmentReason_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.EscrowAdjustmentReason_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Add(ref EscrowAdjustmentReason oBusinessObject) {
             this.Validate();
@@ -122,8 +122,8 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.EscrowAdjustmentReason_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.EscrowAdjustmentReason_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.EscrowAdjustmentReason_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Delete(ref EscrowAdjustmentReason oBusinessObject) {
             this.Validate();
@@ -160,8 +160,8 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.EscrowAdjustmentReason_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.EscrowAdjustmentReason_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.EscrowAdjustmentReason_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Update(ref EscrowAdjustmentReason oBusinessObject) {
             this.Validate();
@@ -196,8 +196,8 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.EscrowAdjustmentReason_LoadByID_All", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByID_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByID_AllResponse",
-            ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.EscrowAdjustmentReason_LoadByID_All", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByID_AllResponse",
+            ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.EscrowAdjustmentReason_LoadByID_AllResult")]
         public WebServiceResult LoadByID(ref EscrowAdjustmentReason oBusinessObject) {
             this.Validate();
@@ -234,9 +234,9 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.EscrowAdjustmentReason_LoadByID_GenericComponen" +
-            "ts", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByID_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByID_GenericComponentsResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.EscrowAdjustmentReason_LoadByID_GenericComponen" +
+            "ts", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByID_GenericComponentsResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.EscrowAdjustmentReason_LoadByID_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
         public WebServiceResult LoadByID(ref EscrowAdjustmentReason oBusinessObject, string[] properties, ref GenericComponentCollection genericComponents) {
@@ -285,8 +285,8 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.EscrowAdjustmentReason_LoadByKey_All", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByKey_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByKey_AllResponse",
-            ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.EscrowAdjustmentReason_LoadByKey_All", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByKey_AllResponse",
+            ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.EscrowAdjustmentReason_LoadByKey_AllResult")]
         public WebServiceResult LoadByKey(ref EscrowAdjustmentReason oBusinessObject) {
             this.Validate();
@@ -323,9 +323,9 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.EscrowAdjustmentReason_LoadByKey_GenericComponen" +
-            "ts", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByKey_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByKey_GenericComponentsResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.EscrowAdjustmentReason_LoadByKey_GenericComponen" +
+            "ts", RequestElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.EscrowAdjustmentReason_LoadByKey_GenericComponentsResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.EscrowAdjustmentReason_LoadByKey_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
         public WebServiceResult LoadByKey(ref EscrowAdjustmentReason oBusinessObject, string[] properties, ref GenericComponentCollection genericComponents) {
@@ -369,7 +369,7 @@ namespace Welririx.Resources.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public WebServiceResult GetLastResult() {
             this.Validate();
             // GetLastResult takes no parameters and its results array carries only the returned

@@ -5,11 +5,8 @@ namespace Welririx.Resources.WebServices {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
-    using Welririx.Core.Security.Authorization;
     using Welririx.Core.Security.WebServices.Proxy.Client;
     using Welririx.Core.WebServices.Proxy.Client;
-    using Welririx.Core.Integration.Framework.WebServices.Proxy;
-    using Welririx.Core.Security.Client.Authentication;
     using Welririx.Core.Security;
     using Welririx.Core.WebServiceUtilities;
     

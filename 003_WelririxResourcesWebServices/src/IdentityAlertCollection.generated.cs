@@ -12,7 +12,7 @@ namespace Welririx.Resources.WebServices {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IdentityAlertCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="IdentityAlertCollectionSoap", Namespace="http://welririx.com/")]
     public class IdentityAlertCollectionService : WebServiceProxyBase {
         
         /// <summary>
@@ -82,7 +82,7 @@ namespace Welririx.Resources.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.IdentityAlertCollection_Load_All", RequestElementName="Welririx.Resources.IdentityAlertCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlertCollection_Load_All", RequestElementName="Welririx.Resources.IdentityAlertCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlertCollection_Load_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref IdentityAlertCollection oBusinessObject) {
             // Validate runs before anything goes on the wire, so if it throws, no request is sent
@@ -141,7 +141,7 @@ namespace Welririx.Resources.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.IdentityAlertCollection_Update", RequestElementName="Welririx.Resources.IdentityAlertCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlertCollection_Update", RequestElementName="Welririx.Resources.IdentityAlertCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlertCollection_UpdateResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref IdentityAlertCollection oBusinessObject) {
             this.Validate();
@@ -189,7 +189,7 @@ namespace Welririx.Resources.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.IdentityAlertCollection_Load_SearchOptions", RequestElementName="Welririx.Resources.IdentityAlertCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlertCollection_Load_SearchOptions", RequestElementName="Welririx.Resources.IdentityAlertCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlertCollection_Load_SearchOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref IdentityAlertCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -239,7 +239,7 @@ namespace Welririx.Resources.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.IdentityAlertCollection_Load_OrderByOptions", RequestElementName="Welririx.Resources.IdentityAlertCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlertCollection_Load_OrderByOptions", RequestElementName="Welririx.Resources.IdentityAlertCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlertCollection_Load_OrderByOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref IdentityAlertCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
@@ -289,7 +289,7 @@ namespace Welririx.Resources.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.IdentityAlertCollection_Load_MaxRecords", RequestElementName="Welririx.Resources.IdentityAlertCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlertCollection_Load_MaxRecords", RequestElementName="Welririx.Resources.IdentityAlertCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlertCollection_Load_MaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref IdentityAlertCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
@@ -343,7 +343,7 @@ namespace Welririx.Resources.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref IdentityAlertCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             // LoadSlim puts columnsToReturn before the collection. The ref parameter is therefore
@@ -393,7 +393,7 @@ namespace Welririx.Resources.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref IdentityAlertCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -445,7 +445,7 @@ namespace Welririx.Resources.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlertCollection_LoadSlim_LoadSlimOrderyByResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref IdentityAlertCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
@@ -497,7 +497,7 @@ namespace Welririx.Resources.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             // GetLastResult sends no arguments and reads only index 0, because it has no ref
             // parameters.

@@ -17,7 +17,7 @@ namespace Welririx.Resources.WebServices
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Web.Services.WebServiceBindingAttribute(Name="IdentityAlertSoap", Namespace="http://services.example/")]
+	[System.Web.Services.WebServiceBindingAttribute(Name="IdentityAlertSoap", Namespace="http://welririx.com/")]
 	public class IdentityAlertService : WebServiceProxyBase 
 	{
 		private System.Threading.SendOrPostCallback AddOperationCompleted;
@@ -59,7 +59,7 @@ namespace Welririx.Resources.WebServices
 		
 		public event GetLastResultCompletedEventHandler GetLastResultCompleted;
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.IdentityAlert_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.IdentityAlert_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.IdentityAlert_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlert_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.IdentityAlert_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlert_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[WebServiceProxySecurity()]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlert_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
 		public WebServiceResult Add(ref IdentityAlert oBusinessObject) {
@@ -112,7 +112,7 @@ namespace Welririx.Resources.WebServices
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.IdentityAlert_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.IdentityAlert_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.IdentityAlert_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlert_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.IdentityAlert_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlert_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[WebServiceProxySecurity()]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlert_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
 		public WebServiceResult Update(ref IdentityAlert oBusinessObject) {
@@ -150,7 +150,7 @@ namespace Welririx.Resources.WebServices
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.IdentityAlert_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.IdentityAlert_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.IdentityAlert_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlert_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Resources.IdentityAlert_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlert_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[WebServiceProxySecurity()]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlert_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
 		public WebServiceResult Delete(ref IdentityAlert oBusinessObject) {
@@ -188,7 +188,7 @@ namespace Welririx.Resources.WebServices
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.IdentityAlert_LoadByID_All", RequestElementName="Welririx.Resources.IdentityAlert_LoadByID_All", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.IdentityAlert_LoadByID_AllResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlert_LoadByID_All", RequestElementName="Welririx.Resources.IdentityAlert_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlert_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[WebServiceProxySecurity()]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlert_LoadByID_AllResult")]
 		public WebServiceResult LoadByID(ref IdentityAlert oBusinessObject) {
@@ -226,7 +226,7 @@ namespace Welririx.Resources.WebServices
 			}
 		}
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.IdentityAlert_LoadByID_GenericComponents", RequestElementName = "Welririx.Resources.IdentityAlert_LoadByID_GenericComponents", RequestNamespace = "http://services.example/", ResponseElementName = "Welririx.Resources.IdentityAlert_LoadByID_GenericComponentsResponse", ResponseNamespace = "http://services.example/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlert_LoadByID_GenericComponents", RequestElementName = "Welririx.Resources.IdentityAlert_LoadByID_GenericComponents", RequestNamespace = "http://welririx.com/", ResponseElementName = "Welririx.Resources.IdentityAlert_LoadByID_GenericComponentsResponse", ResponseNamespace = "http://welririx.com/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebMethod(MessageName = "LoadByID1")]
         [WebServiceProxySecurity()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlert_LoadByID_GenericComponentsResult")]
@@ -283,7 +283,7 @@ namespace Welririx.Resources.WebServices
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.IdentityAlert_LoadByKey_All", RequestElementName="Welririx.Resources.IdentityAlert_LoadByKey_All", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.IdentityAlert_LoadByKey_AllResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlert_LoadByKey_All", RequestElementName="Welririx.Resources.IdentityAlert_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlert_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[WebServiceProxySecurity()]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlert_LoadByKey_AllResult")]
 		public WebServiceResult LoadByKey(ref IdentityAlert oBusinessObject) {
@@ -321,7 +321,7 @@ namespace Welririx.Resources.WebServices
 			}
 		}
 		
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Resources.IdentityAlert_LoadByKey_GenericComponents", RequestElementName="Welririx.Resources.IdentityAlert_LoadByKey_GenericComponents", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Resources.IdentityAlert_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityAlert_LoadByKey_GenericComponents", RequestElementName="Welririx.Resources.IdentityAlert_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityAlert_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[WebServiceProxySecurity()]
 		[WebMethod(MessageName="LoadByKey1")]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityAlert_LoadByKey_GenericComponentsResult")]
@@ -375,7 +375,7 @@ namespace Welririx.Resources.WebServices
 		/// Unlike the other operations, no request or response element names are given here, so the
 		/// defaults derived from the method name apply.
 		/// </summary>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetLastResult", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[WebServiceProxySecurity()]
 		public WebServiceResult GetLastResult() {
 			this.Validate();

@@ -7,7 +7,6 @@ namespace Welririx.Resources.WebServices {
     using System.Xml.Serialization;
     using Welririx.Core.WebServices.Proxy.Client;
     using Welririx.Core;
-    using Welririx.Core.DataObjects;
     using Welririx.Core.WebServiceUtilities;
     using Welririx.Core.Security.WebServices.Proxy.Client;
     

@@ -290,7 +290,7 @@ namespace Welririx.Resources.WebServices {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LaborTypeCollection_Load_All", RequestElementName="Welririx.Resources.LaborTypeCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LaborTypeCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LaborTypeCollection_Load_AllResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.Resources.LaborTypeCollection oBusinessObject) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject) {
             base.Validate();
             // Arguments go into the array in the order the method declares its parameters.
             // Reordering either the array or the parameter list changes which value is sent as
@@ -301,12 +301,12 @@ namespace Welririx.Resources.WebServices {
       // filled in place. Any other reference to the object that was passed in will not see the
       // loaded data. The code takes element 1 as the returned collection and element 0 as the
       // call's result.
-      oBusinessObject = ((Welririx.Resources.LaborTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Resources.WebServices.LaborTypeCollection)(results[1]));
       return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
     }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void LoadAsync(Welririx.Resources.LaborTypeCollection oBusinessObject) {
+        public void LoadAsync(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject) {
             // Validate runs here and again inside the overload being called, so every entry point
             // checks it regardless of which overload the caller picks.
             base.Validate();
@@ -316,7 +316,7 @@ namespace Welririx.Resources.WebServices {
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void LoadAsync(Welririx.Resources.LaborTypeCollection oBusinessObject, object userState) {
+        public void LoadAsync(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, object userState) {
             base.Validate();
             // The callback delegate is created on first use and reused afterwards. The check is
             // not synchronized, so two calls that race here may each create one. Both delegates
@@ -353,24 +353,24 @@ namespace Welririx.Resources.WebServices {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LaborTypeCollection_Update", RequestElementName="Welririx.Resources.LaborTypeCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LaborTypeCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LaborTypeCollection_UpdateResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref Welririx.Resources.LaborTypeCollection oBusinessObject) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject) {
             base.Validate();
             object[] results = this.Invoke("Update", new object[] {
                         oBusinessObject});
       // As with Load, the caller's variable is replaced by the collection the server returned
       // after saving. Work on that returned instance, not on the one passed in.
-      oBusinessObject = ((Welririx.Resources.LaborTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Resources.WebServices.LaborTypeCollection)(results[1]));
       return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
     }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void UpdateAsync(Welririx.Resources.LaborTypeCollection oBusinessObject) {
+        public void UpdateAsync(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject) {
             base.Validate();
             this.UpdateAsync(oBusinessObject, null);
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void UpdateAsync(Welririx.Resources.LaborTypeCollection oBusinessObject, object userState) {
+        public void UpdateAsync(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, object userState) {
             base.Validate();
             if ((this.UpdateOperationCompleted == null)) {
                 this.UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOperationCompleted);
@@ -401,23 +401,23 @@ namespace Welririx.Resources.WebServices {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LaborTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Resources.LaborTypeCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LaborTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LaborTypeCollection_Load_SearchOptionsResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             base.Validate();
             object[] results = this.Invoke("Load1", new object[] {
                         oBusinessObject,
                         search});
-      oBusinessObject = ((Welririx.Resources.LaborTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Resources.WebServices.LaborTypeCollection)(results[1]));
       return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
     }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void Load1Async(Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+        public void Load1Async(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             base.Validate();
             this.Load1Async(oBusinessObject, search, null);
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void Load1Async(Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
+        public void Load1Async(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
             base.Validate();
             if ((this.Load1OperationCompleted == null)) {
                 this.Load1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoad1OperationCompleted);
@@ -448,24 +448,24 @@ namespace Welririx.Resources.WebServices {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LaborTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Resources.LaborTypeCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LaborTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LaborTypeCollection_Load_OrderByOptionsResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
             base.Validate();
             object[] results = this.Invoke("Load2", new object[] {
                         oBusinessObject,
                         search,
                         order});
-      oBusinessObject = ((Welririx.Resources.LaborTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Resources.WebServices.LaborTypeCollection)(results[1]));
       return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
     }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void Load2Async(Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
+        public void Load2Async(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
             base.Validate();
             this.Load2Async(oBusinessObject, search, order, null);
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void Load2Async(Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, object userState) {
+        public void Load2Async(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, object userState) {
             base.Validate();
             if ((this.Load2OperationCompleted == null)) {
                 this.Load2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoad2OperationCompleted);
@@ -496,25 +496,25 @@ namespace Welririx.Resources.WebServices {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LaborTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Resources.LaborTypeCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LaborTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LaborTypeCollection_Load_MaxRecordsResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
             base.Validate();
             object[] results = this.Invoke("Load3", new object[] {
                         oBusinessObject,
                         search,
                         order,
                         MaxRecords});
-      oBusinessObject = ((Welririx.Resources.LaborTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Resources.WebServices.LaborTypeCollection)(results[1]));
       return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
     }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void Load3Async(Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
+        public void Load3Async(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
             base.Validate();
             this.Load3Async(oBusinessObject, search, order, MaxRecords, null);
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void Load3Async(Welririx.Resources.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords, object userState) {
+        public void Load3Async(Welririx.Resources.WebServices.LaborTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords, object userState) {
             base.Validate();
             if ((this.Load3OperationCompleted == null)) {
                 this.Load3OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoad3OperationCompleted);
@@ -547,7 +547,7 @@ namespace Welririx.Resources.WebServices {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref Welririx.Resources.LaborTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             base.Validate();
             // The array order here (columns, collection, search) must match the declared parameter
             // order for the request to be built correctly.
@@ -555,18 +555,18 @@ namespace Welririx.Resources.WebServices {
                         columnsToReturn,
                         oSlimBusinessObject,
                         search});
-      oSlimBusinessObject = ((Welririx.Resources.LaborTypeCollection)(results[1]));
+      oSlimBusinessObject = ((Welririx.Resources.WebServices.LaborTypeCollection)(results[1]));
       return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
     }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void LoadSlimAsync(string[] columnsToReturn, Welririx.Resources.LaborTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+        public void LoadSlimAsync(string[] columnsToReturn, Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             base.Validate();
             this.LoadSlimAsync(columnsToReturn, oSlimBusinessObject, search, null);
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void LoadSlimAsync(string[] columnsToReturn, Welririx.Resources.LaborTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
+        public void LoadSlimAsync(string[] columnsToReturn, Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
             base.Validate();
             if ((this.LoadSlimOperationCompleted == null)) {
                 this.LoadSlimOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadSlimOperationCompleted);
@@ -596,7 +596,7 @@ namespace Welririx.Resources.WebServices {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimMaxRecordsResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref Welririx.Resources.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             base.Validate();
             // The operation name given to Invoke is the MessageName, not the C# method name,
             // because three overloads share the name LoadSlim.
@@ -605,18 +605,18 @@ namespace Welririx.Resources.WebServices {
                         oSlimBusinessObject,
                         MaxRecords,
                         search});
-      oSlimBusinessObject = ((Welririx.Resources.LaborTypeCollection)(results[1]));
+      oSlimBusinessObject = ((Welririx.Resources.WebServices.LaborTypeCollection)(results[1]));
       return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
     }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void LoadSlim1Async(string[] columnsToReturn, Welririx.Resources.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
+        public void LoadSlim1Async(string[] columnsToReturn, Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             base.Validate();
             this.LoadSlim1Async(columnsToReturn, oSlimBusinessObject, MaxRecords, search, null);
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void LoadSlim1Async(string[] columnsToReturn, Welririx.Resources.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
+        public void LoadSlim1Async(string[] columnsToReturn, Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, object userState) {
             base.Validate();
             if ((this.LoadSlim1OperationCompleted == null)) {
                 this.LoadSlim1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadSlim1OperationCompleted);
@@ -649,7 +649,7 @@ namespace Welririx.Resources.WebServices {
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LaborTypeCollection_LoadSlim_LoadSlimOrderyByResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref Welririx.Resources.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
             base.Validate();
             object[] results = this.Invoke("LoadSlim2", new object[] {
                         columnsToReturn,
@@ -657,18 +657,18 @@ namespace Welririx.Resources.WebServices {
                         MaxRecords,
                         search,
                         order});
-      oSlimBusinessObject = ((Welririx.Resources.LaborTypeCollection)(results[1]));
+      oSlimBusinessObject = ((Welririx.Resources.WebServices.LaborTypeCollection)(results[1]));
       return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
     }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void LoadSlim2Async(string[] columnsToReturn, Welririx.Resources.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
+        public void LoadSlim2Async(string[] columnsToReturn, Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
             base.Validate();
             this.LoadSlim2Async(columnsToReturn, oSlimBusinessObject, MaxRecords, search, order, null);
         }
 
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        public void LoadSlim2Async(string[] columnsToReturn, Welririx.Resources.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, object userState) {
+        public void LoadSlim2Async(string[] columnsToReturn, Welririx.Resources.WebServices.LaborTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, object userState) {
             base.Validate();
             if ((this.LoadSlim2OperationCompleted == null)) {
                 this.LoadSlim2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadSlim2OperationCompleted);

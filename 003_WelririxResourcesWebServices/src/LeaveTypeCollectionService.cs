@@ -14,7 +14,7 @@ namespace Welririx.Resources.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="LeaveTypeCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="LeaveTypeCollectionSoap", Namespace="http://welririx.com/")]
     public class LeaveTypeCollectionService : WebServiceProxyBase {
         
         /// <summary>
@@ -67,7 +67,7 @@ namespace Welririx.Resources.WebServices {
             this.ServicePath = "Resources";
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LeaveTypeCollection_Load_All", RequestElementName="Welririx.Resources.LeaveTypeCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LeaveTypeCollection_Load_All", RequestElementName="Welririx.Resources.LeaveTypeCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LeaveTypeCollection_Load_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref LeaveTypeCollection oBusinessObject) {
@@ -117,7 +117,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LeaveTypeCollection_Update", RequestElementName="Welririx.Resources.LeaveTypeCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LeaveTypeCollection_Update", RequestElementName="Welririx.Resources.LeaveTypeCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LeaveTypeCollection_UpdateResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref LeaveTypeCollection oBusinessObject) {
@@ -157,7 +157,7 @@ namespace Welririx.Resources.WebServices {
         /// work the same way.
         /// </summary>
         [WebMethod(MessageName="Load1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LeaveTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Resources.LeaveTypeCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LeaveTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Resources.LeaveTypeCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LeaveTypeCollection_Load_SearchOptionsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref LeaveTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -195,7 +195,7 @@ namespace Welririx.Resources.WebServices {
         }
         
         [WebMethod(MessageName="Load2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LeaveTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Resources.LeaveTypeCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LeaveTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Resources.LeaveTypeCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LeaveTypeCollection_Load_OrderByOptionsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref LeaveTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
@@ -235,7 +235,7 @@ namespace Welririx.Resources.WebServices {
         }
         
         [WebMethod(MessageName="Load3")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LeaveTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Resources.LeaveTypeCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LeaveTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Resources.LeaveTypeCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LeaveTypeCollection_Load_MaxRecordsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref LeaveTypeCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
@@ -276,7 +276,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref LeaveTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -316,7 +316,7 @@ namespace Welririx.Resources.WebServices {
         }
         
         [WebMethod(MessageName="LoadSlim1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref LeaveTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -362,7 +362,7 @@ namespace Welririx.Resources.WebServices {
         /// they are kept as written.
         /// </summary>
         [WebMethod(MessageName="LoadSlim2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LeaveTypeCollection_LoadSlim_LoadSlimOrderyByResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref LeaveTypeCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
@@ -409,7 +409,7 @@ namespace Welririx.Resources.WebServices {
         /// No element names are set here, so the request and response elements take the method
         /// name. This call sends no parameters and reads only results[0].
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             base.Validate();

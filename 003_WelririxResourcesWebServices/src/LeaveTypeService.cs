@@ -9,7 +9,6 @@ namespace Welririx.Resources.WebServices {
     using Welririx.Core.WebServiceUtilities;
     using Welririx.Core.WebServices;
     using Welririx.Core.Security;
-    using Welririx.Core.WebServices.DataDictionary;
 
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]

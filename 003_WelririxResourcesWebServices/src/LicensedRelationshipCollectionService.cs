@@ -10,7 +10,7 @@ using Welririx.Core.WebServices.Proxy.Client;
 namespace Welririx.Resources.WebServices {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="LicensedRelationshipCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="LicensedRelationshipCollectionSoap", Namespace="http://welririx.com/")]
     public class LicensedRelationshipCollectionService : WebServiceProxyBase {
         
         /// <summary>
@@ -63,7 +63,7 @@ namespace Welririx.Resources.WebServices {
         public event GetLastResultCompletedEventHandler GetLastResultCompleted;
         
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LicensedRelationshipCollection_Load_All", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LicensedRelationshipCollection_Load_All", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LicensedRelationshipCollection_Load_AllResult")]
         public WebServiceResult Load(ref LicensedRelationshipCollection oBusinessObject) {
             this.Validate();
@@ -114,7 +114,7 @@ namespace Welririx.Resources.WebServices {
         }
         
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LicensedRelationshipCollection_Update", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LicensedRelationshipCollection_Update", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LicensedRelationshipCollection_UpdateResult")]
         public WebServiceResult Update(ref LicensedRelationshipCollection oBusinessObject) {
             this.Validate();
@@ -155,8 +155,8 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LicensedRelationshipCollection_Load_SearchOpt" +
-            "ions", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LicensedRelationshipCollection_Load_SearchOpt" +
+            "ions", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LicensedRelationshipCollection_Load_SearchOptionsResult")]
         public WebServiceResult Load(ref LicensedRelationshipCollection oBusinessObject, SearchFieldCollection search) {
             this.Validate();
@@ -200,8 +200,8 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LicensedRelationshipCollection_Load_OrderByO" +
-            "ptions", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LicensedRelationshipCollection_Load_OrderByO" +
+            "ptions", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LicensedRelationshipCollection_Load_OrderByOptionsResult")]
         public WebServiceResult Load(ref LicensedRelationshipCollection oBusinessObject, SearchFieldCollection search, SearchFieldCollection order) {
             this.Validate();
@@ -244,8 +244,8 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LicensedRelationshipCollection_Load_MaxRec" +
-            "ords", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LicensedRelationshipCollection_Load_MaxRec" +
+            "ords", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LicensedRelationshipCollection_Load_MaxRecordsResult")]
         public WebServiceResult Load(ref LicensedRelationshipCollection oBusinessObject, SearchFieldCollection search, SearchFieldCollection order, int MaxRecords) {
             this.Validate();
@@ -292,8 +292,8 @@ namespace Welririx.Resources.WebServices {
         /// carry LoadSlim1 and LoadSlim2 to stay distinct.
         /// </summary>
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LicensedRelationshipCollection_LoadSlim_Lo" +
-            "adSlim", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LicensedRelationshipCollection_LoadSlim_Lo" +
+            "adSlim", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimResult")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref LicensedRelationshipCollection oSlimBusinessObject, SearchFieldCollection search) {
             this.Validate();
@@ -340,8 +340,8 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LicensedRelationshipCollection_LoadSlim_Lo" +
-            "adSlimMaxRecords", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LicensedRelationshipCollection_LoadSlim_Lo" +
+            "adSlimMaxRecords", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimMaxRecordsResult" +
             "")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref LicensedRelationshipCollection oSlimBusinessObject, int MaxRecords, SearchFieldCollection search) {
@@ -390,8 +390,8 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.LicensedRelationshipCollection_LoadSlim_Lo" +
-            "adSlimOrderyBy", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.LicensedRelationshipCollection_LoadSlim_Lo" +
+            "adSlimOrderyBy", RequestElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.LicensedRelationshipCollection_LoadSlim_LoadSlimOrderyByResult" +
             "")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref LicensedRelationshipCollection oSlimBusinessObject, int MaxRecords, SearchFieldCollection search, SearchFieldCollection order) {
@@ -440,7 +440,7 @@ namespace Welririx.Resources.WebServices {
         /// The request and response element names default to the method name, because none are
         /// given here.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurity()]
         public WebServiceResult GetLastResult() {
             this.Validate();

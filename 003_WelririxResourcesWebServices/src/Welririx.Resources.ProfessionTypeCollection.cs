@@ -14,7 +14,7 @@ namespace Welririx.Resources.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ProfessionTypeCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ProfessionTypeCollectionSoap", Namespace="http://welririx.com/")]
     public class ProfessionTypeCollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -75,7 +75,7 @@ namespace Welririx.Resources.WebServices {
         /// Renaming the C# method does not change what goes on the wire, but editing these strings
         /// does.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ProfessionTypeCollection_Load_All", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ProfessionTypeCollection_Load_All", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ProfessionTypeCollection_Load_AllResult")]
         [WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref ProfessionTypeCollection oBusinessObject) {
@@ -126,7 +126,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ProfessionTypeCollection_Update", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ProfessionTypeCollection_Update", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ProfessionTypeCollection_UpdateResult")]
         [WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref ProfessionTypeCollection oBusinessObject) {
@@ -165,7 +165,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ProfessionTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ProfessionTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ProfessionTypeCollection_Load_SearchOptionsResult")]
         [WebServiceProxySecurityAttribute()]
         [WebMethodAttribute(MessageName="Load1")]
@@ -210,7 +210,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ProfessionTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ProfessionTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ProfessionTypeCollection_Load_OrderByOptionsResult")]
         [WebServiceProxySecurityAttribute()]
         [WebMethodAttribute(MessageName="Load2")]
@@ -253,7 +253,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ProfessionTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ProfessionTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Resources.ProfessionTypeCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ProfessionTypeCollection_Load_MaxRecordsResult")]
         [WebServiceProxySecurityAttribute()]
         [WebMethodAttribute(MessageName="Load3")]
@@ -299,8 +299,8 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlim" +
-            "", RequestElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlim" +
+            "", RequestElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimResult")]
         [WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref ProfessionTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -343,8 +343,8 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimMaxR" +
-            "ecords", RequestElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimMaxR" +
+            "ecords", RequestElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         [WebServiceProxySecurityAttribute()]
         [WebMethodAttribute(MessageName="LoadSlim1")]
@@ -390,9 +390,9 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Resources.ProfessionTypeCollection_Lo" +
-            "adSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimOrderyByResp" +
-            "onse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.ProfessionTypeCollection_Lo" +
+            "adSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimOrderyByResp" +
+            "onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.ProfessionTypeCollection_LoadSlim_LoadSlimOrderyByResult")]
         [WebServiceProxySecurityAttribute()]
         [WebMethodAttribute(MessageName="LoadSlim2")]
@@ -440,7 +440,7 @@ namespace Welririx.Resources.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();

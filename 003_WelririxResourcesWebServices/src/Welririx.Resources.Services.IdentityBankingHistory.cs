@@ -75,7 +75,7 @@ namespace Welririx.Resources.WebServices{
         [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityBankingHistory_Add_1B2M2Y8AsgTpgAmY7PhCf" +
             "gAA", RequestElementName="Welririx.Resources.IdentityBankingHistory_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityBankingHistory_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityBankingHistory_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             // Validate runs before Invoke so a rejected proxy throws here without sending the
             // record.
             this.Validate();
@@ -86,18 +86,18 @@ namespace Welririx.Resources.WebServices{
             // results[0] is always the return value and results[1] the ref parameter as sent back
             // by the service; the caller's reference is replaced, so any fields the server changed
             // or cleared overwrite the local copy.
-            oBusinessObject = ((Welririx.Resources.IdentityBankingHistory)(results[1]));
+            oBusinessObject = ((Welririx.Resources.WebServices.IdentityBankingHistory)(results[1]));
             return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
         }
         
         [WebServiceProxySecurity()]
-        public void AddAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public void AddAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             this.AddAsync(oBusinessObject, null);
         }
         
         [WebServiceProxySecurity()]
-        public void AddAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject, object userState) {
+        public void AddAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, object userState) {
             this.Validate();
             // The null check keeps a single delegate per operation; recreating it on every call
             // would work but allocate needlessly.
@@ -130,24 +130,24 @@ namespace Welririx.Resources.WebServices{
         [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityBankingHistory_Update_1B2M2Y8AsgTpgAmY7PhCf" +
             "gAA", RequestElementName="Welririx.Resources.IdentityBankingHistory_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityBankingHistory_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityBankingHistory_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             object[] results = this.Invoke("Update", new object[] {
                         oBusinessObject});
             // Same layout as Add: result first, then the record the server returns in place of the
             // one sent.
-            oBusinessObject = ((Welririx.Resources.IdentityBankingHistory)(results[1]));
+            oBusinessObject = ((Welririx.Resources.WebServices.IdentityBankingHistory)(results[1]));
             return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
         }
         
         [WebServiceProxySecurity()]
-        public void UpdateAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public void UpdateAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             this.UpdateAsync(oBusinessObject, null);
         }
         
         [WebServiceProxySecurity()]
-        public void UpdateAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject, object userState) {
+        public void UpdateAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, object userState) {
             this.Validate();
             if ((this.UpdateOperationCompleted == null)) {
                 this.UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOperationCompleted);
@@ -172,22 +172,22 @@ namespace Welririx.Resources.WebServices{
         [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityBankingHistory_Delete_1B2M2Y8AsgTpgAmY7PhCf" +
             "gAA", RequestElementName="Welririx.Resources.IdentityBankingHistory_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityBankingHistory_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityBankingHistory_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             object[] results = this.Invoke("Delete", new object[] {
                         oBusinessObject});
-            oBusinessObject = ((Welririx.Resources.IdentityBankingHistory)(results[1]));
+            oBusinessObject = ((Welririx.Resources.WebServices.IdentityBankingHistory)(results[1]));
             return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
         }
         
         [WebServiceProxySecurity()]
-        public void DeleteAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public void DeleteAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             this.DeleteAsync(oBusinessObject, null);
         }
         
         [WebServiceProxySecurity()]
-        public void DeleteAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject, object userState) {
+        public void DeleteAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, object userState) {
             this.Validate();
             if ((this.DeleteOperationCompleted == null)) {
                 this.DeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteOperationCompleted);
@@ -211,24 +211,24 @@ namespace Welririx.Resources.WebServices{
         [WebServiceProxySecurity()]
         [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityBankingHistory_LoadByID_All", RequestElementName="Welririx.Resources.IdentityBankingHistory_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityBankingHistory_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityBankingHistory_LoadByID_AllResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             // The returned record replaces the one passed in, so a lookup that finds nothing
             // leaves the caller with whatever the server sent back, possibly null.
             object[] results = this.Invoke("LoadByID", new object[] {
                         oBusinessObject});
-            oBusinessObject = ((Welririx.Resources.IdentityBankingHistory)(results[1]));
+            oBusinessObject = ((Welririx.Resources.WebServices.IdentityBankingHistory)(results[1]));
             return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
         }
         
         [WebServiceProxySecurity()]
-        public void LoadByIDAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public void LoadByIDAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             this.LoadByIDAsync(oBusinessObject, null);
         }
         
         [WebServiceProxySecurity()]
-        public void LoadByIDAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject, object userState) {
+        public void LoadByIDAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, object userState) {
             this.Validate();
             if ((this.LoadByIDOperationCompleted == null)) {
                 this.LoadByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByIDOperationCompleted);
@@ -254,7 +254,7 @@ namespace Welririx.Resources.WebServices{
         [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityBankingHistory_LoadByID_GenericCompo" +
             "nents", RequestElementName="Welririx.Resources.IdentityBankingHistory_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityBankingHistory_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityBankingHistory_LoadByID_GenericComponentsResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref Welririx.Resources.IdentityBankingHistory oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
             // properties is sent one way only; genericComponents goes both ways and is replaced by
             // the server's copy.
@@ -264,19 +264,19 @@ namespace Welririx.Resources.WebServices{
                         genericComponents});
             // results[1] is the record and results[2] the component collection, matching the order
             // of the ref parameters in the signature.
-            oBusinessObject = ((Welririx.Resources.IdentityBankingHistory)(results[1]));
+            oBusinessObject = ((Welririx.Resources.WebServices.IdentityBankingHistory)(results[1]));
             genericComponents = ((Welririx.Core.WebServiceUtilities.GenericComponentCollection)(results[2]));
             return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
         }
         
         [WebServiceProxySecurity()]
-        public void LoadByID1Async(Welririx.Resources.IdentityBankingHistory oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
+        public void LoadByID1Async(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
             this.LoadByID1Async(oBusinessObject, properties, genericComponents, null);
         }
         
         [WebServiceProxySecurity()]
-        public void LoadByID1Async(Welririx.Resources.IdentityBankingHistory oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents, object userState) {
+        public void LoadByID1Async(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents, object userState) {
             this.Validate();
             if ((this.LoadByID1OperationCompleted == null)) {
                 this.LoadByID1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByID1OperationCompleted);
@@ -300,22 +300,22 @@ namespace Welririx.Resources.WebServices{
         [WebServiceProxySecurity()]
         [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityBankingHistory_LoadByKey_All", RequestElementName="Welririx.Resources.IdentityBankingHistory_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityBankingHistory_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityBankingHistory_LoadByKey_AllResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             object[] results = this.Invoke("LoadByKey", new object[] {
                         oBusinessObject});
-            oBusinessObject = ((Welririx.Resources.IdentityBankingHistory)(results[1]));
+            oBusinessObject = ((Welririx.Resources.WebServices.IdentityBankingHistory)(results[1]));
             return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
         }
         
         [WebServiceProxySecurity()]
-        public void LoadByKeyAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject) {
+        public void LoadByKeyAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject) {
             this.Validate();
             this.LoadByKeyAsync(oBusinessObject, null);
         }
         
         [WebServiceProxySecurity()]
-        public void LoadByKeyAsync(Welririx.Resources.IdentityBankingHistory oBusinessObject, object userState) {
+        public void LoadByKeyAsync(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, object userState) {
             this.Validate();
             if ((this.LoadByKeyOperationCompleted == null)) {
                 this.LoadByKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByKeyOperationCompleted);
@@ -341,26 +341,26 @@ namespace Welririx.Resources.WebServices{
         [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.IdentityBankingHistory_LoadByKey_GenericCompo" +
             "nents", RequestElementName="Welririx.Resources.IdentityBankingHistory_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.IdentityBankingHistory_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.IdentityBankingHistory_LoadByKey_GenericComponentsResult")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref Welririx.Resources.IdentityBankingHistory oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
             object[] results = this.Invoke("LoadByKey1", new object[] {
                         oBusinessObject,
                         properties,
                         genericComponents});
             // Same result order as LoadByID1: result, record, then component collection.
-            oBusinessObject = ((Welririx.Resources.IdentityBankingHistory)(results[1]));
+            oBusinessObject = ((Welririx.Resources.WebServices.IdentityBankingHistory)(results[1]));
             genericComponents = ((Welririx.Core.WebServiceUtilities.GenericComponentCollection)(results[2]));
             return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
         }
         
         [WebServiceProxySecurity()]
-        public void LoadByKey1Async(Welririx.Resources.IdentityBankingHistory oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
+        public void LoadByKey1Async(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
             this.LoadByKey1Async(oBusinessObject, properties, genericComponents, null);
         }
         
         [WebServiceProxySecurity()]
-        public void LoadByKey1Async(Welririx.Resources.IdentityBankingHistory oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents, object userState) {
+        public void LoadByKey1Async(Welririx.Resources.WebServices.IdentityBankingHistory oBusinessObject, string[] properties, Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents, object userState) {
             this.Validate();
             if ((this.LoadByKey1OperationCompleted == null)) {
                 this.LoadByKey1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByKey1OperationCompleted);

@@ -7,7 +7,6 @@ namespace Welririx.Resources.WebServices
     using System.Xml.Serialization;
     using Welririx.Core.WebServices.Proxy.Client;
     using Welririx.Core.WebServiceUtilities;
-    using Welririx.Core.Utilities;
     using Welririx.Core.Security.WebServices.Proxy.Client;
 
     /// <summary>

@@ -484,12 +484,12 @@ namespace Welririx.Resources.WebServices {
         
         /// <remarks/>
         public new void CancelAsync(object userState) {
-            // The cast calls the base class's CancelAsync. Calling this.CancelAsync here would
+            // base.CancelAsync calls the base class's CancelAsync. Calling this.CancelAsync here would
             // resolve to this method again and recurse until the stack overflows. Because this
             // method hides the base one rather than overriding it, code holding the proxy as the
             // base type skips the check above.
             this.Validate();
-            ((Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase)(this)).CancelAsync(userState);
+            base.CancelAsync(userState);
         }
     }
 }

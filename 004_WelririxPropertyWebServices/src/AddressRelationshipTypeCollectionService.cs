@@ -1,6 +1,6 @@
 namespace Welririx.Property.WebServices
 {
-	[System.Web.Services.WebServiceBinding(Name="AddressRelationshipTypeCollectionSoap", Namespace="http://services.example/")]
+	[System.Web.Services.WebServiceBinding(Name="AddressRelationshipTypeCollectionSoap", Namespace="http://welririx.com/")]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	public class AddressRelationshipTypeCollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase
@@ -58,7 +58,7 @@ namespace Welririx.Property.WebServices
 		public event GetLastResultCompletedEventHandler GetLastResultCompleted;
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.AddressRelationshipTypeCollection_Load_All", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_All", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_AllResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.AddressRelationshipTypeCollection_Load_All", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.AddressRelationshipTypeCollection_Load_AllResult")]
 		public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref AddressRelationshipTypeCollection oBusinessObject)
@@ -102,7 +102,7 @@ namespace Welririx.Property.WebServices
 		}
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.AddressRelationshipTypeCollection_Update", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Update", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_UpdateResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.AddressRelationshipTypeCollection_Update", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.AddressRelationshipTypeCollection_UpdateResult")]
 		public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref AddressRelationshipTypeCollection oBusinessObject)
@@ -146,7 +146,7 @@ namespace Welririx.Property.WebServices
 		}
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.AddressRelationshipTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_SearchOptions", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.AddressRelationshipTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		[System.Web.Services.WebMethodAttribute(MessageName="Load1")]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.AddressRelationshipTypeCollection_Load_SearchOptionsResult")]
@@ -193,7 +193,7 @@ namespace Welririx.Property.WebServices
 		}
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.AddressRelationshipTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_OrderByOptions", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.AddressRelationshipTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		[System.Web.Services.WebMethodAttribute(MessageName="Load2")]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.AddressRelationshipTypeCollection_Load_OrderByOptionsResult")]
@@ -242,7 +242,7 @@ namespace Welririx.Property.WebServices
 		}
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.AddressRelationshipTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_MaxRecords", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.AddressRelationshipTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		[System.Web.Services.WebMethodAttribute(MessageName="Load3")]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.AddressRelationshipTypeCollection_Load_MaxRecordsResult")]
@@ -293,7 +293,7 @@ namespace Welririx.Property.WebServices
 		}
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimResult")]
 		public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref AddressRelationshipTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search)
@@ -341,9 +341,9 @@ namespace Welririx.Property.WebServices
 		}
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimMa" +
-			"xRecords", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimMaxRecordsResp" +
-			"onse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimMa" +
+			"xRecords", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimMaxRecordsResp" +
+			"onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		[System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimMaxRecordsResu" +
@@ -395,8 +395,8 @@ namespace Welririx.Property.WebServices
 		}
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimOr" +
-			"deryBy", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimOr" +
+			"deryBy", RequestElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		[System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
 		[return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.AddressRelationshipTypeCollection_LoadSlim_LoadSlimOrderyByResul" +
@@ -450,7 +450,7 @@ namespace Welririx.Property.WebServices
 		}
 
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetLastResult", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		[Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
 		public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult()
 		{

@@ -4,18 +4,14 @@ namespace Welririx.Property.WebServices {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
-    using Welririx.Core.Security.WebServices.Proxy.Base.Client;
-    using Welririx.Core.WebServices.Proxy.Base.Client;
     using Welririx.Core.WebServices.Proxy.Client;
-    using Welririx.Core.WebServices.Proxy.Interfaces.Client;
-    using Welririx.Property.BusinessObjects;
     using Welririx.Core.WebServices.Proxy;
     using Welririx.Core.WebServiceUtilities;
     
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CAAddressStreetNameSoap", Namespace="http://webservices.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="CAAddressStreetNameSoap", Namespace="http://welririx.com/")]
     public class CAAddressStreetNameService : WebServiceProxyBase{
         
         /// <summary>
@@ -94,10 +90,10 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgT" +
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgT" +
             "pgAmY7PhCfgAA", RequestElementName="Welririx.Property.CAAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgTpgAmY7Ph" +
-            "CfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgTpgAmY7Ph" +
-            "CfgAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            "CfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgTpgAmY7Ph" +
+            "CfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgTpgAmY7PhCfgAAResu" +
             "lt")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult ClearStreetNumbers(ref CAAddressStreetName oBusinessObject) {
@@ -160,9 +156,9 @@ namespace Welririx.Property.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_AsString_vy49cAHaorbhgKSAgBE" +
-            "CKAAA", RequestElementName="Welririx.Property.CAAddressStreetName_AsString_vy49cAHaorbhgKSAgBECKAAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_AsString_vy49cAHaorbhgKSAgBE" +
-            "CKAAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_AsString_vy49cAHaorbhgKSAgBE" +
+            "CKAAA", RequestElementName="Welririx.Property.CAAddressStreetName_AsString_vy49cAHaorbhgKSAgBECKAAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_AsString_vy49cAHaorbhgKSAgBE" +
+            "CKAAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_AsString_vy49cAHaorbhgKSAgBECKAAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult AsString(ref CAAddressStreetName oBusinessObject, out string strAddrString) {
@@ -209,9 +205,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_CheckStreetName_zhwy3lrfF3vr" +
-            "gf6Y3ifpkwAA", RequestElementName="Welririx.Property.CAAddressStreetName_CheckStreetName_zhwy3lrfF3vrgf6Y3ifpkwAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_CheckStreetName_zhwy3lrfF3vr" +
-            "gf6Y3ifpkwAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_CheckStreetName_zhwy3lrfF3vr" +
+            "gf6Y3ifpkwAA", RequestElementName="Welririx.Property.CAAddressStreetName_CheckStreetName_zhwy3lrfF3vrgf6Y3ifpkwAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_CheckStreetName_zhwy3lrfF3vr" +
+            "gf6Y3ifpkwAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_CheckStreetName_zhwy3lrfF3vrgf6Y3ifpkwAARe" +
             "sult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult CheckStreetName(ref CAAddressStreetName oBusinessObject, int nStreetNumAsInt) {
@@ -257,9 +253,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7Ph" +
-            "CfgAA", RequestElementName="Welririx.Property.CAAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7Ph" +
-            "CfgAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7Ph" +
+            "CfgAA", RequestElementName="Welririx.Property.CAAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7Ph" +
+            "CfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref CAAddressStreetName oBusinessObject) {
             base.Validate();
@@ -297,9 +293,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhC" +
-            "fgAA", RequestElementName="Welririx.Property.CAAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhC" +
-            "fgAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhC" +
+            "fgAA", RequestElementName="Welririx.Property.CAAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhC" +
+            "fgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Inquire(ref CAAddressStreetName oBusinessObject) {
             base.Validate();
@@ -337,9 +333,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Property.CAAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResp" +
-            "onse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Property.CAAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResp" +
+            "onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref CAAddressStreetName oBusinessObject) {
             base.Validate();
@@ -377,9 +373,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCf" +
-            "gAA", RequestElementName="Welririx.Property.CAAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCf" +
-            "gAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCf" +
+            "gAA", RequestElementName="Welririx.Property.CAAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCf" +
+            "gAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref CAAddressStreetName oBusinessObject) {
             base.Validate();
@@ -417,9 +413,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCf" +
-            "gAA", RequestElementName="Welririx.Property.CAAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCf" +
-            "gAAResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCf" +
+            "gAA", RequestElementName="Welririx.Property.CAAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCf" +
+            "gAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref CAAddressStreetName oBusinessObject) {
             base.Validate();
@@ -458,7 +454,7 @@ namespace Welririx.Property.WebServices {
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_LoadByID_GenericComponents", RequestElementName="Welririx.Property.CAAddressStreetName_LoadByID_GenericComponents", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_LoadByID_GenericComponentsResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_LoadByID_GenericComponents", RequestElementName="Welririx.Property.CAAddressStreetName_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_LoadByID_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref CAAddressStreetName oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             // This overload of LoadByID is sent under the message name LoadByID1. SOAP needs a
@@ -514,7 +510,7 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_LoadByKey_All", RequestElementName="Welririx.Property.CAAddressStreetName_LoadByKey_All", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_LoadByKey_AllResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_LoadByKey_All", RequestElementName="Welririx.Property.CAAddressStreetName_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_LoadByKey_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref CAAddressStreetName oBusinessObject) {
             base.Validate();
@@ -554,7 +550,7 @@ namespace Welririx.Property.WebServices {
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/Welririx.Property.CAAddressStreetName_LoadByKey_GenericComponents", RequestElementName="Welririx.Property.CAAddressStreetName_LoadByKey_GenericComponents", RequestNamespace="http://webservices.example/", ResponseElementName="Welririx.Property.CAAddressStreetName_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.CAAddressStreetName_LoadByKey_GenericComponents", RequestElementName="Welririx.Property.CAAddressStreetName_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.CAAddressStreetName_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.CAAddressStreetName_LoadByKey_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref CAAddressStreetName oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             base.Validate();
@@ -600,7 +596,7 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://webservices.example/GetLastResult", RequestNamespace="http://webservices.example/", ResponseNamespace="http://webservices.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             base.Validate();
             // Takes no parameters, so an empty array is sent and only the return value comes back

@@ -8,7 +8,7 @@ namespace Welririx.Property.WebServices {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="GBAddressStreetNameSoap", Namespace="http://services.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="GBAddressStreetNameSoap", Namespace="http://welririx.com/")]
     public class GBAddressStreetNameService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         /// <summary>
         /// The completion callbacks below are created lazily, one per operation, the first time the
@@ -196,9 +196,9 @@ namespace Welririx.Property.WebServices {
         /// fail to read the reply. The wrapped, literal style means the parameters travel as child
         /// elements of the request element, named after the C# parameters.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_AsString_vy49cAHaorbhgKSAgBECK" +
-            "AAA", RequestElementName="Welririx.Property.GBAddressStreetName_AsString_vy49cAHaorbhgKSAgBECKAAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_AsString_vy49cAHaorbhgKSAgBECKAAAResponse" +
-            "", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_AsString_vy49cAHaorbhgKSAgBECK" +
+            "AAA", RequestElementName="Welririx.Property.GBAddressStreetName_AsString_vy49cAHaorbhgKSAgBECKAAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_AsString_vy49cAHaorbhgKSAgBECKAAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_AsString_vy49cAHaorbhgKSAgBECKAAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult AsString(ref GBAddressStreetName oBusinessObject, out string strAddrString) {
@@ -272,9 +272,9 @@ namespace Welririx.Property.WebServices {
         /// ClearStreetNumbers sends and returns only the business object. Any change it makes shows
         /// up in the object returned, not in the instance passed in.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_ClearStreetNumbers_1B2M2Y8As" +
-            "gTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.GBAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_ClearStreetNumbers_1B2M2Y8" +
-            "AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_ClearStreetNumbers_1B2M2Y8As" +
+            "gTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.GBAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_ClearStreetNumbers_1B2M2Y8" +
+            "AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_ClearStreetNumbers_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult ClearStreetNumbers(ref GBAddressStreetName oBusinessObject) {
@@ -314,9 +314,9 @@ namespace Welririx.Property.WebServices {
         /// The street number goes to the server as a plain int next to the business object. Only
         /// the object comes back, at index 1 of the result array.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_CheckStreetName_zhwy3lrfF3vrg" +
-            "f6Y3ifpkwAA", RequestElementName="Welririx.Property.GBAddressStreetName_CheckStreetName_zhwy3lrfF3vrgf6Y3ifpkwAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_CheckStreetName_zhwy3lrfF3v" +
-            "rgf6Y3ifpkwAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_CheckStreetName_zhwy3lrfF3vrg" +
+            "f6Y3ifpkwAA", RequestElementName="Welririx.Property.GBAddressStreetName_CheckStreetName_zhwy3lrfF3vrgf6Y3ifpkwAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_CheckStreetName_zhwy3lrfF3v" +
+            "rgf6Y3ifpkwAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_CheckStreetName_zhwy3lrfF3vrgf6Y3ifpkwAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult CheckStreetName(ref GBAddressStreetName oBusinessObject, int nStreetNumAsInt) {
@@ -360,9 +360,9 @@ namespace Welririx.Property.WebServices {
         /// in by ref and the server's version replaces it. Each SOAP action must stay exactly as
         /// the server publishes it.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhC" +
-            "fgAA", RequestElementName="Welririx.Property.GBAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhC" +
+            "fgAA", RequestElementName="Welririx.Property.GBAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_LoadByID_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref GBAddressStreetName oBusinessObject) {
@@ -399,8 +399,8 @@ namespace Welririx.Property.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfg" +
-            "AA", RequestElementName="Welririx.Property.GBAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfg" +
+            "AA", RequestElementName="Welririx.Property.GBAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_Inquire_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Inquire(ref GBAddressStreetName oBusinessObject) {
@@ -439,8 +439,8 @@ namespace Welririx.Property.WebServices {
         /// Add returns the stored object in place of the one passed in, so values filled in by the
         /// server appear only on the returned copy.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Property.GBAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Property.GBAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref GBAddressStreetName oBusinessObject) {
@@ -475,8 +475,8 @@ namespace Welririx.Property.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Property.GBAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Property.GBAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref GBAddressStreetName oBusinessObject) {
@@ -515,8 +515,8 @@ namespace Welririx.Property.WebServices {
         /// Delete still returns an object in the ref slot, and the caller's reference is replaced
         /// by it.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Property.GBAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Property.GBAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref GBAddressStreetName oBusinessObject) {
@@ -557,8 +557,8 @@ namespace Welririx.Property.WebServices {
         /// SOAP action and element names differ from the plain LoadByID, so the server treats it as
         /// a separate operation.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_LoadByID_GenericComponents", RequestElementName="Welririx.Property.GBAddressStreetName_LoadByID_GenericComponents", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_LoadByID_GenericComponentsResp" +
-            "onse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_LoadByID_GenericComponents", RequestElementName="Welririx.Property.GBAddressStreetName_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_LoadByID_GenericComponentsResp" +
+            "onse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_LoadByID_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -613,7 +613,7 @@ namespace Welririx.Property.WebServices {
         /// Though the C# name is LoadByKey, the SOAP action and element names end in _All. This
         /// separates it on the wire from the LoadByKey1 overload.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_LoadByKey_All", RequestElementName="Welririx.Property.GBAddressStreetName_LoadByKey_All", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_LoadByKey_AllResponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_LoadByKey_All", RequestElementName="Welririx.Property.GBAddressStreetName_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_LoadByKey_AllResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref GBAddressStreetName oBusinessObject) {
@@ -652,8 +652,8 @@ namespace Welririx.Property.WebServices {
         /// This overload is set apart from LoadByKey in the same way as LoadByID1. Its message name
         /// is LoadByKey1, and its SOAP action ends in _GenericComponents rather than _All.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/Welririx.Property.GBAddressStreetName_LoadByKey_GenericComponents", RequestElementName="Welririx.Property.GBAddressStreetName_LoadByKey_GenericComponents", RequestNamespace="http://services.example/", ResponseElementName="Welririx.Property.GBAddressStreetName_LoadByKey_GenericComponentsR" +
-            "esponse", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.GBAddressStreetName_LoadByKey_GenericComponents", RequestElementName="Welririx.Property.GBAddressStreetName_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.GBAddressStreetName_LoadByKey_GenericComponentsR" +
+            "esponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.GBAddressStreetName_LoadByKey_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -702,7 +702,7 @@ namespace Welririx.Property.WebServices {
         /// default to the method name GetLastResult. It takes no arguments and returns only the
         /// result object.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://services.example/GetLastResult", RequestNamespace="http://services.example/", ResponseNamespace="http://services.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();

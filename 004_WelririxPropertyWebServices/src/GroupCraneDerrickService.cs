@@ -458,12 +458,12 @@ namespace Welririx.Property.WebServices {
         /// <param name="userState">The state object of the operation to cancel.</param>
         #endregion
         public void CancelAsync(object userState) {
-            // The cast selects the base class's CancelAsync, which this method hides. Without the
-            // cast the call would bind to this method again and recurse. The userState must be the
+            // Calling through base selects the base class's CancelAsync, which this method hides, so the call
+            // does not bind to this method again and recurse. The userState must be the
             // same object passed to the matching Async call. The single-argument Async overloads
             // pass null, so those calls are cancelled with null.
             this.Validate();
-            ((System.Web.Services.Protocols.HttpWebClientProtocol)(this)).CancelAsync(userState);
+            base.CancelAsync(userState);
         }
     }
 }

@@ -6,7 +6,6 @@ namespace Welririx.Property.WebServices {
     using System.ComponentModel;
     using Welririx.Core.Security.WebServices.Proxy.Client;
     using Welririx.Core.WebServices.Proxy.Client;
-    using Welririx.Core.WebServices.Hooks;
     using Welririx.Core.WebServiceUtilities;
     
     

@@ -508,7 +508,7 @@ namespace Welririx.Property.WebServices {
         public new void CancelAsync(object userState) {
             // Validate runs here too, so a failed check also stops a cancellation request.
             this.Validate();
-            ((HttpWebClientProtocol)(this)).CancelAsync(userState);
+            base.CancelAsync(userState);
         }
     }
 }

@@ -445,12 +445,12 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         public new void CancelAsync(object userState) {
-            // This method hides the base CancelAsync with new. The cast calls the
+            // This method hides the base CancelAsync with new. Calling through base reaches the
             // HttpWebClientProtocol implementation, so this method does not call itself. userState
             // must be the same object passed to the asynchronous call being cancelled. A call that
             // was started with a null state cannot be targeted this way.
             this.Validate();
-            ((System.Web.Services.Protocols.HttpWebClientProtocol)(this)).CancelAsync(userState);
+            base.CancelAsync(userState);
         }
     }
 }

@@ -485,12 +485,12 @@ namespace Welririx.Property.WebServices {
 
 		/// <remarks/>
 		public new void CancelAsync(object userState) {
-            // The new modifier hides the inherited CancelAsync. The cast calls the
+            // The new modifier hides the inherited CancelAsync. Calling through base reaches the
             // HttpWebClientProtocol version directly, so Validate runs first and then the base
             // cancellation runs. userState must be the same object given when the call was
             // started. A cancelled call still raises its completed event, with Cancelled set.
             this.Validate();
-            ((System.Web.Services.Protocols.HttpWebClientProtocol)(this)).CancelAsync(userState);
+            base.CancelAsync(userState);
         }
 
 	}

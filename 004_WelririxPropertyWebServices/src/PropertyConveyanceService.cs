@@ -17,7 +17,7 @@ namespace Welririx.Property.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PropertyConveyanceSoap", Namespace="http://erp.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="PropertyConveyanceSoap", Namespace="http://welririx.com/")]
     public class PropertyConveyanceService : WebServiceProxyBase {
 
         private System.Threading.SendOrPostCallback AddOperationCompleted;
@@ -61,7 +61,7 @@ namespace Welririx.Property.WebServices {
 
         public event GetLastResultCompletedEventHandler GetLastResultCompleted;
 
-        [SoapDocumentMethodAttribute("http://erp.example/Welririx.Property.PropertyConveyance_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyConveyance_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://erp.example/", ResponseElementName="Welririx.Property.PropertyConveyance_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://erp.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyance_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyConveyance_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyance_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurity()]
         [return: XmlElement("Welririx.Property.PropertyConveyance_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref PropertyConveyance oBusinessObject) {
@@ -114,7 +114,7 @@ namespace Welririx.Property.WebServices {
         }
 
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://erp.example/Welririx.Property.PropertyConveyance_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyConveyance_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://erp.example/", ResponseElementName="Welririx.Property.PropertyConveyance_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://erp.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyance_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyConveyance_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyance_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElement("Welririx.Property.PropertyConveyance_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref PropertyConveyance oBusinessObject) {
             this.Validate();
@@ -149,7 +149,7 @@ namespace Welririx.Property.WebServices {
             }
         }
 
-        [SoapDocumentMethodAttribute("http://erp.example/Welririx.Property.PropertyConveyance_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyConveyance_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://erp.example/", ResponseElementName="Welririx.Property.PropertyConveyance_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://erp.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyance_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestElementName="Welririx.Property.PropertyConveyance_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyance_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurity()]
         [return: XmlElement("Welririx.Property.PropertyConveyance_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref PropertyConveyance oBusinessObject) {
@@ -186,7 +186,7 @@ namespace Welririx.Property.WebServices {
             }
         }
 
-        [SoapDocumentMethodAttribute("http://erp.example/Welririx.Property.PropertyConveyance_LoadByID_All", RequestElementName="Welririx.Property.PropertyConveyance_LoadByID_All", RequestNamespace="http://erp.example/", ResponseElementName="Welririx.Property.PropertyConveyance_LoadByID_AllResponse", ResponseNamespace="http://erp.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyance_LoadByID_All", RequestElementName="Welririx.Property.PropertyConveyance_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyance_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurity()]
         [return: XmlElement("Welririx.Property.PropertyConveyance_LoadByID_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref PropertyConveyance oBusinessObject) {
@@ -225,7 +225,7 @@ namespace Welririx.Property.WebServices {
 
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
-        [SoapDocumentMethodAttribute("http://erp.example/Welririx.Property.PropertyConveyance_LoadByID_GenericComponents", RequestElementName="Welririx.Property.PropertyConveyance_LoadByID_GenericComponents", RequestNamespace="http://erp.example/", ResponseElementName="Welririx.Property.PropertyConveyance_LoadByID_GenericComponentsResponse", ResponseNamespace="http://erp.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyance_LoadByID_GenericComponents", RequestElementName="Welririx.Property.PropertyConveyance_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyance_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElement("Welririx.Property.PropertyConveyance_LoadByID_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref PropertyConveyance oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
@@ -279,7 +279,7 @@ namespace Welririx.Property.WebServices {
         }
 
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://erp.example/Welririx.Property.PropertyConveyance_LoadByKey_All", RequestElementName="Welririx.Property.PropertyConveyance_LoadByKey_All", RequestNamespace="http://erp.example/", ResponseElementName="Welririx.Property.PropertyConveyance_LoadByKey_AllResponse", ResponseNamespace="http://erp.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyance_LoadByKey_All", RequestElementName="Welririx.Property.PropertyConveyance_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyance_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElement("Welririx.Property.PropertyConveyance_LoadByKey_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref PropertyConveyance oBusinessObject) {
             this.Validate();
@@ -317,7 +317,7 @@ namespace Welririx.Property.WebServices {
 
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
-        [SoapDocumentMethodAttribute("http://erp.example/Welririx.Property.PropertyConveyance_LoadByKey_GenericComponents", RequestElementName="Welririx.Property.PropertyConveyance_LoadByKey_GenericComponents", RequestNamespace="http://erp.example/", ResponseElementName="Welririx.Property.PropertyConveyance_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://erp.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyance_LoadByKey_GenericComponents", RequestElementName="Welririx.Property.PropertyConveyance_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyance_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElement("Welririx.Property.PropertyConveyance_LoadByKey_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref PropertyConveyance oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
@@ -370,7 +370,7 @@ namespace Welririx.Property.WebServices {
         /// method name, unlike the other operations.
         /// </summary>
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://erp.example/GetLastResult", RequestNamespace="http://erp.example/", ResponseNamespace="http://erp.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();
             // The request has no parameters, so index 0 is the only entry in results.

@@ -9,7 +9,7 @@ namespace Welririx.Property.WebServices {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PropertyConveyanceTypeCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="PropertyConveyanceTypeCollectionSoap", Namespace="http://welririx.com/")]
     public class PropertyConveyanceTypeCollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -69,7 +69,7 @@ namespace Welririx.Property.WebServices {
         /// <remarks/>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted;
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyConveyanceTypeCollection_Load_All", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyanceTypeCollection_Load_All", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyConveyanceTypeCollection_Load_AllResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PropertyConveyanceTypeCollection oBusinessObject) {
@@ -130,7 +130,7 @@ namespace Welririx.Property.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyConveyanceTypeCollection_Update", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyanceTypeCollection_Update", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyConveyanceTypeCollection_UpdateResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref PropertyConveyanceTypeCollection oBusinessObject) {
@@ -176,7 +176,7 @@ namespace Welririx.Property.WebServices {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyConveyanceTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyanceTypeCollection_Load_SearchOptions", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyConveyanceTypeCollection_Load_SearchOptionsResult")]
         [WebMethod(MessageName="Load1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -226,7 +226,7 @@ namespace Welririx.Property.WebServices {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyConveyanceTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyanceTypeCollection_Load_OrderByOptions", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyConveyanceTypeCollection_Load_OrderByOptionsResult")]
         [WebMethod(MessageName="Load2")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -275,7 +275,7 @@ namespace Welririx.Property.WebServices {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyConveyanceTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyanceTypeCollection_Load_MaxRecords", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyConveyanceTypeCollection_Load_MaxRecordsResult")]
         [WebMethod(MessageName="Load3")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -331,8 +331,8 @@ namespace Welririx.Property.WebServices {
         /// The two string parts are constants and join at compile time into one action name. The
         /// action and element names must match the service's names character for character.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlim" +
-            "", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlim" +
+            "", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref PropertyConveyanceTypeCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -380,8 +380,8 @@ namespace Welririx.Property.WebServices {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlim" +
-            "MaxRecords", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlim" +
+            "MaxRecords", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         [WebMethod(MessageName="LoadSlim1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -437,8 +437,8 @@ namespace Welririx.Property.WebServices {
         /// The action and element names are used exactly as written here. Changing their spelling
         /// on one side only breaks the match with the service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlim" +
-            "OrderyBy", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlim" +
+            "OrderyBy", RequestElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyConveyanceTypeCollection_LoadSlim_LoadSlimOrderyByResult")]
         [WebMethod(MessageName="LoadSlim2")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -496,7 +496,7 @@ namespace Welririx.Property.WebServices {
         /// the operation name.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             // This makes a separate request of its own. What it returns depends on the service,
             // not on any state held in this proxy.

@@ -14,7 +14,7 @@ namespace Welririx.Property.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PropertyHierarchyCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="PropertyHierarchyCollectionSoap", Namespace="http://welririx.com/")]
     public class PropertyHierarchyCollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -81,8 +81,8 @@ namespace Welririx.Property.WebServices {
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_AddHierarchyLink_ggzkHhoKX0seAAHtCbZnEwAAResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_AddHierarchyLink_ggz" +
-            "kHhoKX0seAAHtCbZnEwAA", RequestElementName="Welririx.Property.PropertyHierarchyCollection_AddHierarchyLink_ggzkHhoKX0seAAHtCbZnEwAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_AddHierarchyLink_ggzkHhoKX0seAAHtCbZnEwAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_AddHierarchyLink_ggz" +
+            "kHhoKX0seAAHtCbZnEwAA", RequestElementName="Welririx.Property.PropertyHierarchyCollection_AddHierarchyLink_ggzkHhoKX0seAAHtCbZnEwAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_AddHierarchyLink_ggzkHhoKX0seAAHtCbZnEwAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult AddHierarchyLink(ref PropertyHierarchyCollection oBusinessObject, PropertyInformation parent, PropertyInformation child, System.DateTime effective, System.DateTime expired) {
             // Validate() runs before Invoke, so a failing check stops the call before the request
             // is serialized.
@@ -150,8 +150,8 @@ namespace Welririx.Property.WebServices {
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_DeleteHierarchyLink_MbjfRjYM0AeBVDrgVihQ" +
             "BwAAResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_DeleteHierarchyLink_M" +
-            "bjfRjYM0AeBVDrgVihQBwAA", RequestElementName="Welririx.Property.PropertyHierarchyCollection_DeleteHierarchyLink_MbjfRjYM0AeBVDrgVihQBwAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_DeleteHierarchyLink_MbjfRjYM0AeBVDrgVihQBwAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_DeleteHierarchyLink_M" +
+            "bjfRjYM0AeBVDrgVihQBwAA", RequestElementName="Welririx.Property.PropertyHierarchyCollection_DeleteHierarchyLink_MbjfRjYM0AeBVDrgVihQBwAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_DeleteHierarchyLink_MbjfRjYM0AeBVDrgVihQBwAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult DeleteHierarchyLink(ref PropertyHierarchyCollection oBusinessObject, PropertyHierarchy link) {
             // Deletes one link from the given collection on the server. The collection that comes
             // back replaces the caller's copy.
@@ -194,7 +194,7 @@ namespace Welririx.Property.WebServices {
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_Load_AllResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_Load_All", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_Load_All", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PropertyHierarchyCollection oBusinessObject) {
             // This is the unfiltered load. The three other Load overloads share its C# name, but
             // they reach separate operations named Load1, Load2 and Load3.
@@ -235,7 +235,7 @@ namespace Welririx.Property.WebServices {
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_UpdateResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_Update", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_Update", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref PropertyHierarchyCollection oBusinessObject) {
             // Sends the collection for saving. The reference returned in slot 1 should be used
             // from then on instead of the one sent.
@@ -275,7 +275,7 @@ namespace Welririx.Property.WebServices {
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_Load_SearchOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_Load_SearchOptions", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_Load_SearchOptions", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PropertyHierarchyCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             Validate();
             // The string is "Load1", not "Load", because Invoke looks the method up by message
@@ -315,8 +315,8 @@ namespace Welririx.Property.WebServices {
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_Load_OrderByOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_Load_OrderByOption" +
-            "s", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_Load_OrderByOption" +
+            "s", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PropertyHierarchyCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
             Validate();
             // The arguments are search first, then order. The items are bound by position, so
@@ -358,7 +358,7 @@ namespace Welririx.Property.WebServices {
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_Load_MaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_Load_MaxRecords", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_Load_MaxRecords", RequestElementName="Welririx.Property.PropertyHierarchyCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PropertyHierarchyCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
             Validate();
             // The order of MaxRecords in this array must match this operation's signature, not the
@@ -401,7 +401,7 @@ namespace Welririx.Property.WebServices {
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref PropertyHierarchyCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             Validate();
             object[] results = Invoke("LoadSlim", new object[] {
@@ -444,8 +444,8 @@ namespace Welririx.Property.WebServices {
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimMax" +
-            "Records", RequestElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimMax" +
+            "Records", RequestElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref PropertyHierarchyCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             Validate();
             // The order of the array items must match the LoadSlim1 signature exactly. MaxRecords
@@ -489,8 +489,8 @@ namespace Welririx.Property.WebServices {
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimOrderyByResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimOrde" +
-            "ryBy", RequestElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimOrde" +
+            "ryBy", RequestElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyHierarchyCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref PropertyHierarchyCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
             Validate();
             // Argument order: columns, collection, MaxRecords, search, order.
@@ -533,7 +533,7 @@ namespace Welririx.Property.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             Validate();
             // An empty argument array is sent, not null, because the operation takes no

@@ -17,7 +17,7 @@ namespace Welririx.Property.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [WebServiceBindingAttribute(Name="PropertyVesselTypeSoap", Namespace="http://welririx.example/")]
+    [WebServiceBindingAttribute(Name="PropertyVesselTypeSoap", Namespace="http://welririx.com/")]
     public class PropertyVesselTypeService : WebServiceProxyBase {
         
         /// <summary>
@@ -80,9 +80,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyVesselType_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Property.PropertyVesselType_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyVesselType_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVesselType_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Property.PropertyVesselType_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVesselType_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElementAttribute("Welririx.Property.PropertyVesselType_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Add(ref PropertyVesselType oBusinessObject) {
             this.Validate();
@@ -144,9 +144,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyVesselType_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Property.PropertyVesselType_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyVesselType_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVesselType_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Property.PropertyVesselType_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVesselType_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElementAttribute("Welririx.Property.PropertyVesselType_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Update(ref PropertyVesselType oBusinessObject) {
             this.Validate();
@@ -188,9 +188,9 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyVesselType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.Property.PropertyVesselType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyVesselType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVesselType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.Property.PropertyVesselType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVesselType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElementAttribute("Welririx.Property.PropertyVesselType_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Delete(ref PropertyVesselType oBusinessObject) {
             this.Validate();
@@ -231,7 +231,7 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyVesselType_LoadByID_All", RequestElementName="Welririx.Property.PropertyVesselType_LoadByID_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyVesselType_LoadByID_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVesselType_LoadByID_All", RequestElementName="Welririx.Property.PropertyVesselType_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVesselType_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElementAttribute("Welririx.Property.PropertyVesselType_LoadByID_AllResult")]
         public WebServiceResult LoadByID(ref PropertyVesselType oBusinessObject) {
             this.Validate();
@@ -273,7 +273,7 @@ namespace Welririx.Property.WebServices {
         /// <remarks/>
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
-        [SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyVesselType_LoadByID_GenericComponents", RequestElementName="Welririx.Property.PropertyVesselType_LoadByID_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyVesselType_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVesselType_LoadByID_GenericComponents", RequestElementName="Welririx.Property.PropertyVesselType_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVesselType_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElementAttribute("Welririx.Property.PropertyVesselType_LoadByID_GenericComponentsResult")]
         public WebServiceResult LoadByID(ref PropertyVesselType oBusinessObject, string[] properties, ref GenericComponentCollection genericComponents) {
             // This overload shares the C# name LoadByID with the one above. SOAP needs distinct
@@ -334,7 +334,7 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyVesselType_LoadByKey_All", RequestElementName="Welririx.Property.PropertyVesselType_LoadByKey_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyVesselType_LoadByKey_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVesselType_LoadByKey_All", RequestElementName="Welririx.Property.PropertyVesselType_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVesselType_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElementAttribute("Welririx.Property.PropertyVesselType_LoadByKey_AllResult")]
         public WebServiceResult LoadByKey(ref PropertyVesselType oBusinessObject) {
             this.Validate();
@@ -376,9 +376,9 @@ namespace Welririx.Property.WebServices {
         /// <remarks/>
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
-        [SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyVesselType_LoadByKey_GenericComponents" +
-            "", RequestElementName="Welririx.Property.PropertyVesselType_LoadByKey_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyVesselType_LoadByKey_GenericComponentsResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyVesselType_LoadByKey_GenericComponents" +
+            "", RequestElementName="Welririx.Property.PropertyVesselType_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyVesselType_LoadByKey_GenericComponentsResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [return: XmlElementAttribute("Welririx.Property.PropertyVesselType_LoadByKey_GenericComponentsResult")]
         public WebServiceResult LoadByKey(ref PropertyVesselType oBusinessObject, string[] properties, ref GenericComponentCollection genericComponents) {
             // As with LoadByID, the overload is told apart by its MessageName, "LoadByKey1". This
@@ -430,7 +430,7 @@ namespace Welririx.Property.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity()]
-        [SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public WebServiceResult GetLastResult() {
             this.Validate();
             // An empty argument array is needed rather than null, because the operation takes no

@@ -8,9 +8,6 @@ namespace Welririx.Property.WebServices {
     using System.Xml.Serialization;
     using Welririx.Core.WebServices.Proxy.Client;
     using Welririx.Core.Security.WebServices.Proxy.Client;
-    using Welririx.Core.BusinessObjects;
-    using Welririx.Core.BusinessObjects.Abstracts;
-    using Welririx.Core.BusinessObjects.Attributes.Rules;
     
     
     /// <remarks/>

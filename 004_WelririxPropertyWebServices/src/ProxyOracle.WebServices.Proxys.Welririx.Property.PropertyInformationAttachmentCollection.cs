@@ -8,7 +8,6 @@ namespace Welririx.Property.WebServices {
     using System.Web.Services.Description;
     using Welririx.Core.WebServices.Proxy.Client;
     using Welririx.Core.WebServiceUtilities;
-    using Welririx.Property.Objects;
     using Welririx.Core.Security.WebServices.Proxy.Client;
     
     

@@ -80,7 +80,7 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
       // Invoke returns the return value at index 0, followed by the ref parameters in declaration
       // order. The caller's collection is therefore replaced by the instance deserialized from the
       // response, and no longer refers to the object it passed in.
-      oBusinessObject = ((Welririx.Property.ParcelTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Property.WebServices.ParcelTypeCollection)(results[1]));
     // The result is read after the ref parameter is copied back, but either order works because
     // both come from the same array.
     return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
@@ -137,7 +137,7 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
                 oBusinessObject});
       // Update also hands back the collection from the response. Callers should use the returned
       // instance afterwards, not the one they sent.
-      oBusinessObject = ((Welririx.Property.ParcelTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Property.WebServices.ParcelTypeCollection)(results[1]));
     return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
   }
   
@@ -179,7 +179,7 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
     object[] results = this.Invoke("Load1", new object[] {
                 oBusinessObject,
                 search});
-      oBusinessObject = ((Welririx.Property.ParcelTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Property.WebServices.ParcelTypeCollection)(results[1]));
     return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
   }
   
@@ -221,7 +221,7 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
                 oBusinessObject,
                 search,
                 order});
-      oBusinessObject = ((Welririx.Property.ParcelTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Property.WebServices.ParcelTypeCollection)(results[1]));
     return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
   }
   
@@ -266,7 +266,7 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
                 search,
                 order,
                 MaxRecords});
-      oBusinessObject = ((Welririx.Property.ParcelTypeCollection)(results[1]));
+      oBusinessObject = ((Welririx.Property.WebServices.ParcelTypeCollection)(results[1]));
     return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
   }
   
@@ -311,7 +311,7 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
                 search});
       // The slim collection comes back holding only what the server filled for columnsToReturn.
       // Other members of the returned object may be left at their defaults.
-      oSlimBusinessObject = ((Welririx.Property.ParcelTypeCollection)(results[1]));
+      oSlimBusinessObject = ((Welririx.Property.WebServices.ParcelTypeCollection)(results[1]));
     return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
   }
   
@@ -357,7 +357,7 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
                 oSlimBusinessObject,
                 MaxRecords,
                 search});
-      oSlimBusinessObject = ((Welririx.Property.ParcelTypeCollection)(results[1]));
+      oSlimBusinessObject = ((Welririx.Property.WebServices.ParcelTypeCollection)(results[1]));
     return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
   }
   
@@ -409,7 +409,7 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
                 MaxRecords,
                 search,
                 order});
-      oSlimBusinessObject = ((Welririx.Property.ParcelTypeCollection)(results[1]));
+      oSlimBusinessObject = ((Welririx.Property.WebServices.ParcelTypeCollection)(results[1]));
     return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
   }
   

@@ -16,7 +16,7 @@ namespace Welririx.Property.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PrefectureNameCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="PrefectureNameCollectionSoap", Namespace="http://welririx.com/")]
     public class PrefectureNameCollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -78,7 +78,7 @@ namespace Welririx.Property.WebServices {
         /// the refreshed collection.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PrefectureNameCollection_Load_All", RequestElementName="Welririx.Property.PrefectureNameCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PrefectureNameCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PrefectureNameCollection_Load_All", RequestElementName="Welririx.Property.PrefectureNameCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PrefectureNameCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PrefectureNameCollection_Load_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PrefectureNameCollection oBusinessObject) {
             this.Validate();
@@ -131,7 +131,7 @@ namespace Welririx.Property.WebServices {
         /// collection the service sends back, and it replaces the caller's object.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PrefectureNameCollection_Update", RequestElementName="Welririx.Property.PrefectureNameCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PrefectureNameCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PrefectureNameCollection_Update", RequestElementName="Welririx.Property.PrefectureNameCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PrefectureNameCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PrefectureNameCollection_UpdateResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref PrefectureNameCollection oBusinessObject) {
             this.Validate();
@@ -178,7 +178,7 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PrefectureNameCollection_Load_SearchOptions", RequestElementName="Welririx.Property.PrefectureNameCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PrefectureNameCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PrefectureNameCollection_Load_SearchOptions", RequestElementName="Welririx.Property.PrefectureNameCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PrefectureNameCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PrefectureNameCollection_Load_SearchOptionsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PrefectureNameCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             this.Validate();
@@ -222,7 +222,7 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PrefectureNameCollection_Load_OrderByOptions", RequestElementName="Welririx.Property.PrefectureNameCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PrefectureNameCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PrefectureNameCollection_Load_OrderByOptions", RequestElementName="Welririx.Property.PrefectureNameCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PrefectureNameCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PrefectureNameCollection_Load_OrderByOptionsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PrefectureNameCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
             this.Validate();
@@ -268,7 +268,7 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PrefectureNameCollection_Load_MaxRecords", RequestElementName="Welririx.Property.PrefectureNameCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PrefectureNameCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PrefectureNameCollection_Load_MaxRecords", RequestElementName="Welririx.Property.PrefectureNameCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PrefectureNameCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PrefectureNameCollection_Load_MaxRecordsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref PrefectureNameCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
             this.Validate();
@@ -316,7 +316,7 @@ namespace Welririx.Property.WebServices {
         /// carries the collection at index 1 and the result at index 0.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref PrefectureNameCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             this.Validate();
@@ -363,7 +363,7 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref PrefectureNameCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             this.Validate();
@@ -410,7 +410,7 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PrefectureNameCollection_LoadSlim_LoadSlimOrderyByResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref PrefectureNameCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
             this.Validate();
@@ -460,7 +460,7 @@ namespace Welririx.Property.WebServices {
         /// their names from the method name GetLastResult.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();
             // The call sends an empty argument array. The response has only the return value at

@@ -88,8 +88,9 @@ namespace Welririx.Property.WebServices {
             add {
                 AddCompletedEventHandler handler = addCompletedHandler;
                 AddCompletedEventHandler newHandler;
+                AddCompletedEventHandler oldHandler;
                 do {
-                    AddCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((AddCompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     // CompareExchange writes newHandler only if the field still holds oldHandler.
                     // It always returns the value it found, and that value seeds the next attempt.
@@ -100,8 +101,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 AddCompletedEventHandler handler = addCompletedHandler;
                 AddCompletedEventHandler newHandler;
+                AddCompletedEventHandler oldHandler;
                 do {
-                    AddCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     // Delegate.Remove returns null once the last handler is gone. The completion
                     // callback treats that null as "no subscribers".
                     newHandler = ((AddCompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
@@ -119,8 +121,9 @@ namespace Welririx.Property.WebServices {
             add {
                 LoadCompletedEventHandler handler = loadCompletedHandler;
                 LoadCompletedEventHandler newHandler;
+                LoadCompletedEventHandler oldHandler;
                 do {
-                    LoadCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((LoadCompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref loadCompletedHandler, newHandler, oldHandler);
                 }
@@ -129,8 +132,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 LoadCompletedEventHandler handler = loadCompletedHandler;
                 LoadCompletedEventHandler newHandler;
+                LoadCompletedEventHandler oldHandler;
                 do {
-                    LoadCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((LoadCompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref loadCompletedHandler, newHandler, oldHandler);
                 }
@@ -145,8 +149,9 @@ namespace Welririx.Property.WebServices {
             add {
                 UpdateCompletedEventHandler handler = updateCompletedHandler;
                 UpdateCompletedEventHandler newHandler;
+                UpdateCompletedEventHandler oldHandler;
                 do {
-                    UpdateCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((UpdateCompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref updateCompletedHandler, newHandler, oldHandler);
                 }
@@ -155,8 +160,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 UpdateCompletedEventHandler handler = updateCompletedHandler;
                 UpdateCompletedEventHandler newHandler;
+                UpdateCompletedEventHandler oldHandler;
                 do {
-                    UpdateCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((UpdateCompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref updateCompletedHandler, newHandler, oldHandler);
                 }
@@ -172,8 +178,9 @@ namespace Welririx.Property.WebServices {
             add {
                 Load1CompletedEventHandler handler = load1CompletedHandler;
                 Load1CompletedEventHandler newHandler;
+                Load1CompletedEventHandler oldHandler;
                 do {
-                    Load1CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((Load1CompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref load1CompletedHandler, newHandler, oldHandler);
                 }
@@ -182,8 +189,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 Load1CompletedEventHandler handler = load1CompletedHandler;
                 Load1CompletedEventHandler newHandler;
+                Load1CompletedEventHandler oldHandler;
                 do {
-                    Load1CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((Load1CompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref load1CompletedHandler, newHandler, oldHandler);
                 }
@@ -199,8 +207,9 @@ namespace Welririx.Property.WebServices {
             add {
                 Load2CompletedEventHandler handler = load2CompletedHandler;
                 Load2CompletedEventHandler newHandler;
+                Load2CompletedEventHandler oldHandler;
                 do {
-                    Load2CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((Load2CompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref load2CompletedHandler, newHandler, oldHandler);
                 }
@@ -209,8 +218,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 Load2CompletedEventHandler handler = load2CompletedHandler;
                 Load2CompletedEventHandler newHandler;
+                Load2CompletedEventHandler oldHandler;
                 do {
-                    Load2CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((Load2CompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref load2CompletedHandler, newHandler, oldHandler);
                 }
@@ -226,8 +236,9 @@ namespace Welririx.Property.WebServices {
             add {
                 Load3CompletedEventHandler handler = load3CompletedHandler;
                 Load3CompletedEventHandler newHandler;
+                Load3CompletedEventHandler oldHandler;
                 do {
-                    Load3CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((Load3CompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref load3CompletedHandler, newHandler, oldHandler);
                 }
@@ -236,8 +247,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 Load3CompletedEventHandler handler = load3CompletedHandler;
                 Load3CompletedEventHandler newHandler;
+                Load3CompletedEventHandler oldHandler;
                 do {
-                    Load3CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((Load3CompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref load3CompletedHandler, newHandler, oldHandler);
                 }
@@ -252,8 +264,9 @@ namespace Welririx.Property.WebServices {
             add {
                 LoadSlimCompletedEventHandler handler = loadSlimCompletedHandler;
                 LoadSlimCompletedEventHandler newHandler;
+                LoadSlimCompletedEventHandler oldHandler;
                 do {
-                    LoadSlimCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((LoadSlimCompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref loadSlimCompletedHandler, newHandler, oldHandler);
                 }
@@ -262,8 +275,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 LoadSlimCompletedEventHandler handler = loadSlimCompletedHandler;
                 LoadSlimCompletedEventHandler newHandler;
+                LoadSlimCompletedEventHandler oldHandler;
                 do {
-                    LoadSlimCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((LoadSlimCompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref loadSlimCompletedHandler, newHandler, oldHandler);
                 }
@@ -278,8 +292,9 @@ namespace Welririx.Property.WebServices {
             add {
                 LoadSlim1CompletedEventHandler handler = loadSlim1CompletedHandler;
                 LoadSlim1CompletedEventHandler newHandler;
+                LoadSlim1CompletedEventHandler oldHandler;
                 do {
-                    LoadSlim1CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((LoadSlim1CompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref loadSlim1CompletedHandler, newHandler, oldHandler);
                 }
@@ -288,8 +303,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 LoadSlim1CompletedEventHandler handler = loadSlim1CompletedHandler;
                 LoadSlim1CompletedEventHandler newHandler;
+                LoadSlim1CompletedEventHandler oldHandler;
                 do {
-                    LoadSlim1CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((LoadSlim1CompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref loadSlim1CompletedHandler, newHandler, oldHandler);
                 }
@@ -304,8 +320,9 @@ namespace Welririx.Property.WebServices {
             add {
                 LoadSlim2CompletedEventHandler handler = loadSlim2CompletedHandler;
                 LoadSlim2CompletedEventHandler newHandler;
+                LoadSlim2CompletedEventHandler oldHandler;
                 do {
-                    LoadSlim2CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((LoadSlim2CompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref loadSlim2CompletedHandler, newHandler, oldHandler);
                 }
@@ -314,8 +331,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 LoadSlim2CompletedEventHandler handler = loadSlim2CompletedHandler;
                 LoadSlim2CompletedEventHandler newHandler;
+                LoadSlim2CompletedEventHandler oldHandler;
                 do {
-                    LoadSlim2CompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((LoadSlim2CompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref loadSlim2CompletedHandler, newHandler, oldHandler);
                 }
@@ -330,8 +348,9 @@ namespace Welririx.Property.WebServices {
             add {
                 GetLastResultCompletedEventHandler handler = getLastResultCompletedHandler;
                 GetLastResultCompletedEventHandler newHandler;
+                GetLastResultCompletedEventHandler oldHandler;
                 do {
-                    GetLastResultCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref getLastResultCompletedHandler, newHandler, oldHandler);
                 }
@@ -340,8 +359,9 @@ namespace Welririx.Property.WebServices {
             remove {
                 GetLastResultCompletedEventHandler handler = getLastResultCompletedHandler;
                 GetLastResultCompletedEventHandler newHandler;
+                GetLastResultCompletedEventHandler oldHandler;
                 do {
-                    GetLastResultCompletedEventHandler oldHandler = handler;
+                    oldHandler = handler;
                     newHandler = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(oldHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref getLastResultCompletedHandler, newHandler, oldHandler);
                 }

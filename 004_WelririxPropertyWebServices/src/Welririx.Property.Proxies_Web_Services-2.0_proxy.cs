@@ -14,7 +14,7 @@ namespace Welririx.Property.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="PropertyFacadeLinkCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="PropertyFacadeLinkCollectionSoap", Namespace="http://welririx.com/")]
     public class PropertyFacadeLinkCollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace Welririx.Property.WebServices {
         /// keep it together, so that both ways of calling the operation behave alike.
         /// </summary>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyFacadeLinkCollection_Load_All", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+                [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyFacadeLinkCollection_Load_All", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyFacadeLinkCollection_Load_AllResult")]
         public WebServiceResult Load(ref PropertyFacadeLinkCollection oBusinessObject) {
             this.Validate();
@@ -130,7 +130,7 @@ namespace Welririx.Property.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyFacadeLinkCollection_Update", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyFacadeLinkCollection_Update", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyFacadeLinkCollection_UpdateResult")]
         public WebServiceResult Update(ref PropertyFacadeLinkCollection oBusinessObject) {
             this.Validate();
@@ -169,7 +169,7 @@ namespace Welririx.Property.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyFacadeLinkCollection_Load_SearchOptions", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyFacadeLinkCollection_Load_SearchOptions", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyFacadeLinkCollection_Load_SearchOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
         public WebServiceResult Load(ref PropertyFacadeLinkCollection oBusinessObject, SearchFieldCollection search) {
@@ -212,8 +212,8 @@ namespace Welririx.Property.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyFacadeLinkCollection_Load_OrderByOpti" +
-            "ons", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyFacadeLinkCollection_Load_OrderByOpti" +
+            "ons", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyFacadeLinkCollection_Load_OrderByOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
         public WebServiceResult Load(ref PropertyFacadeLinkCollection oBusinessObject, SearchFieldCollection search, SearchFieldCollection order) {
@@ -255,7 +255,7 @@ namespace Welririx.Property.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyFacadeLinkCollection_Load_MaxRecords", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyFacadeLinkCollection_Load_MaxRecords", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyFacadeLinkCollection_Load_MaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
         public WebServiceResult Load(ref PropertyFacadeLinkCollection oBusinessObject, SearchFieldCollection search, SearchFieldCollection order, int MaxRecords) {
@@ -299,8 +299,8 @@ namespace Welririx.Property.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlim" +
-            "", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlim" +
+            "", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimResult")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref PropertyFacadeLinkCollection oSlimBusinessObject, SearchFieldCollection search) {
             this.Validate();
@@ -342,8 +342,8 @@ namespace Welririx.Property.WebServices {
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimMaxRecordsResult")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimM" +
-            "axRecords", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimM" +
+            "axRecords", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref PropertyFacadeLinkCollection oSlimBusinessObject, int MaxRecords, SearchFieldCollection search) {
             this.Validate();
@@ -384,8 +384,8 @@ namespace Welririx.Property.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlim" +
-            "OrderyBy", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlim" +
+            "OrderyBy", RequestElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Property.PropertyFacadeLinkCollection_LoadSlim_LoadSlimOrderyByResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref PropertyFacadeLinkCollection oSlimBusinessObject, int MaxRecords, SearchFieldCollection search, SearchFieldCollection order) {
@@ -431,7 +431,7 @@ namespace Welririx.Property.WebServices {
         }
         
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public WebServiceResult GetLastResult() {
             this.Validate();
             object[] results = this.Invoke("GetLastResult", new object[0]);

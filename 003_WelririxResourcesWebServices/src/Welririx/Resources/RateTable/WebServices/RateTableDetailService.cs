@@ -1110,8 +1110,7 @@ namespace Welririx.Resources.RateTable.WebServices {
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.Resources.RateTable.RateTableDetail_LoadByID_GenericCom" +
-            "ponents", RequestElementName="Welririx.Resources.RateTable.RateTableDetail_LoadByID_GenericComponents", RequestNamespace="http://h" +
-            "ansen.com/", ResponseElementName="Welririx.Resources.RateTable.RateTableDetail_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            "ponents", RequestElementName="Welririx.Resources.RateTable.RateTableDetail_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.Resources.RateTable.RateTableDetail_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.Resources.RateTable.RateTableDetail_LoadByID_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref RateTableDetail oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             // The properties array is sent as it is. A null array is serialized as absent, not as
