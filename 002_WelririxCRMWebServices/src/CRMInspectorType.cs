@@ -55,7 +55,6 @@ namespace Welririx.CRM.WebServices {
         /// <remarks/>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("0.0.0.0", "6.1.7600.16385")]
         [System.SerializableAttribute()]
-        [System.ComponentModel.DesignerCategoryAttribute("code")]
         [System.Xml.Serialization.XmlTypeAttribute(Namespace="Welririx.CRM")]
         public enum WorkflowProcessDataCRMInspectorTypeAction {
             

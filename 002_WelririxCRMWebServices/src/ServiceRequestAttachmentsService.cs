@@ -5,7 +5,7 @@ namespace Welririx.CRM.WebServices {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceRequestAttachmentsSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceRequestAttachmentsSoap", Namespace="http://welririx.com/")]
     public class ServiceRequestAttachmentsService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -88,7 +88,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/AddCRMAttachment", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/AddCRMAttachment", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult AddCRMAttachment(int nRequestKey, string sCatalogID, string sAttachmentID, string sThumbFile, string sDescription) {
             // Validate runs before every call, blocking or asynchronous, so no request leaves the
             // proxy unless this check passes first.
@@ -154,7 +154,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/CheckAttachmentIDExist", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/CheckAttachmentIDExist", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult CheckAttachmentIDExist(string sCatalogID, string sAttachmentID) {
             this.Validate();
             object[] results = this.Invoke("CheckAttachmentIDExist", new object[] {
@@ -194,7 +194,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/SaveFile", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/SaveFile", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult SaveFile(string path, string fileNameIn, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] bytes, out string fileNameOut, out string thumbfileName) {
             // The service receives only path, fileNameIn and bytes. The two out names come back in
             // the response.
@@ -248,7 +248,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/DeleteAttachmentFile", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/DeleteAttachmentFile", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult DeleteAttachmentFile(string path, string fileName) {
             this.Validate();
             object[] results = this.Invoke("DeleteAttachmentFile", new object[] {
@@ -286,7 +286,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/DownloadAttachmentFile", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/DownloadAttachmentFile", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult DownloadAttachmentFile(string path, string fileName, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] out byte[] bufferFile) {
             this.Validate();
             // Only path and fileName go out. The file content travels back in the response as
@@ -329,8 +329,8 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestAttachments_Add_1B2M2Y8AsgTpgAmY7PhCf" +
-            "gAA", RequestElementName="Welririx.CRM.ServiceRequestAttachments_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestAttachments_Add_1B2M2Y8AsgTpgAmY7PhCf" +
+            "gAA", RequestElementName="Welririx.CRM.ServiceRequestAttachments_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestAttachments_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Add(ref ServiceRequestAttachments oBusinessObject) {
             // The object goes out and is replaced by the copy the server sends back. Any other
@@ -376,8 +376,8 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestAttachments_Update_1B2M2Y8AsgTpgAmY7Ph" +
-            "CfgAA", RequestElementName="Welririx.CRM.ServiceRequestAttachments_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestAttachments_Update_1B2M2Y8AsgTpgAmY7Ph" +
+            "CfgAA", RequestElementName="Welririx.CRM.ServiceRequestAttachments_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestAttachments_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref ServiceRequestAttachments oBusinessObject) {
             this.Validate();
@@ -417,8 +417,8 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestAttachments_Delete_1B2M2Y8AsgTpgAmY7Ph" +
-            "CfgAA", RequestElementName="Welririx.CRM.ServiceRequestAttachments_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestAttachments_Delete_1B2M2Y8AsgTpgAmY7Ph" +
+            "CfgAA", RequestElementName="Welririx.CRM.ServiceRequestAttachments_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestAttachments_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Delete(ref ServiceRequestAttachments oBusinessObject) {
             this.Validate();
@@ -458,7 +458,7 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestAttachments_LoadByID_All", RequestElementName="Welririx.CRM.ServiceRequestAttachments_LoadByID_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_LoadByID_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestAttachments_LoadByID_All", RequestElementName="Welririx.CRM.ServiceRequestAttachments_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestAttachments_LoadByID_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref ServiceRequestAttachments oBusinessObject) {
             this.Validate();
@@ -499,8 +499,8 @@ namespace Welririx.CRM.WebServices {
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestAttachments_LoadByID_GenericCompone" +
-            "nts", RequestElementName="Welririx.CRM.ServiceRequestAttachments_LoadByID_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestAttachments_LoadByID_GenericCompone" +
+            "nts", RequestElementName="Welririx.CRM.ServiceRequestAttachments_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestAttachments_LoadByID_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByID(ref ServiceRequestAttachments oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
@@ -553,7 +553,7 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestAttachments_LoadByKey_All", RequestElementName="Welririx.CRM.ServiceRequestAttachments_LoadByKey_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_LoadByKey_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestAttachments_LoadByKey_All", RequestElementName="Welririx.CRM.ServiceRequestAttachments_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestAttachments_LoadByKey_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref ServiceRequestAttachments oBusinessObject) {
             this.Validate();
@@ -592,8 +592,8 @@ namespace Welririx.CRM.WebServices {
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestAttachments_LoadByKey_GenericComponen" +
-            "ts", RequestElementName="Welririx.CRM.ServiceRequestAttachments_LoadByKey_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestAttachments_LoadByKey_GenericComponen" +
+            "ts", RequestElementName="Welririx.CRM.ServiceRequestAttachments_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestAttachments_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestAttachments_LoadByKey_GenericComponentsResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadByKey(ref ServiceRequestAttachments oBusinessObject, string[] properties, ref Welririx.Core.WebServiceUtilities.GenericComponentCollection genericComponents) {
             this.Validate();
@@ -640,7 +640,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();
             // This call takes no arguments, so an empty array is sent rather than null.

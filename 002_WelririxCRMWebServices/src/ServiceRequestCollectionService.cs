@@ -461,7 +461,7 @@ namespace Welririx.CRM.WebServices {
             "DSWrqfK235xbvjlgj8wAA", RequestElementName="Welririx.CRM.ServiceRequestCollection_GetServiceRequests_BtfDSWrqfK235xbvjlgj8wAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestCollection_GetServiceRequests_BtfDSWrqfK235xbvjlgj8wAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestCollection_GetServiceRequests_BtfDSWrqfK235xbvjlgj8wAAResu" +
             "lt")]
-        public Welririx.Core.WebServiceUtilities.WebServiceResult GetServiceRequests(ref ServiceRequestCollection oBusinessObject, int[] addressKeys, int[] requestTypeKeys, decimal latMin, decimal latMax, decimal lngMin, decimal lngMax, System.DateTime initiatedStart, System.DateTime initiatedEnd, bool excludeResolved, bool excludeUnResolved, int contactKey, int maxRecords, out Welririx.Property.GenericAddressCollection additionalAddressesGeneric) {
+        public Welririx.Core.WebServiceUtilities.WebServiceResult GetServiceRequests(ref ServiceRequestCollection oBusinessObject, int[] addressKeys, int[] requestTypeKeys, decimal latMin, decimal latMax, decimal lngMin, decimal lngMax, System.DateTime initiatedStart, System.DateTime initiatedEnd, bool excludeResolved, bool excludeUnResolved, int contactKey, int maxRecords, out Welririx.Property.WebServices.GenericAddressCollection additionalAddressesGeneric) {
             // The SOAP request has thirteen input values. additionalAddressesGeneric is out-only,
             // so it is not in the request array.
             this.Validate();
@@ -489,7 +489,7 @@ namespace Welririx.CRM.WebServices {
             oBusinessObject = ((ServiceRequestCollection)(results[1]));
             // The out parameter is assigned on every successful return. If Invoke throws, neither
             // the ref nor the out value is assigned.
-            additionalAddressesGeneric = ((Welririx.Property.GenericAddressCollection)(results[2]));
+            additionalAddressesGeneric = ((Welririx.Property.WebServices.GenericAddressCollection)(results[2]));
             return ((Welririx.Core.WebServiceUtilities.WebServiceResult)(results[0]));
         }
         

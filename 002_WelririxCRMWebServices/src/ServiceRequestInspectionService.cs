@@ -16,7 +16,7 @@ namespace Welririx.CRM.WebServices {
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceRequestInspectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceRequestInspectionSoap", Namespace="http://welririx.com/")]
     public class ServiceRequestInspectionService : WebServiceProxyBase {
         
         /// <summary>
@@ -72,8 +72,8 @@ namespace Welririx.CRM.WebServices {
         /// Invoke returns the return value at index 0, followed by each ref parameter in
         /// declaration order, so results[1] is the inspection record as the service sent it back.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestInspection_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestInspection_Add_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_Add_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestInspection_Add_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Add(ref ServiceRequestInspection oBusinessObject) {
@@ -124,8 +124,8 @@ namespace Welririx.CRM.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestInspection_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestInspection_Update_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_Update_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestInspection_Update_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Update(ref ServiceRequestInspection oBusinessObject) {
@@ -164,8 +164,8 @@ namespace Welririx.CRM.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestInspection_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
-            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestInspection_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA" +
+            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_Delete_1B2M2Y8AsgTpgAmY7PhCfgAA", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestInspection_Delete_1B2M2Y8AsgTpgAmY7PhCfgAAResult")]
         public WebServiceResult Delete(ref ServiceRequestInspection oBusinessObject) {
@@ -205,7 +205,7 @@ namespace Welririx.CRM.WebServices {
         }
         
         [WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestInspection_LoadByID_All", RequestElementName="Welririx.CRM.ServiceRequestInspection_LoadByID_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_LoadByID_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestInspection_LoadByID_All", RequestElementName="Welririx.CRM.ServiceRequestInspection_LoadByID_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_LoadByID_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestInspection_LoadByID_AllResult")]
         public WebServiceResult LoadByID(ref ServiceRequestInspection oBusinessObject) {
             // The record passed in has to carry the identifying values the service looks up by. On
@@ -243,8 +243,8 @@ namespace Welririx.CRM.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestInspection_LoadByID_GenericComponents" +
-            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_LoadByID_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestInspection_LoadByID_GenericComponents" +
+            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_LoadByID_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_LoadByID_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestInspection_LoadByID_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByID1")]
@@ -295,7 +295,7 @@ namespace Welririx.CRM.WebServices {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestInspection_LoadByKey_All", RequestElementName="Welririx.CRM.ServiceRequestInspection_LoadByKey_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_LoadByKey_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestInspection_LoadByKey_All", RequestElementName="Welririx.CRM.ServiceRequestInspection_LoadByKey_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_LoadByKey_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestInspection_LoadByKey_AllResult")]
         public WebServiceResult LoadByKey(ref ServiceRequestInspection oBusinessObject) {
@@ -335,8 +335,8 @@ namespace Welririx.CRM.WebServices {
         }
         
         [WebServiceProxySecurityAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestInspection_LoadByKey_GenericComponents" +
-            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_LoadByKey_GenericComponents", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestInspection_LoadByKey_GenericComponents" +
+            "", RequestElementName="Welririx.CRM.ServiceRequestInspection_LoadByKey_GenericComponents", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestInspection_LoadByKey_GenericComponentsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestInspection_LoadByKey_GenericComponentsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadByKey1")]
         public WebServiceResult LoadByKey(ref ServiceRequestInspection oBusinessObject, string[] properties, ref GenericComponentCollection genericComponents) {
@@ -387,7 +387,7 @@ namespace Welririx.CRM.WebServices {
         /// Unlike the other operations, this one relies on the default element names derived from
         /// the method name. Renaming the method would therefore change what is sent on the wire.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [WebServiceProxySecurityAttribute()]
         public WebServiceResult GetLastResult() {
             this.Validate();

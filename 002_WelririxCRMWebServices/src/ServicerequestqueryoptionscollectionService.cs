@@ -11,7 +11,7 @@ namespace Welririx.CRM.WebServices {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceRequestQueryOptionsCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceRequestQueryOptionsCollectionSoap", Namespace="http://welririx.com/")]
     public class ServiceRequestQueryOptionsCollectionService : WebServiceProxyBase {
         
         /// <summary>
@@ -65,7 +65,7 @@ namespace Welririx.CRM.WebServices {
         public event GetLastResultCompletedEventHandler GetLastResultCompleted;
         
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_All", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_All", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_AllResult")]
         public WebServiceResult Load(ref ServiceRequestQueryOptionsCollection oBusinessObject) {
             // Validate runs before the request is built. If it throws, nothing is sent and the ref
@@ -126,7 +126,7 @@ namespace Welririx.CRM.WebServices {
         }
         
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestQueryOptionsCollection_Update", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestQueryOptionsCollection_Update", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestQueryOptionsCollection_UpdateResult")]
         public WebServiceResult Update(ref ServiceRequestQueryOptionsCollection oBusinessObject) {
             this.Validate();
@@ -170,8 +170,8 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_SearchOption" +
-            "s", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_SearchOption" +
+            "s", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_SearchOptionsResult")]
         public WebServiceResult Load(ref ServiceRequestQueryOptionsCollection oBusinessObject, SearchFieldCollection search) {
             this.Validate();
@@ -217,8 +217,8 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_OrderByOpti" +
-            "ons", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_OrderByOpti" +
+            "ons", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_OrderByOptionsResult")]
         public WebServiceResult Load(ref ServiceRequestQueryOptionsCollection oBusinessObject, SearchFieldCollection search, SearchFieldCollection order) {
             this.Validate();
@@ -262,8 +262,8 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_MaxRecord" +
-            "s", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_MaxRecord" +
+            "s", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestQueryOptionsCollection_Load_MaxRecordsResult")]
         public WebServiceResult Load(ref ServiceRequestQueryOptionsCollection oBusinessObject, SearchFieldCollection search, SearchFieldCollection order, int MaxRecords) {
             this.Validate();
@@ -310,8 +310,8 @@ namespace Welririx.CRM.WebServices {
         /// The overloads that follow use LoadSlim1 and LoadSlim2.
         /// </summary>
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_Load" +
-            "Slim", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_Load" +
+            "Slim", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimResult")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref ServiceRequestQueryOptionsCollection oSlimBusinessObject, SearchFieldCollection search) {
             this.Validate();
@@ -361,8 +361,8 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSli" +
-            "mMaxRecords", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSli" +
+            "mMaxRecords", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref ServiceRequestQueryOptionsCollection oSlimBusinessObject, int MaxRecords, SearchFieldCollection search) {
             this.Validate();
@@ -410,8 +410,8 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         [WebServiceProxySecurity()]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSli" +
-            "mOrderyBy", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSli" +
+            "mOrderyBy", RequestElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.ServiceRequestQueryOptionsCollection_LoadSlim_LoadSlimOrderyByResult")]
         public WebServiceResult LoadSlim(string[] columnsToReturn, ref ServiceRequestQueryOptionsCollection oSlimBusinessObject, int MaxRecords, SearchFieldCollection search, SearchFieldCollection order) {
             this.Validate();
@@ -461,7 +461,7 @@ namespace Welririx.CRM.WebServices {
         /// other operations use.
         /// </summary>
         [WebServiceProxySecurity()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public WebServiceResult GetLastResult() {
             this.Validate();
             // An empty argument array is sent because the operation takes no parameters. The

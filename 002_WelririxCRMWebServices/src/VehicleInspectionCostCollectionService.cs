@@ -8,7 +8,7 @@ namespace Welririx.CRM.WebServices {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="VehicleInspectionCostCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="VehicleInspectionCostCollectionSoap", Namespace="http://welririx.com/")]
     public class VehicleInspectionCostCollectionService : Welririx.Core.WebServices.Proxy.Client.WebServiceProxyBase {
         
         /// <summary>
@@ -73,7 +73,7 @@ namespace Welririx.CRM.WebServices {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.VehicleInspectionCostCollection_Load_All", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.VehicleInspectionCostCollection_Load_All", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.VehicleInspectionCostCollection_Load_AllResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref Welririx.CRM.WebServices.VehicleInspectionCostCollection oBusinessObject) {
@@ -141,7 +141,7 @@ namespace Welririx.CRM.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.VehicleInspectionCostCollection_Update", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.VehicleInspectionCostCollection_Update", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.VehicleInspectionCostCollection_UpdateResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref Welririx.CRM.WebServices.VehicleInspectionCostCollection oBusinessObject) {
@@ -183,7 +183,7 @@ namespace Welririx.CRM.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.VehicleInspectionCostCollection_Load_SearchOptions", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.VehicleInspectionCostCollection_Load_SearchOptions", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.VehicleInspectionCostCollection_Load_SearchOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -237,7 +237,7 @@ namespace Welririx.CRM.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.VehicleInspectionCostCollection_Load_OrderByOptions", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.VehicleInspectionCostCollection_Load_OrderByOptions", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.VehicleInspectionCostCollection_Load_OrderByOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -283,7 +283,7 @@ namespace Welririx.CRM.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.VehicleInspectionCostCollection_Load_MaxRecords", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.VehicleInspectionCostCollection_Load_MaxRecords", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.VehicleInspectionCostCollection_Load_MaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -332,7 +332,7 @@ namespace Welririx.CRM.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimResult")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref Welririx.CRM.WebServices.VehicleInspectionCostCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -382,9 +382,9 @@ namespace Welririx.CRM.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimMaxR" +
-            "ecords", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimMaxRecordsRe" +
-            "sponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimMaxR" +
+            "ecords", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimMaxRecordsRe" +
+            "sponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -435,9 +435,9 @@ namespace Welririx.CRM.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimOrder" +
-            "yBy", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimOrderyByResponse" +
-            "", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimOrder" +
+            "yBy", RequestElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimOrderyByResponse" +
+            "", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.VehicleInspectionCostCollection_LoadSlim_LoadSlimOrderyByResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
@@ -488,7 +488,7 @@ namespace Welririx.CRM.WebServices {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [Welririx.Core.Security.WebServices.Proxy.Client.WebServiceProxySecurityAttribute()]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             // This operation takes no arguments and sets no custom element names, so the SOAP

@@ -5,8 +5,6 @@ namespace Welririx.CRM.WebServices {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Audit.WebServices;
-    using Welririx.Core.Exceptions.WebServices;
     using Welririx.Core.Security.WebServices;
     using Welririx.Core.Security;
     

@@ -12,7 +12,7 @@ namespace Welririx.CRM.WebServices {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CRMDistrictCollectionSoap", Namespace="http://welririx.example/")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="CRMDistrictCollectionSoap", Namespace="http://welririx.com/")]
     public class CRMDistrictCollectionService : WebServiceProxyBase {
         
         /// <summary>
@@ -74,7 +74,7 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.CRMDistrictCollection_Load_All", RequestElementName="Welririx.CRM.CRMDistrictCollection_Load_All", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_Load_AllResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.CRMDistrictCollection_Load_All", RequestElementName="Welririx.CRM.CRMDistrictCollection_Load_All", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_Load_AllResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.CRMDistrictCollection_Load_AllResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref CRMDistrictCollection oBusinessObject) {
             this.Validate();
@@ -138,7 +138,7 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.CRMDistrictCollection_Update", RequestElementName="Welririx.CRM.CRMDistrictCollection_Update", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_UpdateResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.CRMDistrictCollection_Update", RequestElementName="Welririx.CRM.CRMDistrictCollection_Update", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_UpdateResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.CRMDistrictCollection_UpdateResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Update(ref CRMDistrictCollection oBusinessObject) {
             this.Validate();
@@ -182,7 +182,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.CRMDistrictCollection_Load_SearchOptions", RequestElementName="Welririx.CRM.CRMDistrictCollection_Load_SearchOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.CRMDistrictCollection_Load_SearchOptions", RequestElementName="Welririx.CRM.CRMDistrictCollection_Load_SearchOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_Load_SearchOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.CRMDistrictCollection_Load_SearchOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load1")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref CRMDistrictCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -230,7 +230,7 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.CRMDistrictCollection_Load_OrderByOptions", RequestElementName="Welririx.CRM.CRMDistrictCollection_Load_OrderByOptions", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.CRMDistrictCollection_Load_OrderByOptions", RequestElementName="Welririx.CRM.CRMDistrictCollection_Load_OrderByOptions", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_Load_OrderByOptionsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.CRMDistrictCollection_Load_OrderByOptionsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load2")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref CRMDistrictCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
@@ -278,7 +278,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.CRMDistrictCollection_Load_MaxRecords", RequestElementName="Welririx.CRM.CRMDistrictCollection_Load_MaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.CRMDistrictCollection_Load_MaxRecords", RequestElementName="Welririx.CRM.CRMDistrictCollection_Load_MaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_Load_MaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.CRMDistrictCollection_Load_MaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="Load3")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult Load(ref CRMDistrictCollection oBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order, int MaxRecords) {
@@ -327,7 +327,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlim", RequestElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlim", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimResult")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref CRMDistrictCollection oSlimBusinessObject, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
             this.Validate();
@@ -374,7 +374,7 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimMaxRecords", RequestElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimMaxRecords", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimMaxRecordsResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimMaxRecordsResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim1")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref CRMDistrictCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search) {
@@ -422,7 +422,7 @@ namespace Welririx.CRM.WebServices {
         
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.example/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimOrderyBy", RequestElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimOrderyBy", RequestNamespace="http://welririx.com/", ResponseElementName="Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimOrderyByResponse", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Welririx.CRM.CRMDistrictCollection_LoadSlim_LoadSlimOrderyByResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="LoadSlim2")]
         public Welririx.Core.WebServiceUtilities.WebServiceResult LoadSlim(string[] columnsToReturn, ref CRMDistrictCollection oSlimBusinessObject, int MaxRecords, Welririx.Core.WebServiceUtilities.SearchFieldCollection search, Welririx.Core.WebServiceUtilities.SearchFieldCollection order) {
@@ -474,7 +474,7 @@ namespace Welririx.CRM.WebServices {
 
         /// <remarks/>
         [WebServiceProxySecurity]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.example/GetLastResult", RequestNamespace="http://welririx.example/", ResponseNamespace="http://welririx.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://welririx.com/GetLastResult", RequestNamespace="http://welririx.com/", ResponseNamespace="http://welririx.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Welririx.Core.WebServiceUtilities.WebServiceResult GetLastResult() {
             this.Validate();
             // There are no parameters, so the result array holds only the return value at index 0.
