@@ -19,20 +19,14 @@ namespace Welririx.WebServices.Tests {
 
         [Fact]
         public void AnAddedGroupIsLoadedUntilItIsDeleted() {
-            AccessGroupService groups = new AccessGroupService();
+            AccessGroupService service = new AccessGroupService();
             AccessGroupCollectionService collection = new AccessGroupCollectionService();
-            AccessGroupCollection loaded = new AccessGroupCollection();
-            Assert.True(collection.Load(ref loaded).Success);
-            int before = loaded.Count;
-
             AccessGroup group = new AccessGroup();
-            Assert.True(groups.Add(ref group).Success);
-            Assert.True(collection.Load(ref loaded).Success);
-            Assert.Equal(before + 1, loaded.Count);
-
-            Assert.True(groups.Delete(ref group).Success);
-            Assert.True(collection.Load(ref loaded).Success);
-            Assert.Equal(before, loaded.Count);
+            AccessGroupCollection loaded = new AccessGroupCollection();
+            Proxies.AddLoadDelete(() => service.Add(ref group), () => service.Delete(ref group), () => {
+                Assert.True(collection.Load(ref loaded).Success);
+                return loaded.Count;
+            });
         }
 
         [Fact]

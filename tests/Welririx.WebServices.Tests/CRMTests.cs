@@ -19,18 +19,12 @@ namespace Welririx.WebServices.Tests {
         public void AnAddedAreaIsLoadedUntilItIsDeleted() {
             CRMAreaService service = new CRMAreaService();
             CRMAreaCollectionService collection = new CRMAreaCollectionService();
-            CRMAreaCollection loaded = new CRMAreaCollection();
-            Assert.True(collection.Load(ref loaded).Success);
-            int before = loaded.Count;
-
             CRMArea area = new CRMArea();
-            Assert.True(service.Add(ref area).Success);
-            Assert.True(collection.Load(ref loaded).Success);
-            Assert.Equal(before + 1, loaded.Count);
-
-            Assert.True(service.Delete(ref area).Success);
-            Assert.True(collection.Load(ref loaded).Success);
-            Assert.Equal(before, loaded.Count);
+            CRMAreaCollection loaded = new CRMAreaCollection();
+            Proxies.AddLoadDelete(() => service.Add(ref area), () => service.Delete(ref area), () => {
+                Assert.True(collection.Load(ref loaded).Success);
+                return loaded.Count;
+            });
         }
     }
 }

@@ -52,6 +52,15 @@ namespace Welririx.WebServices.Tests {
             }, method => method.Name.EndsWith("Async") && method.Name != "CancelAsync" && method.GetParameters().Select(p => p.Name).LastOrDefault() == "userState");
         }
 
+        // Add, then the collection's Load counts one more; Delete, then it counts as many as before.
+        public static void AddLoadDelete(Func<WebServiceResult> add, Func<WebServiceResult> delete, Func<int> load) {
+            int before = load();
+            Xunit.Assert.True(add().Success);
+            Xunit.Assert.Equal(before + 1, load());
+            Xunit.Assert.True(delete().Success);
+            Xunit.Assert.Equal(before, load());
+        }
+
         private static List<string> Each(Assembly part, Func<WebServiceProxyBase, MethodInfo, string> check, Func<MethodInfo, bool> which) {
             List<string> failures = new List<string>();
             Type[] types = part.GetTypes().Where(t => t.IsSubclassOf(typeof(WebServiceProxyBase)) && !t.IsAbstract).ToArray();

@@ -20,18 +20,12 @@ namespace Welririx.WebServices.Tests {
         public void AnAddedRateCodeIsLoadedUntilItIsDeleted() {
             RateCodeService service = new RateCodeService();
             RateCodeCollectionService collection = new RateCodeCollectionService();
-            RateCodeCollection loaded = new RateCodeCollection();
-            Assert.True(collection.Load(ref loaded).Success);
-            int before = loaded.Count;
-
             RateCode rateCode = new RateCode();
-            Assert.True(service.Add(ref rateCode).Success);
-            Assert.True(collection.Load(ref loaded).Success);
-            Assert.Equal(before + 1, loaded.Count);
-
-            Assert.True(service.Delete(ref rateCode).Success);
-            Assert.True(collection.Load(ref loaded).Success);
-            Assert.Equal(before, loaded.Count);
+            RateCodeCollection loaded = new RateCodeCollection();
+            Proxies.AddLoadDelete(() => service.Add(ref rateCode), () => service.Delete(ref rateCode), () => {
+                Assert.True(collection.Load(ref loaded).Success);
+                return loaded.Count;
+            });
         }
     }
 }
