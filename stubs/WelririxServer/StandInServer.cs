@@ -233,10 +233,10 @@ namespace Welririx.StandIn {
                 kept.Add(given);
                 return Succeeded();
             }
-            int found = name == "Update" ? (kept.Count > 0 ? 0 : -1) : kept.FindIndex(o => Matches(given, o));
             if (name != "Delete" && name != "Update" && name != "LoadByID" && name != "LoadByKey") {
                 return Succeeded();
             }
+            int found = name == "Update" ? (kept.Count > 0 ? 0 : -1) : kept.FindIndex(o => Matches(given, o));
             if (found < 0) {
                 return new WebServiceResult { Message = type.Name + " not found." };
             }
