@@ -236,7 +236,7 @@ namespace Welririx.StandIn {
             if (name != "Delete" && name != "Update" && name != "LoadByID" && name != "LoadByKey") {
                 return Succeeded();
             }
-            int found = name == "Update" ? (kept.Count > 0 ? 0 : -1) : kept.FindIndex(o => Matches(given, o));
+            int found = name == "Update" ? kept.FindIndex(o => SameIDs(given, o)) : kept.FindIndex(o => Matches(given, o));
             if (found < 0) {
                 return new WebServiceResult { Message = type.Name + " not found." };
             }
@@ -276,6 +276,15 @@ namespace Welririx.StandIn {
                 }
             }
             return true;
+        }
+
+        // A stored object is the one that an Update names when each of its ID values (members ending in ID or Id) equals the given one's.
+        private static bool SameIDs(object given, object kept) {
+            return given.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)
+                    .Where(f => f.Name.EndsWith("ID") || f.Name.EndsWith("Id")).All(f => Equals(f.GetValue(given), f.GetValue(kept)))
+                && given.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                    .Where(p => (p.Name.EndsWith("ID") || p.Name.EndsWith("Id")) && p.CanRead && p.GetIndexParameters().Length == 0)
+                    .All(p => Equals(p.GetValue(given), p.GetValue(kept)));
         }
 
         private static bool Agrees(object wanted, object actual) {
