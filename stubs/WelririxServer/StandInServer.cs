@@ -236,7 +236,7 @@ namespace Welririx.StandIn {
             if (name != "Delete" && name != "Update" && name != "LoadByID" && name != "LoadByKey") {
                 return Succeeded();
             }
-            int found = name == "Update" ? kept.FindIndex(o => SameIDs(given, o)) : kept.FindIndex(o => Matches(given, o));
+            int found = kept.FindIndex(o => name == "Update" ? SameIDs(given, o) : Matches(given, o));
             if (found < 0) {
                 return new WebServiceResult { Message = type.Name + " not found." };
             }
