@@ -74,9 +74,10 @@ namespace Welririx.Core.Security.WebServices {
         
         private void OnServiceLoginOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.ServiceLoginCompleted != null)) {
+			ServiceLoginCompletedEventHandler handler = this.ServiceLoginCompleted;
+			if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ServiceLoginCompleted(this, new ServiceLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ServiceLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +110,10 @@ namespace Welririx.Core.Security.WebServices {
         
         private void OnServiceEncryptedLoginOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.ServiceEncryptedLoginCompleted != null)) {
+			ServiceEncryptedLoginCompletedEventHandler handler = this.ServiceEncryptedLoginCompleted;
+			if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ServiceEncryptedLoginCompleted(this, new ServiceEncryptedLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ServiceEncryptedLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +141,10 @@ namespace Welririx.Core.Security.WebServices {
         
         private void OnGetSystemVersionOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.GetSystemVersionCompleted != null)) {
+			GetSystemVersionCompletedEventHandler handler = this.GetSystemVersionCompleted;
+			if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSystemVersionCompleted(this, new GetSystemVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetSystemVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -171,9 +174,10 @@ namespace Welririx.Core.Security.WebServices {
 
 		private void OnGetRoleKeyListOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.GetRoleKeyListCompleted != null)) {
+			GetRoleKeyListCompletedEventHandler handler = this.GetRoleKeyListCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetRoleKeyListCompleted(this, new GetRoleKeyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetRoleKeyListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -202,9 +206,10 @@ namespace Welririx.Core.Security.WebServices {
 
 		private void OnGetLastResultOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.GetLastResultCompleted != null)) {
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
