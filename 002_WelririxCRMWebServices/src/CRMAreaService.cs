@@ -109,14 +109,15 @@ namespace Welririx.CRM.WebServices {
             // When nothing is subscribed, the completed result, including any error, is silently
             // dropped. Callers using the background form must attach AddCompleted before calling
             // AddAsync.
-            if ((this.AddCompleted != null)) {
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null)) {
                 // The framework delivers completion data as an untyped object. This cast relies on
                 // InvokeAsync always passing InvokeCompletedEventArgs to the callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. When Error is
                 // set, the typed result accessors on the event args should not be trusted by
                 // handlers.
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -151,9 +152,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +190,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnDeleteOperationCompleted(object arg) {
             this.Validate();
-            if ((this.DeleteCompleted != null)) {
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +228,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByIDCompleted != null)) {
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +283,10 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         private void OnLoadByID1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByID1Completed != null)) {
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +320,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByKeyCompleted != null)) {
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +373,10 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByKey1Completed != null)) {
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +413,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

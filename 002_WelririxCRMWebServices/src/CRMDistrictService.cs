@@ -112,11 +112,12 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         private void OnAddOperationCompleted(object arg) {
             this.Validate();
-            if ((this.AddCompleted != null)) {
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null)) {
                 // The Results array keeps the same layout as the synchronous call, with the return
                 // value at index 0 and the district at index 1.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +155,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +196,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnDeleteOperationCompleted(object arg) {
             this.Validate();
-            if ((this.DeleteCompleted != null)) {
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +242,10 @@ namespace Welririx.CRM.WebServices {
         /// </summary>
         private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByIDCompleted != null)) {
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,9 +295,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByID1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByID1Completed != null)) {
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +337,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByKeyCompleted != null)) {
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +388,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByKey1Completed != null)) {
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +426,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -117,13 +117,14 @@ namespace Welririx.CRM.WebServices {
         private void OnAddOperationCompleted(object arg) {
             this.Validate();
             // With no subscribers the result, including any error, is silently dropped.
-            if ((this.AddCompleted != null)) {
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null)) {
                 // The cast assumes arg is always InvokeCompletedEventArgs, which holds for
                 // callbacks passed to InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are forwarded unchanged; reading the result from
                 // the event args after an error or cancellation is the subscriber's concern.
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +162,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +203,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnDeleteOperationCompleted(object arg) {
             this.Validate();
-            if ((this.DeleteCompleted != null)) {
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +244,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByIDCompleted != null)) {
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -294,9 +298,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByID1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByID1Completed != null)) {
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +339,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByKeyCompleted != null)) {
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +390,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByKey1Completed != null)) {
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +428,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -104,12 +104,13 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // With no subscriber, the result, any error and the cancellation flag of the call are
             // dropped without notice.
-            if ((this.AddCompleted != null)) {
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null)) {
                 // The base class hands the completion callback an InvokeCompletedEventArgs. Its
                 // Results array uses the same layout as the synchronous Invoke, with the return
                 // value at index 0.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +150,10 @@ namespace Welririx.CRM.WebServices {
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome of the Update call, including any error, is dropped.
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +193,10 @@ namespace Welririx.CRM.WebServices {
         private void OnDeleteOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome of the Delete call, including any error, is dropped.
-            if ((this.DeleteCompleted != null)) {
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +237,10 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // With no subscriber, the outcome of the LoadByID call, including any error, is
             // dropped.
-            if ((this.LoadByIDCompleted != null)) {
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +292,10 @@ namespace Welririx.CRM.WebServices {
         private void OnLoadByID1OperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the loaded project, the components and any error are dropped.
-            if ((this.LoadByID1Completed != null)) {
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +335,10 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // With no subscriber, the outcome of the LoadByKey call, including any error, is
             // dropped.
-            if ((this.LoadByKeyCompleted != null)) {
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +390,10 @@ namespace Welririx.CRM.WebServices {
         private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the loaded project, the components and any error are dropped.
-            if ((this.LoadByKey1Completed != null)) {
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +429,10 @@ namespace Welririx.CRM.WebServices {
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the fetched result and any error are dropped.
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -105,12 +105,13 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // If nothing is subscribed, the outcome is dropped, including any error. A failed
             // background call then goes unnoticed.
-            if ((this.AddCompleted != null)) {
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Handlers
                 // must check Error and Cancelled before reading results, because the results are
                 // not valid when either is set.
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +149,10 @@ namespace Welririx.CRM.WebServices {
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
             // Update outcomes, including errors, are lost when no handler is attached.
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +190,10 @@ namespace Welririx.CRM.WebServices {
         private void OnDeleteOperationCompleted(object arg) {
             this.Validate();
             // Delete outcomes, including errors, are lost when no handler is attached.
-            if ((this.DeleteCompleted != null)) {
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -227,9 +230,10 @@ namespace Welririx.CRM.WebServices {
         private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
             // The loaded object and any error are lost when no handler is attached.
-            if ((this.LoadByIDCompleted != null)) {
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +284,10 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // Without a LoadByID1Completed subscriber the loaded object, the components and any
             // error are all discarded.
-            if ((this.LoadByID1Completed != null)) {
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +324,10 @@ namespace Welririx.CRM.WebServices {
         private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
             // The loaded object and any error are lost when no handler is attached.
-            if ((this.LoadByKeyCompleted != null)) {
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +372,10 @@ namespace Welririx.CRM.WebServices {
         private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
             // Without a LoadByKey1Completed subscriber the result and any error are discarded.
-            if ((this.LoadByKey1Completed != null)) {
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +413,10 @@ namespace Welririx.CRM.WebServices {
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber the fetched result is dropped.
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -193,12 +193,13 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // With no subscriber the completion is dropped, including any Error. Callers who need
             // failures must subscribe before calling LoadAsync.
-            if ((this.LoadCompletedEvent != null)) {
+            LoadCompletedEventHandler handler = this.LoadCompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Results holds the same layout as the synchronous call: index 0 is the result and
                 // index 1 is the returned collection. The Cancelled and Error values are passed
                 // along unchanged.
-                this.LoadCompletedEvent(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +235,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.UpdateCompletedEvent != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -279,9 +281,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load1CompletedEvent != null)) {
+            Load1CompletedEventHandler handler = this.Load1CompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.Load1CompletedEvent(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +325,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad2OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load2CompletedEvent != null)) {
+            Load2CompletedEventHandler handler = this.Load2CompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.Load2CompletedEvent(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +371,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad3OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load3CompletedEvent != null)) {
+            Load3CompletedEventHandler handler = this.Load3CompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.Load3CompletedEvent(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +414,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlimOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlimCompletedEvent != null)) {
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompletedEvent(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -455,9 +461,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlim1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlim1CompletedEvent != null)) {
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1CompletedEvent(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +507,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlim2OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlim2CompletedEvent != null)) {
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2CompletedEvent(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -537,9 +545,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetLastResultCompletedEvent != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

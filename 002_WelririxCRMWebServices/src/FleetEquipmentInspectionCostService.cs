@@ -525,7 +525,8 @@ namespace Welririx.CRM.WebServices
             this.Validate();
             // With no subscriber the completion is dropped, including any Error, so failures of an
             // async call are visible only to handlers.
-            if (this.addCompletedHandler != null)
+            AddCompletedEventHandler handler = this.addCompletedHandler;
+            if (handler != null)
             {
                 // The base proxy always hands its completion callbacks an
                 // InvokeCompletedEventArgs. Results holds the same array as the blocking call,
@@ -533,83 +534,90 @@ namespace Welririx.CRM.WebServices
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
                 // Error and Cancelled are passed through unchanged. Handlers must check them
                 // before reading the results.
-                this.addCompletedHandler(this, new AddCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new AddCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnDeleteOperationCompleted(object arg)
         {
             this.Validate();
-            if (this.deleteCompletedHandler != null)
+            DeleteCompletedEventHandler handler = this.deleteCompletedHandler;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.deleteCompletedHandler(this, new DeleteCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new DeleteCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if (this.getLastResultCompletedHandler != null)
+            GetLastResultCompletedEventHandler handler = this.getLastResultCompletedHandler;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
                 // The result comes wrapped in GetLastResultCompletedEventArgs, with the return
                 // value at index 0 of Results.
-                this.getLastResultCompletedHandler(this, new GetLastResultCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnLoadByID1OperationCompleted(object arg)
         {
             this.Validate();
-            if (this.loadByID1CompletedHandler != null)
+            LoadByID1CompletedEventHandler handler = this.loadByID1CompletedHandler;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
                 // The Results array carries the result, the record and the component collection,
                 // in that order.
-                this.loadByID1CompletedHandler(this, new LoadByID1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnLoadByIDOperationCompleted(object arg)
         {
             this.Validate();
-            if (this.loadByIDCompletedHandler != null)
+            LoadByIDCompletedEventHandler handler = this.loadByIDCompletedHandler;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.loadByIDCompletedHandler(this, new LoadByIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnLoadByKey1OperationCompleted(object arg)
         {
             this.Validate();
-            if (this.loadByKey1CompletedHandler != null)
+            LoadByKey1CompletedEventHandler handler = this.loadByKey1CompletedHandler;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
                 // The Results array carries the result, the record and the component collection,
                 // in that order.
-                this.loadByKey1CompletedHandler(this, new LoadByKey1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnLoadByKeyOperationCompleted(object arg)
         {
             this.Validate();
-            if (this.loadByKeyCompletedHandler != null)
+            LoadByKeyCompletedEventHandler handler = this.loadByKeyCompletedHandler;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.loadByKeyCompletedHandler(this, new LoadByKeyCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnUpdateOperationCompleted(object arg)
         {
             this.Validate();
-            if (this.updateCompletedHandler != null)
+            UpdateCompletedEventHandler handler = this.updateCompletedHandler;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.updateCompletedHandler(this, new UpdateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new UpdateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
     }

@@ -119,12 +119,13 @@ namespace Welririx.CRM.WebServices {
             Validate();
             // If nothing is subscribed to LoadCompleted when the call finishes, the result and any
             // error are dropped without notice. Subscribe before calling LoadAsync.
-            if ((this.LoadCompleted != null)) {
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null)) {
                 // The arg value is the InvokeCompletedEventArgs for this operation. Results,
                 // Error, Cancelled and UserState are copied into the typed event args, so handlers
                 // should check Error and Cancelled before reading the results.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +172,10 @@ namespace Welririx.CRM.WebServices {
             Validate();
             // Without a subscriber, the update's outcome and errors are discarded, so a failed
             // asynchronous update would go unnoticed.
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +219,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad1OperationCompleted(object arg) {
             Validate();
-            if ((this.Load1Completed != null)) {
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +268,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad2OperationCompleted(object arg) {
             Validate();
-            if ((this.Load2Completed != null)) {
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +321,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad3OperationCompleted(object arg) {
             Validate();
-            if ((this.Load3Completed != null)) {
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +372,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlimOperationCompleted(object arg) {
             Validate();
-            if ((this.LoadSlimCompleted != null)) {
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +425,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlim1OperationCompleted(object arg) {
             Validate();
-            if ((this.LoadSlim1Completed != null)) {
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +480,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlim2OperationCompleted(object arg) {
             Validate();
-            if ((this.LoadSlim2Completed != null)) {
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +521,10 @@ namespace Welririx.CRM.WebServices {
         private void OnGetLastResultOperationCompleted(object arg) {
             Validate();
             // With no subscriber, the fetched result is discarded.
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -360,12 +360,13 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // If nobody is subscribed to AddCompleted, the reply, any error and the cancelled flag
             // are all dropped without notice.
-            if ((this.addCompletedHandler != null)) {
+            AddCompletedEventHandler handler = this.addCompletedHandler;
+            if ((handler != null)) {
                 // The base class passes an InvokeCompletedEventArgs, which carries the raw result
                 // array. AddCompletedEventArgs is built from that array and from the error,
                 // cancelled flag and userState of the call.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.addCompletedHandler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +408,10 @@ namespace Welririx.CRM.WebServices {
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
             // With no subscribers, the outcome of an async Update is discarded.
-            if ((this.updateCompletedHandler != null)) {
+            UpdateCompletedEventHandler handler = this.updateCompletedHandler;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.updateCompletedHandler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +453,10 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // With no subscribers, the outcome of an async Delete is discarded, including any
             // error.
-            if ((this.deleteCompletedHandler != null)) {
+            DeleteCompletedEventHandler handler = this.deleteCompletedHandler;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.deleteCompletedHandler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -495,9 +498,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnSetRateForCheckIssuesOperationCompleted(object arg) {
             this.Validate();
-            if ((this.setRateForCheckIssuesCompletedHandler != null)) {
+            SetRateForCheckIssuesCompletedEventHandler handler = this.setRateForCheckIssuesCompletedHandler;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.setRateForCheckIssuesCompletedHandler(this, new SetRateForCheckIssuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SetRateForCheckIssuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +539,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
-            if ((this.loadByIDCompletedHandler != null)) {
+            LoadByIDCompletedEventHandler handler = this.loadByIDCompletedHandler;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.loadByIDCompletedHandler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -588,9 +593,10 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // With no subscribers, the loaded record and components from an async LoadByID1 call
             // are discarded.
-            if ((this.loadByID1CompletedHandler != null)) {
+            LoadByID1CompletedEventHandler handler = this.loadByID1CompletedHandler;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.loadByID1CompletedHandler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -627,9 +633,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
-            if ((this.loadByKeyCompletedHandler != null)) {
+            LoadByKeyCompletedEventHandler handler = this.loadByKeyCompletedHandler;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.loadByKeyCompletedHandler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -677,9 +684,10 @@ namespace Welririx.CRM.WebServices {
         private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
             // With no subscribers, the outcome of an async LoadByKey1 call is discarded.
-            if ((this.loadByKey1CompletedHandler != null)) {
+            LoadByKey1CompletedEventHandler handler = this.loadByKey1CompletedHandler;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.loadByKey1CompletedHandler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -715,9 +723,10 @@ namespace Welririx.CRM.WebServices {
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
             // With no subscribers, the result of an async GetLastResult call is discarded.
-            if ((this.getLastResultCompletedHandler != null)) {
+            GetLastResultCompletedEventHandler handler = this.getLastResultCompletedHandler;
+            if ((handler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.getLastResultCompletedHandler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -121,14 +121,15 @@ namespace Welririx.CRM.WebServices
         {
             this.Validate();
             // With no subscriber the result, including any error, is dropped without notice.
-            if ((this.LoadCompleted != null))
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null))
             {
                 // The framework passes InvokeCompletedEventArgs to the SendOrPostCallback, which
                 // is why this cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. A handler
                 // should check Error and Cancelled before reading the result.
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -172,10 +173,11 @@ namespace Welririx.CRM.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -224,10 +226,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoad1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load1Completed != null))
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -275,10 +278,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoad2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load2Completed != null))
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -331,10 +335,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoad3OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load3Completed != null))
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -385,10 +390,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadSlimOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlimCompleted != null))
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -439,10 +445,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadSlim1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim1Completed != null))
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -495,10 +502,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadSlim2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim2Completed != null))
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -543,10 +551,11 @@ namespace Welririx.CRM.WebServices
             // The same result forwarding as the other completion handlers applies here. Without a
             // GetLastResultCompleted subscriber the result is discarded.
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -128,12 +128,13 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
             // If nothing has subscribed to SearchByNameCompleted, the result of the call is
             // dropped without notice.
-            if ((this.SearchByNameCompleted != null)) {
+            SearchByNameCompletedEventHandler handler = this.SearchByNameCompleted;
+            if ((handler != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync passes to
                 // the callback registered above. Results, error and cancellation state are
                 // forwarded unchanged to the typed event args.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchByNameCompleted(this, new SearchByNameCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new SearchByNameCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
         
@@ -174,9 +175,10 @@ namespace Welririx.CRM.WebServices {
 			this.Validate();
 			// Without a subscriber the outcome of the asynchronous Add, including any error, is
 			// not observed.
-			if ((this.AddCompleted != null)) {
+			AddCompletedEventHandler handler = this.AddCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.AddCompleted(this, new AddCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				handler(this, new AddCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
 		
@@ -214,9 +216,10 @@ namespace Welririx.CRM.WebServices {
 		
 		private void OnUpdateOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.UpdateCompleted != null)) {
+			UpdateCompletedEventHandler handler = this.UpdateCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				handler(this, new UpdateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
 		
@@ -255,9 +258,10 @@ namespace Welririx.CRM.WebServices {
 		
 		private void OnDeleteOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.DeleteCompleted != null)) {
+			DeleteCompletedEventHandler handler = this.DeleteCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.DeleteCompleted(this, new DeleteCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				handler(this, new DeleteCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
 		
@@ -297,9 +301,10 @@ namespace Welririx.CRM.WebServices {
 			this.Validate();
 			// Errors from the asynchronous load appear only in args.Error, and only when a handler
 			// is attached.
-			if ((this.LoadByIDCompleted != null)) {
+			LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				handler(this, new LoadByIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
 		
@@ -345,9 +350,10 @@ namespace Welririx.CRM.WebServices {
 		
 		private void OnLoadByID1OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadByID1Completed != null)) {
+			LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				handler(this, new LoadByID1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
 		
@@ -383,9 +389,10 @@ namespace Welririx.CRM.WebServices {
 		
 		private void OnLoadByKeyOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadByKeyCompleted != null)) {
+			LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				handler(this, new LoadByKeyCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
 		
@@ -429,9 +436,10 @@ namespace Welririx.CRM.WebServices {
 		
 		private void OnLoadByKey1OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadByKey1Completed != null)) {
+			LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				handler(this, new LoadByKey1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
 		
@@ -464,9 +472,10 @@ namespace Welririx.CRM.WebServices {
 		
 		private void OnGetLastResultOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.GetLastResultCompleted != null)) {
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs args = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
 			}
 		}
 

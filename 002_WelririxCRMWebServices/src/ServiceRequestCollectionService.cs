@@ -254,12 +254,13 @@ namespace Welririx.CRM.WebServices {
         // LoadSlimCompleted, the result, including any error, is dropped without a trace.
         private void OnLoadSlimOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlimCompleted != null)) {
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied from the
                 // InvokeCompletedEventArgs as they are. When Error is set or Cancelled is true,
                 // Results should not be read.
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +303,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetPendingServiceRequestsOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetPendingServiceRequestsCompleted != null)) {
+            GetPendingServiceRequestsCompletedEventHandler handler = this.GetPendingServiceRequestsCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPendingServiceRequestsCompleted(this, new GetPendingServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetPendingServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +357,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetCompletedServiceRequestsOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetCompletedServiceRequestsCompleted != null)) {
+            GetCompletedServiceRequestsCompletedEventHandler handler = this.GetCompletedServiceRequestsCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompletedServiceRequestsCompleted(this, new GetCompletedServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetCompletedServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +401,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadUnresolvedServiceRequestsOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadUnresolvedServiceRequestsCompleted != null)) {
+            LoadUnresolvedServiceRequestsCompletedEventHandler handler = this.LoadUnresolvedServiceRequestsCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadUnresolvedServiceRequestsCompleted(this, new LoadUnresolvedServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadUnresolvedServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +452,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetServiceRequestsOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetServiceRequestsCompleted != null)) {
+            GetServiceRequestsCompletedEventHandler handler = this.GetServiceRequestsCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetServiceRequestsCompleted(this, new GetServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +536,10 @@ namespace Welririx.CRM.WebServices {
         // addresses from an asynchronous call.
         private void OnGetServiceRequests1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetServiceRequests1Completed != null)) {
+            GetServiceRequests1CompletedEventHandler handler = this.GetServiceRequests1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetServiceRequests1Completed(this, new GetServiceRequests1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetServiceRequests1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,9 +587,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetAllServiceRequestsOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetAllServiceRequestsCompleted != null)) {
+            GetAllServiceRequestsCompletedEventHandler handler = this.GetAllServiceRequestsCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllServiceRequestsCompleted(this, new GetAllServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetAllServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -628,9 +635,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetRecentServiceRequestsOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetRecentServiceRequestsCompleted != null)) {
+            GetRecentServiceRequestsCompletedEventHandler handler = this.GetRecentServiceRequestsCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRecentServiceRequestsCompleted(this, new GetRecentServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetRecentServiceRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -668,9 +676,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadCompleted != null)) {
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -711,9 +720,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -754,9 +764,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load1Completed != null)) {
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -800,9 +811,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad2OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load2Completed != null)) {
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -847,9 +859,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoad3OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load3Completed != null)) {
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -893,9 +906,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlim1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlim1Completed != null)) {
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -942,9 +956,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlim2OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlim2Completed != null)) {
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -991,9 +1006,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnLoadSlim3OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlim3Completed != null)) {
+            LoadSlim3CompletedEventHandler handler = this.LoadSlim3Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim3Completed(this, new LoadSlim3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1028,9 +1044,10 @@ namespace Welririx.CRM.WebServices {
         
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

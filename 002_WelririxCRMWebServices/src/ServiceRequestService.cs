@@ -181,12 +181,13 @@ namespace Welririx.CRM.WebServices
         {
             Validate();
             // With no subscriber, the result of the background call is dropped without notice.
-            if ((SubmitServiceRequestCompleted != null))
+            SubmitServiceRequestCompletedEventHandler handler = SubmitServiceRequestCompleted;
+            if ((handler != null))
             {
                 // The base class always passes InvokeCompletedEventArgs to this callback, so the
                 // cast is not checked.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SubmitServiceRequestCompleted(this, new SubmitServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SubmitServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -223,10 +224,11 @@ namespace Welririx.CRM.WebServices
         private void OnGetAssociatedCasesOperationCompleted(object arg)
         {
             Validate();
-            if ((GetAssociatedCasesCompleted != null))
+            GetAssociatedCasesCompletedEventHandler handler = GetAssociatedCasesCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                GetAssociatedCasesCompleted(this, new GetAssociatedCasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetAssociatedCasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -265,10 +267,11 @@ namespace Welririx.CRM.WebServices
         private void OnSearchDuplicateRequestsOperationCompleted(object arg)
         {
             Validate();
-            if ((SearchDuplicateRequestsCompleted != null))
+            SearchDuplicateRequestsCompletedEventHandler handler = SearchDuplicateRequestsCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SearchDuplicateRequestsCompleted(this, new SearchDuplicateRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SearchDuplicateRequestsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -307,10 +310,11 @@ namespace Welririx.CRM.WebServices
         private void OnSearchServiceRequestByAddressOperationCompleted(object arg)
         {
             Validate();
-            if ((SearchServiceRequestByAddressCompleted != null))
+            SearchServiceRequestByAddressCompletedEventHandler handler = SearchServiceRequestByAddressCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SearchServiceRequestByAddressCompleted(this, new SearchServiceRequestByAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SearchServiceRequestByAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -346,10 +350,11 @@ namespace Welririx.CRM.WebServices
         private void OnCalculateDueDatesOperationCompleted(object arg)
         {
             Validate();
-            if ((CalculateDueDatesCompleted != null))
+            CalculateDueDatesCompletedEventHandler handler = CalculateDueDatesCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                CalculateDueDatesCompleted(this, new CalculateDueDatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CalculateDueDatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -385,10 +390,11 @@ namespace Welririx.CRM.WebServices
         private void OnCheckRequiredDataOperationCompleted(object arg)
         {
             Validate();
-            if ((CheckRequiredDataCompleted != null))
+            CheckRequiredDataCompletedEventHandler handler = CheckRequiredDataCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                CheckRequiredDataCompleted(this, new CheckRequiredDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CheckRequiredDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -424,10 +430,11 @@ namespace Welririx.CRM.WebServices
         private void OnAddLogEntryforAssignmentOperationCompleted(object arg)
         {
             Validate();
-            if ((AddLogEntryforAssignmentCompleted != null))
+            AddLogEntryforAssignmentCompletedEventHandler handler = AddLogEntryforAssignmentCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                AddLogEntryforAssignmentCompleted(this, new AddLogEntryforAssignmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddLogEntryforAssignmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -464,10 +471,11 @@ namespace Welririx.CRM.WebServices
         private void OnGetPrimaryCallOperationCompleted(object arg)
         {
             Validate();
-            if ((GetPrimaryCallCompleted != null))
+            GetPrimaryCallCompletedEventHandler handler = GetPrimaryCallCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                GetPrimaryCallCompleted(this, new GetPrimaryCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetPrimaryCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -504,10 +512,11 @@ namespace Welririx.CRM.WebServices
         private void OnGetAllDetailPageRecordsOperationCompleted(object arg)
         {
             Validate();
-            if ((GetAllDetailPageRecordsCompleted != null))
+            GetAllDetailPageRecordsCompletedEventHandler handler = GetAllDetailPageRecordsCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                GetAllDetailPageRecordsCompleted(this, new GetAllDetailPageRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetAllDetailPageRecordsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -553,10 +562,11 @@ namespace Welririx.CRM.WebServices
         private void OnGetAssociatedComponentCollectionsOperationCompleted(object arg)
         {
             Validate();
-            if ((GetAssociatedComponentCollectionsCompleted != null))
+            GetAssociatedComponentCollectionsCompletedEventHandler handler = GetAssociatedComponentCollectionsCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                GetAssociatedComponentCollectionsCompleted(this, new GetAssociatedComponentCollectionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetAssociatedComponentCollectionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -593,10 +603,11 @@ namespace Welririx.CRM.WebServices
         private void OnSummarizeServiceRequestCostsOperationCompleted(object arg)
         {
             Validate();
-            if ((SummarizeServiceRequestCostsCompleted != null))
+            SummarizeServiceRequestCostsCompletedEventHandler handler = SummarizeServiceRequestCostsCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SummarizeServiceRequestCostsCompleted(this, new SummarizeServiceRequestCostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SummarizeServiceRequestCostsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -632,10 +643,11 @@ namespace Welririx.CRM.WebServices
         private void OnAutoResolveRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((AutoResolveRequestCompleted != null))
+            AutoResolveRequestCompletedEventHandler handler = AutoResolveRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                AutoResolveRequestCompleted(this, new AutoResolveRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AutoResolveRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -671,10 +683,11 @@ namespace Welririx.CRM.WebServices
         private void OnAddCustomerCallOperationCompleted(object arg)
         {
             Validate();
-            if ((AddCustomerCallCompleted != null))
+            AddCustomerCallCompletedEventHandler handler = AddCustomerCallCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                AddCustomerCallCompleted(this, new AddCustomerCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCustomerCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -710,10 +723,11 @@ namespace Welririx.CRM.WebServices
         private void OnSetPrimaryCallOperationCompleted(object arg)
         {
             Validate();
-            if ((SetPrimaryCallCompleted != null))
+            SetPrimaryCallCompletedEventHandler handler = SetPrimaryCallCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SetPrimaryCallCompleted(this, new SetPrimaryCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SetPrimaryCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -749,10 +763,11 @@ namespace Welririx.CRM.WebServices
         private void OnSetParentRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((SetParentRequestCompleted != null))
+            SetParentRequestCompletedEventHandler handler = SetParentRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SetParentRequestCompleted(this, new SetParentRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SetParentRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -790,10 +805,11 @@ namespace Welririx.CRM.WebServices
         private void OnAssignInspectorOperationCompleted(object arg)
         {
             Validate();
-            if ((AssignInspectorCompleted != null))
+            AssignInspectorCompletedEventHandler handler = AssignInspectorCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                AssignInspectorCompleted(this, new AssignInspectorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AssignInspectorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -829,10 +845,11 @@ namespace Welririx.CRM.WebServices
         private void OnChangeResponsibilityOperationCompleted(object arg)
         {
             Validate();
-            if ((ChangeResponsibilityCompleted != null))
+            ChangeResponsibilityCompletedEventHandler handler = ChangeResponsibilityCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                ChangeResponsibilityCompleted(this, new ChangeResponsibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ChangeResponsibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -868,10 +885,11 @@ namespace Welririx.CRM.WebServices
         private void OnChangePriorityOperationCompleted(object arg)
         {
             Validate();
-            if ((ChangePriorityCompleted != null))
+            ChangePriorityCompletedEventHandler handler = ChangePriorityCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                ChangePriorityCompleted(this, new ChangePriorityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ChangePriorityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -907,10 +925,11 @@ namespace Welririx.CRM.WebServices
         private void OnChangeScheduleStartDateTimeOperationCompleted(object arg)
         {
             Validate();
-            if ((ChangeScheduleStartDateTimeCompleted != null))
+            ChangeScheduleStartDateTimeCompletedEventHandler handler = ChangeScheduleStartDateTimeCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                ChangeScheduleStartDateTimeCompleted(this, new ChangeScheduleStartDateTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ChangeScheduleStartDateTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -947,10 +966,11 @@ namespace Welririx.CRM.WebServices
         private void OnLinkServiceRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((LinkServiceRequestCompleted != null))
+            LinkServiceRequestCompletedEventHandler handler = LinkServiceRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                LinkServiceRequestCompleted(this, new LinkServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LinkServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -986,10 +1006,11 @@ namespace Welririx.CRM.WebServices
         private void OnResolvedAllLinkedServiceRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((ResolvedAllLinkedServiceRequestCompleted != null))
+            ResolvedAllLinkedServiceRequestCompletedEventHandler handler = ResolvedAllLinkedServiceRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                ResolvedAllLinkedServiceRequestCompleted(this, new ResolvedAllLinkedServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ResolvedAllLinkedServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1026,10 +1047,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadValidDirectionOperationCompleted(object arg)
         {
             Validate();
-            if ((LoadValidDirectionCompleted != null))
+            LoadValidDirectionCompletedEventHandler handler = LoadValidDirectionCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                LoadValidDirectionCompleted(this, new LoadValidDirectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadValidDirectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1066,10 +1088,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadValidSuffixOperationCompleted(object arg)
         {
             Validate();
-            if ((LoadValidSuffixCompleted != null))
+            LoadValidSuffixCompletedEventHandler handler = LoadValidSuffixCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                LoadValidSuffixCompleted(this, new LoadValidSuffixCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadValidSuffixCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1106,10 +1129,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadValidAreaOperationCompleted(object arg)
         {
             Validate();
-            if ((LoadValidAreaCompleted != null))
+            LoadValidAreaCompletedEventHandler handler = LoadValidAreaCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                LoadValidAreaCompleted(this, new LoadValidAreaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadValidAreaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1145,10 +1169,11 @@ namespace Welririx.CRM.WebServices
         private void OnGetServiceRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((GetServiceRequestCompleted != null))
+            GetServiceRequestCompletedEventHandler handler = GetServiceRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                GetServiceRequestCompleted(this, new GetServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1184,10 +1209,11 @@ namespace Welririx.CRM.WebServices
         private void OnDeleteOperationCompleted(object arg)
         {
             Validate();
-            if ((DeleteCompleted != null))
+            DeleteCompletedEventHandler handler = DeleteCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1223,10 +1249,11 @@ namespace Welririx.CRM.WebServices
         private void OnAddOperationCompleted(object arg)
         {
             Validate();
-            if ((AddCompleted != null))
+            AddCompletedEventHandler handler = AddCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1269,10 +1296,11 @@ namespace Welririx.CRM.WebServices
         private void OnAdd1OperationCompleted(object arg)
         {
             Validate();
-            if ((Add1Completed != null))
+            Add1CompletedEventHandler handler = Add1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                Add1Completed(this, new Add1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Add1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1308,10 +1336,11 @@ namespace Welririx.CRM.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             Validate();
-            if ((UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = UpdateCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1347,10 +1376,11 @@ namespace Welririx.CRM.WebServices
         private void OnSetServiceRequestNotMobileOperationCompleted(object arg)
         {
             Validate();
-            if ((SetServiceRequestNotMobileCompleted != null))
+            SetServiceRequestNotMobileCompletedEventHandler handler = SetServiceRequestNotMobileCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SetServiceRequestNotMobileCompleted(this, new SetServiceRequestNotMobileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SetServiceRequestNotMobileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1386,10 +1416,11 @@ namespace Welririx.CRM.WebServices
         private void OnSetServiceRequestMobileOperationCompleted(object arg)
         {
             Validate();
-            if ((SetServiceRequestMobileCompleted != null))
+            SetServiceRequestMobileCompletedEventHandler handler = SetServiceRequestMobileCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SetServiceRequestMobileCompleted(this, new SetServiceRequestMobileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SetServiceRequestMobileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1425,10 +1456,11 @@ namespace Welririx.CRM.WebServices
         private void OnSaveSubmittedRequestAndCustCallOperationCompleted(object arg)
         {
             Validate();
-            if ((SaveSubmittedRequestAndCustCallCompleted != null))
+            SaveSubmittedRequestAndCustCallCompletedEventHandler handler = SaveSubmittedRequestAndCustCallCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SaveSubmittedRequestAndCustCallCompleted(this, new SaveSubmittedRequestAndCustCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SaveSubmittedRequestAndCustCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1467,10 +1499,11 @@ namespace Welririx.CRM.WebServices
         private void OnSaveSubmittedRequestAndCustCall1OperationCompleted(object arg)
         {
             Validate();
-            if ((SaveSubmittedRequestAndCustCall1Completed != null))
+            SaveSubmittedRequestAndCustCall1CompletedEventHandler handler = SaveSubmittedRequestAndCustCall1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SaveSubmittedRequestAndCustCall1Completed(this, new SaveSubmittedRequestAndCustCall1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SaveSubmittedRequestAndCustCall1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1506,10 +1539,11 @@ namespace Welririx.CRM.WebServices
         private void OnAddReadingReviewReReadServiceRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((AddReadingReviewReReadServiceRequestCompleted != null))
+            AddReadingReviewReReadServiceRequestCompletedEventHandler handler = AddReadingReviewReReadServiceRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                AddReadingReviewReReadServiceRequestCompleted(this, new AddReadingReviewReReadServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddReadingReviewReReadServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1545,10 +1579,11 @@ namespace Welririx.CRM.WebServices
         private void OnAddReaderCodeServiceRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((AddReaderCodeServiceRequestCompleted != null))
+            AddReaderCodeServiceRequestCompletedEventHandler handler = AddReaderCodeServiceRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                AddReaderCodeServiceRequestCompleted(this, new AddReaderCodeServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddReaderCodeServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1584,10 +1619,11 @@ namespace Welririx.CRM.WebServices
         private void OnAddProblemCodeServiceRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((AddProblemCodeServiceRequestCompleted != null))
+            AddProblemCodeServiceRequestCompletedEventHandler handler = AddProblemCodeServiceRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                AddProblemCodeServiceRequestCompleted(this, new AddProblemCodeServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddProblemCodeServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1623,10 +1659,11 @@ namespace Welririx.CRM.WebServices
         private void OnCancelReadingReviewReReadServiceRequestOperationCompleted(object arg)
         {
             Validate();
-            if ((CancelReadingReviewReReadServiceRequestCompleted != null))
+            CancelReadingReviewReReadServiceRequestCompletedEventHandler handler = CancelReadingReviewReReadServiceRequestCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                CancelReadingReviewReReadServiceRequestCompleted(this, new CancelReadingReviewReReadServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CancelReadingReviewReReadServiceRequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1662,10 +1699,11 @@ namespace Welririx.CRM.WebServices
         private void OnSendMailOperationCompleted(object arg)
         {
             Validate();
-            if ((SendMailCompleted != null))
+            SendMailCompletedEventHandler handler = SendMailCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                SendMailCompleted(this, new SendMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SendMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1701,10 +1739,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadByIDOperationCompleted(object arg)
         {
             Validate();
-            if ((LoadByIDCompleted != null))
+            LoadByIDCompletedEventHandler handler = LoadByIDCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1744,10 +1783,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadByID1OperationCompleted(object arg)
         {
             Validate();
-            if ((LoadByID1Completed != null))
+            LoadByID1CompletedEventHandler handler = LoadByID1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1783,10 +1823,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadByKeyOperationCompleted(object arg)
         {
             Validate();
-            if ((LoadByKeyCompleted != null))
+            LoadByKeyCompletedEventHandler handler = LoadByKeyCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1825,10 +1866,11 @@ namespace Welririx.CRM.WebServices
         private void OnLoadByKey1OperationCompleted(object arg)
         {
             Validate();
-            if ((LoadByKey1Completed != null))
+            LoadByKey1CompletedEventHandler handler = LoadByKey1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1862,10 +1904,11 @@ namespace Welririx.CRM.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             Validate();
-            if ((GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = GetLastResultCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

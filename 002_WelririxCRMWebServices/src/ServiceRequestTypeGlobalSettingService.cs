@@ -342,9 +342,10 @@ namespace Welririx.CRM.WebServices {
             this.Validate();
 			// With no subscribers, the completion is dropped. Neither the result nor any error is
 			// reported anywhere else.
-			if ((this.AddCompletedEvent != null)) {
+			AddCompletedEventHandler handler = this.AddCompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.AddCompletedEvent(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -380,9 +381,10 @@ namespace Welririx.CRM.WebServices {
 		
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
-			if ((this.UpdateCompletedEvent != null)) {
+			UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -418,9 +420,10 @@ namespace Welririx.CRM.WebServices {
 		
         private void OnDeleteOperationCompleted(object arg) {
             this.Validate();
-			if ((this.DeleteCompletedEvent != null)) {
+			DeleteCompletedEventHandler handler = this.DeleteCompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.DeleteCompletedEvent(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -457,9 +460,10 @@ namespace Welririx.CRM.WebServices {
 		
         private void OnLoadGlobalSettingsInstanceOperationCompleted(object arg) {
             this.Validate();
-			if ((this.LoadGlobalSettingsInstanceCompletedEvent != null)) {
+			LoadGlobalSettingsInstanceCompletedEventHandler handler = this.LoadGlobalSettingsInstanceCompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadGlobalSettingsInstanceCompletedEvent(this, new LoadGlobalSettingsInstanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadGlobalSettingsInstanceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -496,9 +500,10 @@ namespace Welririx.CRM.WebServices {
 		
         private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
-			if ((this.LoadByIDCompletedEvent != null)) {
+			LoadByIDCompletedEventHandler handler = this.LoadByIDCompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByIDCompletedEvent(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -548,9 +553,10 @@ namespace Welririx.CRM.WebServices {
 		
         private void OnLoadByID1OperationCompleted(object arg) {
             this.Validate();
-			if ((this.LoadByID1CompletedEvent != null)) {
+			LoadByID1CompletedEventHandler handler = this.LoadByID1CompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByID1CompletedEvent(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -587,9 +593,10 @@ namespace Welririx.CRM.WebServices {
 		
         private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
-			if ((this.LoadByKeyCompletedEvent != null)) {
+			LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByKeyCompletedEvent(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -637,9 +644,10 @@ namespace Welririx.CRM.WebServices {
 		
         private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
-			if ((this.LoadByKey1CompletedEvent != null)) {
+			LoadByKey1CompletedEventHandler handler = this.LoadByKey1CompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByKey1CompletedEvent(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -675,9 +683,10 @@ namespace Welririx.CRM.WebServices {
 		
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
-			if ((this.GetLastResultCompletedEvent != null)) {
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         

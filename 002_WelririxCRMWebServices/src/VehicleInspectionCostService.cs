@@ -107,14 +107,15 @@ namespace Welririx.CRM.WebServices
       private void OnAddOperationCompleted(object arg)
       {
          base.Validate();
-         if ((this.AddCompleted != null))
+         AddCompletedEventHandler handler = this.AddCompleted;
+         if ((handler != null))
          {
             // For calls queued through InvokeAsync, the completion argument is always an
             // InvokeCompletedEventArgs, so this cast does not need a type check.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results keeps the same layout as the synchronous call. When Error is set or
             // Cancelled is true, Results should not be read.
-            this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
          }
       }
 
@@ -156,10 +157,11 @@ namespace Welririx.CRM.WebServices
       {
          base.Validate();
          // With no subscriber, the completion and any error are discarded.
-         if ((this.UpdateCompleted != null))
+         UpdateCompletedEventHandler handler = this.UpdateCompleted;
+         if ((handler != null))
          {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
          }
       }
 
@@ -201,10 +203,11 @@ namespace Welririx.CRM.WebServices
       {
          base.Validate();
          // With no subscriber, the completion and any error are discarded.
-         if ((this.DeleteCompleted != null))
+         DeleteCompletedEventHandler handler = this.DeleteCompleted;
+         if ((handler != null))
          {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
          }
       }
 
@@ -246,10 +249,11 @@ namespace Welririx.CRM.WebServices
       private void OnLoadByIDOperationCompleted(object arg)
       {
          base.Validate();
-         if ((this.LoadByIDCompleted != null))
+         LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+         if ((handler != null))
          {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
          }
       }
 
@@ -305,10 +309,11 @@ namespace Welririx.CRM.WebServices
       {
          base.Validate();
          // With no subscriber, the completion and any error are discarded.
-         if ((this.LoadByID1Completed != null))
+         LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+         if ((handler != null))
          {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
          }
       }
 
@@ -348,10 +353,11 @@ namespace Welririx.CRM.WebServices
       private void OnLoadByKeyOperationCompleted(object arg)
       {
          base.Validate();
-         if ((this.LoadByKeyCompleted != null))
+         LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+         if ((handler != null))
          {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
          }
       }
 
@@ -402,10 +408,11 @@ namespace Welririx.CRM.WebServices
       {
          base.Validate();
          // With no subscriber, the completion and any error are discarded.
-         if ((this.LoadByKey1Completed != null))
+         LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+         if ((handler != null))
          {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
          }
       }
 
@@ -446,10 +453,11 @@ namespace Welririx.CRM.WebServices
       {
          base.Validate();
          // With no subscriber, the completion and any error are discarded.
-         if ((this.GetLastResultCompleted != null))
+         GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+         if ((handler != null))
          {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
          }
       }
 
