@@ -137,9 +137,10 @@
             /// </summary>
             private void OnLoadAccountPeriodsOperationCompleted(object arg) {
                 this.Validate();
-                if ((this.LoadAccountPeriodsCompleted != null)) {
+                LoadAccountPeriodsCompletedEventHandler handler = this.LoadAccountPeriodsCompleted;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadAccountPeriodsCompleted(this, new LoadAccountPeriodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new LoadAccountPeriodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -185,9 +186,10 @@
             
             private void OnGetFiscalYearAndAccountPeriodOperationCompleted(object arg) {
                 this.Validate();
-                if ((this.GetFiscalYearAndAccountPeriodCompleted != null)) {
+                GetFiscalYearAndAccountPeriodCompletedEventHandler handler = this.GetFiscalYearAndAccountPeriodCompleted;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.GetFiscalYearAndAccountPeriodCompleted(this, new GetFiscalYearAndAccountPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new GetFiscalYearAndAccountPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -224,9 +226,10 @@
             
             private void OnLoadOperationCompleted(object arg) {
                 this.Validate();
-                if ((this.LoadCompleted != null)) {
+                LoadCompletedEventHandler handler = this.LoadCompleted;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -263,9 +266,10 @@
             
             private void OnUpdateOperationCompleted(object arg) {
                 this.Validate();
-                if ((this.UpdateCompleted != null)) {
+                UpdateCompletedEventHandler handler = this.UpdateCompleted;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -308,9 +312,10 @@
             
             private void OnLoad1OperationCompleted(object arg) {
                 this.Validate();
-                if ((this.Load1Completed != null)) {
+                Load1CompletedEventHandler handler = this.Load1Completed;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -354,9 +359,10 @@
             
             private void OnLoad2OperationCompleted(object arg) {
                 this.Validate();
-                if ((this.Load2Completed != null)) {
+                Load2CompletedEventHandler handler = this.Load2Completed;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -401,9 +407,10 @@
             
             private void OnLoad3OperationCompleted(object arg) {
                 this.Validate();
-                if ((this.Load3Completed != null)) {
+                Load3CompletedEventHandler handler = this.Load3Completed;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -444,9 +451,10 @@
             
             private void OnLoadSlimOperationCompleted(object arg) {
                 this.Validate();
-                if ((this.LoadSlimCompleted != null)) {
+                LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -493,9 +501,10 @@
             
             private void OnLoadSlim1OperationCompleted(object arg) {
                 this.Validate();
-                if ((this.LoadSlim1Completed != null)) {
+                LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -544,9 +553,10 @@
             
             private void OnLoadSlim2OperationCompleted(object arg) {
                 this.Validate();
-                if ((this.LoadSlim2Completed != null)) {
+                LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             
@@ -582,9 +592,10 @@
             
             private void OnGetLastResultOperationCompleted(object arg) {
                 this.Validate();
-                if ((this.GetLastResultCompleted != null)) {
+                GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+                if ((handler != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
             

@@ -105,12 +105,13 @@ namespace Welririx.Resources.WebServices
             this.Validate();
             // If no handler is attached, the result, including any error, is dropped without
             // notice.
-            if ((this.LoadCompleted != null))
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed on as it is. The event-args type decides which
                 // index holds the returned result and which holds the collection.
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -154,10 +155,11 @@ namespace Welririx.Resources.WebServices
             this.Validate();
             // Nothing is raised if UpdateCompleted has no subscribers, so save errors in
             // background calls go unseen unless a handler is attached.
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -202,10 +204,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load1Completed != null))
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -249,10 +252,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load2Completed != null))
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -298,10 +302,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad3OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load3Completed != null))
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -346,10 +351,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlimOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlimCompleted != null))
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -397,10 +403,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlim1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim1Completed != null))
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -451,10 +458,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlim2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim2Completed != null))
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -492,10 +500,11 @@ namespace Welririx.Resources.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

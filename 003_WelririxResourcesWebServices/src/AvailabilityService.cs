@@ -118,12 +118,13 @@ namespace Welririx.Resources.WebServices
 			this.Validate();
 			// With no subscriber, the completed result, including any error, is dropped without
 			// notice.
-			if ((this.AddCompleted != null)) {
+			AddCompletedEventHandler handler = this.AddCompleted;
+			if ((handler != null)) {
 				// The arg comes from the base InvokeAsync machinery as InvokeCompletedEventArgs.
 				// Results keeps the same order as the synchronous call: return value first, then
 				// the object.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -161,9 +162,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnUpdateOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.UpdateCompleted != null)) {
+			UpdateCompletedEventHandler handler = this.UpdateCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -201,9 +203,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnDeleteOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.DeleteCompleted != null)) {
+			DeleteCompletedEventHandler handler = this.DeleteCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -241,9 +244,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadByIDOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadByIDCompleted != null)) {
+			LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -297,10 +301,11 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadByID1OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadByID1Completed != null)) {
+			LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results[2] in these event args holds the returned GenericComponentCollection.
-				this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -338,9 +343,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadByKeyOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadByKeyCompleted != null)) {
+			LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -386,9 +392,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadByKey1OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadByKey1Completed != null)) {
+			LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -424,9 +431,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnGetLastResultOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.GetLastResultCompleted != null)) {
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -120,13 +120,14 @@ namespace Welririx.Resources.WebServices
             this.Validate();
             // The event is raised only when a handler is attached. With no subscriber the
             // completed call's result and any error are dropped without notice.
-            if ((this.AddCompleted != null))
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null))
             {
                 // The argument posted to a SendOrPostCallback by InvokeAsync is an
                 // InvokeCompletedEventArgs, which makes this cast hold. Results, Error and
                 // Cancelled are passed through to the typed event args as they are.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,10 +170,11 @@ namespace Welririx.Resources.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,10 +217,11 @@ namespace Welririx.Resources.WebServices
         private void OnDeleteOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.DeleteCompleted != null))
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,10 +262,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByIDOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByIDCompleted != null))
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,10 +323,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByID1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByID1Completed != null))
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,10 +368,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByKeyOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByKeyCompleted != null))
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,10 +423,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByKey1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByKey1Completed != null))
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,10 +465,11 @@ namespace Welririx.Resources.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

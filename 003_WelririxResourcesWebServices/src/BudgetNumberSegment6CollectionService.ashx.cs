@@ -102,13 +102,14 @@ namespace Welririx.Resources.WebServices {
             this.Validate();
             // If nothing is subscribed to LoadCompleted when the call finishes, the result, error
             // and cancellation state are dropped without any notice.
-            if ((this.LoadCompleted != null)) {
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null)) {
                 // The argument posted back by InvokeAsync is an InvokeCompletedEventArgs. Its
                 // Results array has the same layout as the synchronous call: the result at 0 and
                 // the collection at 1.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
 
@@ -151,10 +152,11 @@ namespace Welririx.Resources.WebServices {
             this.Validate();
             // With no UpdateCompleted subscriber, the outcome of an asynchronous update, including
             // any error, is never seen by the caller.
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
         }
@@ -198,10 +200,11 @@ namespace Welririx.Resources.WebServices {
         private void OnLoad1OperationCompleted(object arg) {
             this.Validate();
             // Handlers are only run when one is attached. Otherwise the completion is ignored.
-            if ((this.Load1Completed != null)) {
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
         }
@@ -246,10 +249,11 @@ namespace Welririx.Resources.WebServices {
         private void OnLoad2OperationCompleted(object arg) {
             this.Validate();
             // Handlers are only run when one is attached. Otherwise the completion is ignored.
-            if ((this.Load2Completed != null)) {
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
         }
@@ -298,10 +302,11 @@ namespace Welririx.Resources.WebServices {
         private void OnLoad3OperationCompleted(object arg) {
             this.Validate();
             // Handlers are only run when one is attached. Otherwise the completion is ignored.
-            if ((this.Load3Completed != null)) {
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
         }
@@ -345,10 +350,11 @@ namespace Welririx.Resources.WebServices {
         private void OnLoadSlimOperationCompleted(object arg) {
             this.Validate();
             // Handlers are only run when one is attached. Otherwise the completion is ignored.
-            if ((this.LoadSlimCompleted != null)) {
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
         }
@@ -401,10 +407,11 @@ namespace Welririx.Resources.WebServices {
         private void OnLoadSlim1OperationCompleted(object arg) {
             this.Validate();
             // Handlers are only run when one is attached. Otherwise the completion is ignored.
-            if ((this.LoadSlim1Completed != null)) {
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
         }
@@ -455,10 +462,11 @@ namespace Welririx.Resources.WebServices {
         private void OnLoadSlim2OperationCompleted(object arg) {
             this.Validate();
             // Handlers are only run when one is attached. Otherwise the completion is ignored.
-            if ((this.LoadSlim2Completed != null)) {
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
         }
@@ -493,10 +501,11 @@ namespace Welririx.Resources.WebServices {
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
             // Handlers are only run when one is attached. Otherwise the completion is ignored.
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 #pragma warning disable 1674
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 #pragma warning restore 1674
             }
         }

@@ -317,11 +317,12 @@
             base.Validate();
             // If nobody is subscribed, the completion is dropped. Any error or result from the
             // call is then never seen.
-            if ((this.addCompletedHandler != null)) {
+            AddCompletedEventHandler handler = this.addCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw result array, error, cancel flag and user state are wrapped in the typed
                 // args that subscribers receive.
-                this.addCompletedHandler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +367,10 @@
         /// </summary>
         private void OnUpdateOperationCompleted(object arg) {
             base.Validate();
-            if ((this.updateCompletedHandler != null)) {
+            UpdateCompletedEventHandler handler = this.updateCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateCompletedHandler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +413,10 @@
         /// </summary>
         private void OnDeleteOperationCompleted(object arg) {
             base.Validate();
-            if ((this.deleteCompletedHandler != null)) {
+            DeleteCompletedEventHandler handler = this.deleteCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteCompletedHandler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +459,10 @@
         /// </summary>
         private void OnLoadByIDOperationCompleted(object arg) {
             base.Validate();
-            if ((this.loadByIDCompletedHandler != null)) {
+            LoadByIDCompletedEventHandler handler = this.loadByIDCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadByIDCompletedHandler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,9 +519,10 @@
         /// </summary>
         private void OnLoadByID1OperationCompleted(object arg) {
             base.Validate();
-            if ((this.loadByID1CompletedHandler != null)) {
+            LoadByID1CompletedEventHandler handler = this.loadByID1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadByID1CompletedHandler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,9 +565,10 @@
         /// </summary>
         private void OnLoadByKeyOperationCompleted(object arg) {
             base.Validate();
-            if ((this.loadByKeyCompletedHandler != null)) {
+            LoadByKeyCompletedEventHandler handler = this.loadByKeyCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadByKeyCompletedHandler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,9 +622,10 @@
         /// </summary>
         private void OnLoadByKey1OperationCompleted(object arg) {
             base.Validate();
-            if ((this.loadByKey1CompletedHandler != null)) {
+            LoadByKey1CompletedEventHandler handler = this.loadByKey1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadByKey1CompletedHandler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,9 +664,10 @@
         /// </summary>
         private void OnGetLastResultOperationCompleted(object arg) {
             base.Validate();
-            if ((this.getLastResultCompletedHandler != null)) {
+            GetLastResultCompletedEventHandler handler = this.getLastResultCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLastResultCompletedHandler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

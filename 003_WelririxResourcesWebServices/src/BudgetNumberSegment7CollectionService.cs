@@ -137,14 +137,15 @@ namespace Welririx.Resources.WebServices
             this.Validate();
             // With no subscriber the completed result is dropped silently, so an asynchronous call
             // whose event nobody handles leaves no trace.
-            if ((this.LoadCompleted != null))
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null))
             {
                 // The base class always passes InvokeCompletedEventArgs here, so the cast matches
                 // what InvokeAsync hands to the callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on unread; the typed event args class pulls the return value
                 // and the returned collection out of that array.
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,10 +188,11 @@ namespace Welririx.Resources.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,10 +239,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load1Completed != null))
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,10 +292,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load2Completed != null))
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,10 +346,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad3OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load3Completed != null))
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,10 +400,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlimOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlimCompleted != null))
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,10 +456,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlim1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim1Completed != null))
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,10 +513,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlim2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim2Completed != null))
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,10 +556,11 @@ namespace Welririx.Resources.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -417,7 +417,8 @@ namespace Welririx.Resources.WebServices
 
             // With no subscriber the completed result, including any error, is dropped and nothing
             // reports it.
-            if ((this.LoadCompletedEvent != null))
+            LoadCompletedEventHandler handler = this.LoadCompletedEvent;
+            if ((handler != null))
             {
                 // The argument passed to a SendOrPostCallback by the asynchronous invoke is its
                 // completion arguments object, so this cast holds for callbacks registered by this
@@ -426,7 +427,7 @@ namespace Welririx.Resources.WebServices
                 // Results carries the raw response array; the typed event arguments pick the
                 // return value and collection out of it. Error, Cancelled and UserState are
                 // forwarded as received.
-                this.LoadCompletedEvent(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,10 +482,11 @@ namespace Welririx.Resources.WebServices
 
             // An update whose completion has no subscriber leaves no trace here, even when it
             // failed.
-            if ((this.UpdateCompletedEvent != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,10 +542,11 @@ namespace Welririx.Resources.WebServices
         {
             this.Validate();
 
-            if ((this.Load1CompletedEvent != null))
+            Load1CompletedEventHandler handler = this.Load1CompletedEvent;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1CompletedEvent(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,10 +600,11 @@ namespace Welririx.Resources.WebServices
         {
             this.Validate();
 
-            if ((this.Load2CompletedEvent != null))
+            Load2CompletedEventHandler handler = this.Load2CompletedEvent;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2CompletedEvent(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,10 +661,11 @@ namespace Welririx.Resources.WebServices
         {
             this.Validate();
 
-            if ((this.Load3CompletedEvent != null))
+            Load3CompletedEventHandler handler = this.Load3CompletedEvent;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3CompletedEvent(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -718,10 +723,11 @@ namespace Welririx.Resources.WebServices
         {
             this.Validate();
 
-            if ((this.LoadSlimCompletedEvent != null))
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompletedEvent(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -777,10 +783,11 @@ namespace Welririx.Resources.WebServices
         {
             this.Validate();
 
-            if ((this.LoadSlim1CompletedEvent != null))
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1CompletedEvent(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -841,10 +848,11 @@ namespace Welririx.Resources.WebServices
         {
             this.Validate();
 
-            if ((this.LoadSlim2CompletedEvent != null))
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2CompletedEvent(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -891,10 +899,11 @@ namespace Welririx.Resources.WebServices
             this.Validate();
 
             // Without a GetLastResultCompleted subscriber, the fetched result is discarded.
-            if ((this.GetLastResultCompletedEvent != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -376,10 +376,11 @@ namespace Welririx.Resources.WebServices
 																		Validate();
 																		// With no subscribers the completion is dropped, and
 																		// its result and any error go unseen.
-																		if ((this.AddCompletedEvent != null))
+																		AddCompletedEventHandler handler = this.AddCompletedEvent;
+																		if ((handler != null))
 																		{
 																			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-																			this.AddCompletedEvent(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+																			handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 																			}
 																		}
 																		
@@ -417,10 +418,11 @@ namespace Welririx.Resources.WebServices
 																		private void OnUpdateOperationCompleted(object arg)
 																		{
 																			Validate();
-																			if ((this.UpdateCompletedEvent != null))
+																			UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
+																			if ((handler != null))
 																			{
 																				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-																				this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+																				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 																				}
 																			}
 																			
@@ -458,10 +460,11 @@ namespace Welririx.Resources.WebServices
 																			private void OnDeleteOperationCompleted(object arg)
 																			{
 																				Validate();
-																				if ((this.DeleteCompletedEvent != null))
+																				DeleteCompletedEventHandler handler = this.DeleteCompletedEvent;
+																				if ((handler != null))
 																				{
 																					System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-																					this.DeleteCompletedEvent(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+																					handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 																					}
 																				}
 																				
@@ -499,10 +502,11 @@ namespace Welririx.Resources.WebServices
 																				private void OnLoadByIDOperationCompleted(object arg)
 																				{
 																					Validate();
-																					if ((this.LoadByIDCompletedEvent != null))
+																					LoadByIDCompletedEventHandler handler = this.LoadByIDCompletedEvent;
+																					if ((handler != null))
 																					{
 																						System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-																						this.LoadByIDCompletedEvent(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+																						handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 																						}
 																					}
 																					
@@ -546,10 +550,11 @@ namespace Welririx.Resources.WebServices
 																					private void OnLoadByID1OperationCompleted(object arg)
 																					{
 																						Validate();
-																						if ((this.LoadByID1CompletedEvent != null))
+																						LoadByID1CompletedEventHandler handler = this.LoadByID1CompletedEvent;
+																						if ((handler != null))
 																						{
 																							System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-																							this.LoadByID1CompletedEvent(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+																							handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 																							}
 																						}
 																						
@@ -587,10 +592,11 @@ namespace Welririx.Resources.WebServices
 																						private void OnLoadByKeyOperationCompleted(object arg)
 																						{
 																							Validate();
-																							if ((this.LoadByKeyCompletedEvent != null))
+																							LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompletedEvent;
+																							if ((handler != null))
 																							{
 																								System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-																								this.LoadByKeyCompletedEvent(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+																								handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 																								}
 																							}
 																							
@@ -638,10 +644,11 @@ namespace Welririx.Resources.WebServices
 																							private void OnLoadByKey1OperationCompleted(object arg)
 																							{
 																								Validate();
-																								if ((this.LoadByKey1CompletedEvent != null))
+																								LoadByKey1CompletedEventHandler handler = this.LoadByKey1CompletedEvent;
+																								if ((handler != null))
 																								{
 																									System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-																									this.LoadByKey1CompletedEvent(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+																									handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 																									}
 																								}
 																								
@@ -684,10 +691,11 @@ namespace Welririx.Resources.WebServices
 																								private void OnGetLastResultOperationCompleted(object arg)
 																								{
 																									Validate();
-																									if ((this.GetLastResultCompletedEvent != null))
+																									GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
+																									if ((handler != null))
 																									{
 																										System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-																										this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+																										handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 																										}
 																									}
 																									

@@ -142,7 +142,8 @@ namespace Welririx.Resources.WebServices
             this.Validate();
             // With no subscribers, the result, any error and the cancelled flag are all dropped
             // without notice. Subscribe before starting the call.
-            if ((this.LoadCreditHistoryCompleted != null))
+            LoadCreditHistoryCompletedEventHandler handler = this.LoadCreditHistoryCompleted;
+            if ((handler != null))
             {
                 // The framework always hands this callback an InvokeCompletedEventArgs, so the
                 // cast does not fail for calls started by this class.
@@ -150,7 +151,7 @@ namespace Welririx.Resources.WebServices
                 // Results keeps the same layout as the synchronous call: the WebServiceResult
                 // first, then the returned collection. Error and Cancelled must be checked before
                 // reading Results.
-                this.LoadCreditHistoryCompleted(this, new LoadCreditHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCreditHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -196,10 +197,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadCompleted != null))
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -248,10 +250,11 @@ namespace Welririx.Resources.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -301,10 +304,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load1Completed != null))
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -354,10 +358,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load2Completed != null))
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -408,10 +413,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad3OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load3Completed != null))
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -462,10 +468,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlimOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlimCompleted != null))
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -517,10 +524,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlim1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim1Completed != null))
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -574,10 +582,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlim2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim2Completed != null))
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -619,10 +628,11 @@ namespace Welririx.Resources.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

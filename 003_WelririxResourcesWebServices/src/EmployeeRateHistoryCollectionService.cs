@@ -337,7 +337,8 @@ namespace Welririx.Resources.WebServices {
             // If nobody has subscribed, the completion is dropped silently, including any error
             // carried in invokeArgs.Error. Subscribe before starting the call if failures must be
             // seen.
-            if ((this.LoadCompletedEvent != null)) {
+            LoadCompletedEventHandler handler = this.LoadCompletedEvent;
+            if ((handler != null)) {
                 // The callback argument is the InvokeCompletedEventArgs built by the SOAP protocol
                 // layer. Results, Error, Cancelled and UserState are copied into the typed event
                 // args unchanged.
@@ -345,7 +346,7 @@ namespace Welririx.Resources.WebServices {
                 // The event is raised on whatever thread or context the callback was posted to.
                 // Handlers that touch UI state depend on the call having been started on that UI
                 // context.
-                this.LoadCompletedEvent(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +387,10 @@ namespace Welririx.Resources.WebServices {
         private void OnUpdateOperationCompleted(object arg) {
             base.Validate();
             // Update completions with no subscriber are discarded along with their error.
-            if ((this.UpdateCompletedEvent != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +437,10 @@ namespace Welririx.Resources.WebServices {
         
         private void OnLoad1OperationCompleted(object arg) {
             base.Validate();
-            if ((this.Load1CompletedEvent != null)) {
+            Load1CompletedEventHandler handler = this.Load1CompletedEvent;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1CompletedEvent(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,9 +487,10 @@ namespace Welririx.Resources.WebServices {
         
         private void OnLoad2OperationCompleted(object arg) {
             base.Validate();
-            if ((this.Load2CompletedEvent != null)) {
+            Load2CompletedEventHandler handler = this.Load2CompletedEvent;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2CompletedEvent(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -536,9 +540,10 @@ namespace Welririx.Resources.WebServices {
         private void OnLoad3OperationCompleted(object arg) {
             base.Validate();
             // If no handler is attached, the Load3 completion is dropped.
-            if ((this.Load3CompletedEvent != null)) {
+            Load3CompletedEventHandler handler = this.Load3CompletedEvent;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3CompletedEvent(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -583,9 +588,10 @@ namespace Welririx.Resources.WebServices {
         
         private void OnLoadSlimOperationCompleted(object arg) {
             base.Validate();
-            if ((this.LoadSlimCompletedEvent != null)) {
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompletedEvent(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -638,9 +644,10 @@ namespace Welririx.Resources.WebServices {
         
         private void OnLoadSlim1OperationCompleted(object arg) {
             base.Validate();
-            if ((this.LoadSlim1CompletedEvent != null)) {
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1CompletedEvent(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -691,9 +698,10 @@ namespace Welririx.Resources.WebServices {
         
         private void OnLoadSlim2OperationCompleted(object arg) {
             base.Validate();
-            if ((this.LoadSlim2CompletedEvent != null)) {
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2CompletedEvent(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -731,9 +739,10 @@ namespace Welririx.Resources.WebServices {
         private void OnGetLastResultOperationCompleted(object arg) {
             base.Validate();
             // The completion is dropped when the GetLastResultCompleted event has no subscriber.
-            if ((this.GetLastResultCompletedEvent != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

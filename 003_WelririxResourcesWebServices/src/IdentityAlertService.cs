@@ -104,11 +104,12 @@ namespace Welririx.Resources.WebServices
 			// When no handler is attached, the completion is dropped silently. This includes any
 			// error or cancellation, so callers of AddAsync must subscribe first to learn the
 			// outcome.
-			if ((this.AddCompleted != null)) {
+			AddCompletedEventHandler handler = this.AddCompleted;
+			if ((handler != null)) {
 				// This cast assumes the callback is only ever handed InvokeCompletedEventArgs,
 				// which holds because the delegate is only passed to InvokeAsync.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -144,9 +145,10 @@ namespace Welririx.Resources.WebServices
 		private void OnUpdateOperationCompleted(object arg) {
 			this.Validate();
 			// As with Add, a missing handler means errors from UpdateAsync go unseen.
-			if ((this.UpdateCompleted != null)) {
+			UpdateCompletedEventHandler handler = this.UpdateCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -182,9 +184,10 @@ namespace Welririx.Resources.WebServices
 		private void OnDeleteOperationCompleted(object arg) {
 			this.Validate();
 			// As with Add, a missing handler means errors from DeleteAsync go unseen.
-			if ((this.DeleteCompleted != null)) {
+			DeleteCompletedEventHandler handler = this.DeleteCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -220,9 +223,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadByIDOperationCompleted(object arg) {
 			this.Validate();
 			// As with Add, a missing handler means errors from LoadByIDAsync go unseen.
-			if ((this.LoadByIDCompleted != null)) {
+			LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -277,9 +281,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadByID1OperationCompleted(object arg) {
 			this.Validate();
 			// As with Add, a missing handler means errors from LoadByID1Async go unseen.
-			if ((this.LoadByID1Completed != null)) {
+			LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -315,9 +320,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadByKeyOperationCompleted(object arg) {
 			this.Validate();
 			// As with Add, a missing handler means errors from LoadByKeyAsync go unseen.
-			if ((this.LoadByKeyCompleted != null)) {
+			LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -365,9 +371,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadByKey1OperationCompleted(object arg) {
 			this.Validate();
 			// As with Add, a missing handler means errors from LoadByKey1Async go unseen.
-			if ((this.LoadByKey1Completed != null)) {
+			LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -404,9 +411,10 @@ namespace Welririx.Resources.WebServices
 		private void OnGetLastResultOperationCompleted(object arg) {
 			this.Validate();
 			// As with Add, a missing handler means errors from GetLastResultAsync go unseen.
-			if ((this.GetLastResultCompleted != null)) {
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -346,11 +346,12 @@ namespace Welririx.Resources.WebServices
 		/// </summary>
 		private void OnLoadOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadCompletedEvent != null)) {
+			LoadCompletedEventHandler handler = this.LoadCompletedEvent;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// Results, Error, Cancelled and UserState are passed through as received. When
 				// Error is set or Cancelled is true, the results should not be read.
-				this.LoadCompletedEvent(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -385,9 +386,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnUpdateOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.UpdateCompletedEvent != null)) {
+			UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -427,9 +429,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoad1OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.Load1CompletedEvent != null)) {
+			Load1CompletedEventHandler handler = this.Load1CompletedEvent;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.Load1CompletedEvent(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -470,9 +473,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoad2OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.Load2CompletedEvent != null)) {
+			Load2CompletedEventHandler handler = this.Load2CompletedEvent;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.Load2CompletedEvent(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -516,9 +520,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoad3OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.Load3CompletedEvent != null)) {
+			Load3CompletedEventHandler handler = this.Load3CompletedEvent;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.Load3CompletedEvent(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -559,9 +564,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadSlimOperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadSlimCompletedEvent != null)) {
+			LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadSlimCompletedEvent(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -603,9 +609,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadSlim1OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadSlim1CompletedEvent != null)) {
+			LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadSlim1CompletedEvent(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -650,9 +657,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadSlim2OperationCompleted(object arg) {
 			this.Validate();
-			if ((this.LoadSlim2CompletedEvent != null)) {
+			LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadSlim2CompletedEvent(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -692,10 +700,11 @@ namespace Welririx.Resources.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompletedEvent != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

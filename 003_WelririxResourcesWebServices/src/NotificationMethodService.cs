@@ -104,13 +104,14 @@ public class NotificationMethodService : Welririx.Core.WebServices.Proxy.Client.
     /// </summary>
     private void OnAddOperationCompleted(object arg) {
         this.Validate();
-        if ((this.AddCompleted != null)) {
+        AddCompletedEventHandler handler = this.AddCompleted;
+        if ((handler != null)) {
             // The SOAP client protocol always passes InvokeCompletedEventArgs to this callback, so
             // the cast holds for every completion raised by InvokeAsync.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results, Error, Cancelled and UserState are passed through unchanged. Handlers must
             // check Error and Cancelled before reading results.
-            this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -151,9 +152,10 @@ public class NotificationMethodService : Welririx.Core.WebServices.Proxy.Client.
 
     private void OnDeleteOperationCompleted(object arg) {
         this.Validate();
-        if ((this.DeleteCompleted != null)) {
+        DeleteCompletedEventHandler handler = this.DeleteCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -194,9 +196,10 @@ public class NotificationMethodService : Welririx.Core.WebServices.Proxy.Client.
 
     private void OnUpdateOperationCompleted(object arg) {
         this.Validate();
-        if ((this.UpdateCompleted != null)) {
+        UpdateCompletedEventHandler handler = this.UpdateCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -234,9 +237,10 @@ public class NotificationMethodService : Welririx.Core.WebServices.Proxy.Client.
 
     private void OnLoadByIDOperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByIDCompleted != null)) {
+        LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -293,9 +297,10 @@ public class NotificationMethodService : Welririx.Core.WebServices.Proxy.Client.
     /// </summary>
     private void OnLoadByID1OperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByID1Completed != null)) {
+        LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -333,9 +338,10 @@ public class NotificationMethodService : Welririx.Core.WebServices.Proxy.Client.
 
     private void OnLoadByKeyOperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByKeyCompleted != null)) {
+        LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -385,9 +391,10 @@ public class NotificationMethodService : Welririx.Core.WebServices.Proxy.Client.
     /// </summary>
     private void OnLoadByKey1OperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByKey1Completed != null)) {
+        LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -423,9 +430,10 @@ public class NotificationMethodService : Welririx.Core.WebServices.Proxy.Client.
 
     private void OnGetLastResultOperationCompleted(object arg) {
         this.Validate();
-        if ((this.GetLastResultCompleted != null)) {
+        GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

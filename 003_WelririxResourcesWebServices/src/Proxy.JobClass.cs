@@ -303,11 +303,12 @@ namespace Welririx.Resources.WebServices
             this.Validate();
 			// With no subscribers, the completion, including any Error it carries, is silently
 			// dropped.
-			if ((this.addCompletedHandler != null)) {
+			AddCompletedEventHandler handler = this.addCompletedHandler;
+			if ((handler != null)) {
 				// InvokeAsync always hands back InvokeCompletedEventArgs, so this cast holds for
 				// every callback registered by this class.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.addCompletedHandler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -348,9 +349,10 @@ namespace Welririx.Resources.WebServices
             this.Validate();
 			// With no subscribers, the outcome of the async Update, including errors, is
 			// discarded.
-			if ((this.updateCompletedHandler != null)) {
+			UpdateCompletedEventHandler handler = this.updateCompletedHandler;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.updateCompletedHandler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -389,9 +391,10 @@ namespace Welririx.Resources.WebServices
             this.Validate();
 			// With no subscribers, the outcome of the async Delete, including errors, is
 			// discarded.
-			if ((this.deleteCompletedHandler != null)) {
+			DeleteCompletedEventHandler handler = this.deleteCompletedHandler;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.deleteCompletedHandler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -429,9 +432,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
-			if ((this.loadByIDCompletedHandler != null)) {
+			LoadByIDCompletedEventHandler handler = this.loadByIDCompletedHandler;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.loadByIDCompletedHandler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -480,9 +484,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadByID1OperationCompleted(object arg) {
             this.Validate();
-			if ((this.loadByID1CompletedHandler != null)) {
+			LoadByID1CompletedEventHandler handler = this.loadByID1CompletedHandler;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.loadByID1CompletedHandler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -520,9 +525,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
-			if ((this.loadByKeyCompletedHandler != null)) {
+			LoadByKeyCompletedEventHandler handler = this.loadByKeyCompletedHandler;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.loadByKeyCompletedHandler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -572,9 +578,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.loadByKey1CompletedHandler != null)) {
+            LoadByKey1CompletedEventHandler handler = this.loadByKey1CompletedHandler;
+            if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.loadByKey1CompletedHandler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -606,9 +613,10 @@ namespace Welririx.Resources.WebServices
 		
 		private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
-			if ((this.getLastResultCompletedHandler != null)) {
+			GetLastResultCompletedEventHandler handler = this.getLastResultCompletedHandler;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.getLastResultCompletedHandler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

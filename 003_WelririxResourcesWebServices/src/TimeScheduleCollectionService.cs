@@ -98,11 +98,12 @@ namespace Welririx.Resources.WebServices
             this.Validate();
 			// If nothing is subscribed to LoadCompleted, the result and any error from the call
 			// are dropped without notice.
-			if ((this.LoadCompleted != null)) {
+			LoadCompletedEventHandler handler = this.LoadCompleted;
+			if ((handler != null)) {
 				// The argument is always the InvokeCompletedEventArgs that the base invocation
 				// hands to the callback registered above.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -139,9 +140,10 @@ namespace Welririx.Resources.WebServices
             this.Validate();
 			// Without a subscriber to UpdateCompleted, the outcome of the save, including any
 			// error, is not reported to anyone.
-			if ((this.UpdateCompleted != null)) {
+			UpdateCompletedEventHandler handler = this.UpdateCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -183,9 +185,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoad1OperationCompleted(object arg) {
             this.Validate();
 			// With no subscriber, the result of the filtered load is dropped.
-			if ((this.Load1Completed != null)) {
+			Load1CompletedEventHandler handler = this.Load1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -230,9 +233,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoad2OperationCompleted(object arg) {
             this.Validate();
 			// With no subscriber, the result of the sorted load is dropped.
-			if ((this.Load2Completed != null)) {
+			Load2CompletedEventHandler handler = this.Load2Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -276,9 +280,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoad3OperationCompleted(object arg) {
             this.Validate();
 			// With no subscriber, the result of the limited load is dropped.
-			if ((this.Load3Completed != null)) {
+			Load3CompletedEventHandler handler = this.Load3Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -315,9 +320,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadSlimOperationCompleted(object arg) {
             this.Validate();
 			// With no subscriber, the result of the column-limited load is dropped.
-			if ((this.LoadSlimCompleted != null)) {
+			LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -361,9 +367,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadSlim1OperationCompleted(object arg) {
             this.Validate();
 			// With no subscriber, the result is dropped.
-			if ((this.LoadSlim1Completed != null)) {
+			LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -411,9 +418,10 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadSlim2OperationCompleted(object arg) {
             this.Validate();
 			// With no subscriber, the result is dropped.
-			if ((this.LoadSlim2Completed != null)) {
+			LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -448,9 +456,10 @@ namespace Welririx.Resources.WebServices
 		private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
 			// With no subscriber, the result is dropped.
-			if ((this.GetLastResultCompleted != null)) {
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

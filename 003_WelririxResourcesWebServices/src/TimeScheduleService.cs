@@ -123,14 +123,13 @@ namespace Welririx.Resources.WebServices
         private void OnSetNextScheduleDateOperationCompleted(object arg)
         {
             this.Validate();
-            // The event is read once for the check and again for the call. A handler removed on
-            // another thread between those two reads would leave the call with null.
-            if ((this.SetNextScheduleDateCompleted != null))
+            SetNextScheduleDateCompletedEventHandler handler = this.SetNextScheduleDateCompleted;
+            if ((handler != null))
             {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync hands to
                 // its callback, which is why the cast is direct.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetNextScheduleDateCompleted(this, new SetNextScheduleDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SetNextScheduleDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -176,10 +175,11 @@ namespace Welririx.Resources.WebServices
         private void OnSetNextScheduleDate1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.SetNextScheduleDate1Completed != null))
+            SetNextScheduleDate1CompletedEventHandler handler = this.SetNextScheduleDate1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetNextScheduleDate1Completed(this, new SetNextScheduleDate1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SetNextScheduleDate1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -219,10 +219,11 @@ namespace Welririx.Resources.WebServices
         private void OnSaveTimeScheduleOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.SaveTimeScheduleCompleted != null))
+            SaveTimeScheduleCompletedEventHandler handler = this.SaveTimeScheduleCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveTimeScheduleCompleted(this, new SaveTimeScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SaveTimeScheduleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -262,10 +263,11 @@ namespace Welririx.Resources.WebServices
         private void OnAddOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.AddCompleted != null))
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -303,10 +305,11 @@ namespace Welririx.Resources.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -346,10 +349,11 @@ namespace Welririx.Resources.WebServices
         private void OnDeleteOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.DeleteCompleted != null))
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -389,10 +393,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByIDOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByIDCompleted != null))
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -441,10 +446,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByID1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByID1Completed != null))
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -482,10 +488,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByKeyOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByKeyCompleted != null))
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -529,10 +536,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByKey1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByKey1Completed != null))
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -574,10 +582,11 @@ namespace Welririx.Resources.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -104,12 +104,13 @@ public class UserMessageTypeService : global::Welririx.Core.WebServices.Proxy.Cl
     /// </summary>
     private void OnAddOperationCompleted(object arg) {
         this.Validate();
-        if ((this.AddCompleted != null)) {
+        AddCompletedEventHandler handler = this.AddCompleted;
+        if ((handler != null)) {
             // The base proxy always passes InvokeCompletedEventArgs to this callback, so the cast
             // carries the results, error, cancelled flag and user state into the typed event
             // arguments.
             global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -142,9 +143,10 @@ public class UserMessageTypeService : global::Welririx.Core.WebServices.Proxy.Cl
     
     private void OnUpdateOperationCompleted(object arg) {
         this.Validate();
-        if ((this.UpdateCompleted != null)) {
+        UpdateCompletedEventHandler handler = this.UpdateCompleted;
+        if ((handler != null)) {
             global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -177,9 +179,10 @@ public class UserMessageTypeService : global::Welririx.Core.WebServices.Proxy.Cl
     
     private void OnDeleteOperationCompleted(object arg) {
         this.Validate();
-        if ((this.DeleteCompleted != null)) {
+        DeleteCompletedEventHandler handler = this.DeleteCompleted;
+        if ((handler != null)) {
             global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -212,9 +215,10 @@ public class UserMessageTypeService : global::Welririx.Core.WebServices.Proxy.Cl
     
     private void OnLoadByIDOperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByIDCompleted != null)) {
+        LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+        if ((handler != null)) {
             global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -271,9 +275,10 @@ public class UserMessageTypeService : global::Welririx.Core.WebServices.Proxy.Cl
     
     private void OnLoadByID1OperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByID1Completed != null)) {
+        LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+        if ((handler != null)) {
             global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -306,9 +311,10 @@ public class UserMessageTypeService : global::Welririx.Core.WebServices.Proxy.Cl
     
     private void OnLoadByKeyOperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByKeyCompleted != null)) {
+        LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+        if ((handler != null)) {
             global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -353,9 +359,10 @@ public class UserMessageTypeService : global::Welririx.Core.WebServices.Proxy.Cl
     
     private void OnLoadByKey1OperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByKey1Completed != null)) {
+        LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+        if ((handler != null)) {
             global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -391,9 +398,10 @@ public class UserMessageTypeService : global::Welririx.Core.WebServices.Proxy.Cl
     
     private void OnGetLastResultOperationCompleted(object arg) {
         this.Validate();
-        if ((this.GetLastResultCompleted != null)) {
+        GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+        if ((handler != null)) {
             global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

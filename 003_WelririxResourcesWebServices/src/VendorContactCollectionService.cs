@@ -118,12 +118,13 @@ namespace Welririx.Resources.WebServices
     /// </summary>
     private void OnLoadOperationCompleted(object arg) {
       this.Validate();
-      if ((this.LoadCompleted != null)) {
+      LoadCompletedEventHandler handler = this.LoadCompleted;
+      if ((handler != null)) {
         // The cast is done only when a handler is attached, so unobserved completions skip
         // building event args. Error and Cancelled are forwarded as they are. Reading the result
         // through the event args on a failed call is left to those args.
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -164,9 +165,10 @@ namespace Welririx.Resources.WebServices
     
     private void OnUpdateOperationCompleted(object arg) {
       this.Validate();
-      if ((this.UpdateCompleted != null)) {
+      UpdateCompletedEventHandler handler = this.UpdateCompleted;
+      if ((handler != null)) {
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -213,9 +215,10 @@ namespace Welririx.Resources.WebServices
     
     private void OnLoad1OperationCompleted(object arg) {
       this.Validate();
-      if ((this.Load1Completed != null)) {
+      Load1CompletedEventHandler handler = this.Load1Completed;
+      if ((handler != null)) {
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -259,9 +262,10 @@ namespace Welririx.Resources.WebServices
     
     private void OnLoad2OperationCompleted(object arg) {
       this.Validate();
-      if ((this.Load2Completed != null)) {
+      Load2CompletedEventHandler handler = this.Load2Completed;
+      if ((handler != null)) {
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -308,9 +312,10 @@ namespace Welririx.Resources.WebServices
     
     private void OnLoad3OperationCompleted(object arg) {
       this.Validate();
-      if ((this.Load3Completed != null)) {
+      Load3CompletedEventHandler handler = this.Load3Completed;
+      if ((handler != null)) {
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -353,9 +358,10 @@ namespace Welririx.Resources.WebServices
     
     private void OnLoadSlimOperationCompleted(object arg) {
       this.Validate();
-      if ((this.LoadSlimCompleted != null)) {
+      LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+      if ((handler != null)) {
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -401,9 +407,10 @@ namespace Welririx.Resources.WebServices
     
     private void OnLoadSlim1OperationCompleted(object arg) {
       this.Validate();
-      if ((this.LoadSlim1Completed != null)) {
+      LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+      if ((handler != null)) {
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -450,9 +457,10 @@ namespace Welririx.Resources.WebServices
     
     private void OnLoadSlim2OperationCompleted(object arg) {
       this.Validate();
-      if ((this.LoadSlim2Completed != null)) {
+      LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+      if ((handler != null)) {
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -489,9 +497,10 @@ namespace Welririx.Resources.WebServices
     
     private void OnGetLastResultOperationCompleted(object arg) {
       this.Validate();
-      if ((this.GetLastResultCompleted != null)) {
+      GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+      if ((handler != null)) {
         InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-        this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     

@@ -148,14 +148,15 @@ namespace Welririx.Resources.WebServices
             this.Validate();
             // If no handler is attached when the call completes, the result and any error are
             // silently dropped. Subscribe before calling LoadAsync, or use the synchronous Load.
-            if ((this.LoadCompleted != null))
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null))
             {
                 // InvokeAsync delivers an InvokeCompletedEventArgs to this callback. Its Results
                 // array has the same layout as in the synchronous call: [0] is the
                 // WebServiceResult and [1] is the returned collection. When Error is set or the
                 // call was cancelled, Results should not be read.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -208,10 +209,11 @@ namespace Welririx.Resources.WebServices
             this.Validate();
             // Without an UpdateCompleted subscriber, the outcome of the save, including a failure,
             // is lost.
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -264,10 +266,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load1Completed != null))
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -319,10 +322,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load2Completed != null))
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -379,10 +383,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoad3OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.Load3Completed != null))
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -439,10 +444,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlimOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlimCompleted != null))
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -500,10 +506,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlim1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim1Completed != null))
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,10 +567,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadSlim2OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadSlim2Completed != null))
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -605,10 +613,11 @@ namespace Welririx.Resources.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

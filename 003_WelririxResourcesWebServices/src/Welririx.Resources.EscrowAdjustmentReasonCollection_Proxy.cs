@@ -126,14 +126,15 @@ namespace Welririx.Resources.WebServices {
       base.Validate();
       // With no subscriber the result, including any Error, is discarded silently. Attach
       // LoadCompleted before starting the call if failures must be seen.
-      if ((this.LoadCompleted != null)) {
+      LoadCompletedEventHandler handler = this.LoadCompleted;
+      if ((handler != null)) {
         // The framework always posts an InvokeCompletedEventArgs to these callbacks, so the cast
         // holds unless the callback is reused elsewhere.
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
         // Results, Error, Cancelled and UserState are passed through unchanged. Reading results
         // from the event args after an error or cancellation is handled by the
         // AsyncCompletedEventArgs base, not here.
-        this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -175,9 +176,10 @@ namespace Welririx.Resources.WebServices {
 
     private void OnUpdateOperationCompleted(object arg) {
       base.Validate();
-      if ((this.UpdateCompleted != null)) {
+      UpdateCompletedEventHandler handler = this.UpdateCompleted;
+      if ((handler != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -222,9 +224,10 @@ namespace Welririx.Resources.WebServices {
     
     private void OnLoad1OperationCompleted(object arg) {
       base.Validate();
-      if ((this.Load1Completed != null)) {
+      Load1CompletedEventHandler handler = this.Load1Completed;
+      if ((handler != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -267,9 +270,10 @@ namespace Welririx.Resources.WebServices {
     
     private void OnLoad2OperationCompleted(object arg) {
       base.Validate();
-      if ((this.Load2Completed != null)) {
+      Load2CompletedEventHandler handler = this.Load2Completed;
+      if ((handler != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     
@@ -316,9 +320,10 @@ namespace Welririx.Resources.WebServices {
     
     private void OnLoad3OperationCompleted(object arg) {
       base.Validate();
-      if ((this.Load3Completed != null)) {
+      Load3CompletedEventHandler handler = this.Load3Completed;
+      if ((handler != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -363,9 +368,10 @@ namespace Welririx.Resources.WebServices {
 
     private void OnLoadSlimOperationCompleted(object arg) {
       base.Validate();
-      if ((this.LoadSlimCompleted != null)) {
+      LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+      if ((handler != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -410,9 +416,10 @@ namespace Welririx.Resources.WebServices {
 
     private void OnLoadSlim1OperationCompleted(object arg) {
       base.Validate();
-      if ((this.LoadSlim1Completed != null)) {
+      LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+      if ((handler != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -462,9 +469,10 @@ namespace Welririx.Resources.WebServices {
 
     private void OnLoadSlim2OperationCompleted(object arg) {
       base.Validate();
-      if ((this.LoadSlim2Completed != null)) {
+      LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+      if ((handler != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
 
@@ -500,9 +508,10 @@ namespace Welririx.Resources.WebServices {
     
     private void OnGetLastResultOperationCompleted(object arg) {
       base.Validate();
-      if ((this.GetLastResultCompleted != null)) {
+      GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+      if ((handler != null)) {
         System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-        this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
       }
     }
     

@@ -96,12 +96,13 @@ public class QualificationService : Welririx.Core.WebServices.Proxy.Client.WebSe
         this.Validate();
         // If no handler is subscribed, the result is dropped, including any error or cancellation.
         // Subscribe before calling AddAsync if failures need to be seen.
-        if ((this.AddCompleted != null)) {
+        AddCompletedEventHandler handler = this.AddCompleted;
+        if ((handler != null)) {
             // Arg is always the InvokeCompletedEventArgs that InvokeAsync hands to the callback.
             // Results holds the same layout as the blocking call: the result at index 0 and the
             // object at index 1.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -138,9 +139,10 @@ public class QualificationService : Welririx.Core.WebServices.Proxy.Client.WebSe
     
     private void OnUpdateOperationCompleted(object arg) {
         this.Validate();
-        if ((this.UpdateCompleted != null)) {
+        UpdateCompletedEventHandler handler = this.UpdateCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -177,9 +179,10 @@ public class QualificationService : Welririx.Core.WebServices.Proxy.Client.WebSe
     
     private void OnDeleteOperationCompleted(object arg) {
         this.Validate();
-        if ((this.DeleteCompleted != null)) {
+        DeleteCompletedEventHandler handler = this.DeleteCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -216,9 +219,10 @@ public class QualificationService : Welririx.Core.WebServices.Proxy.Client.WebSe
     
     private void OnLoadByIDOperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByIDCompleted != null)) {
+        LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -267,9 +271,10 @@ public class QualificationService : Welririx.Core.WebServices.Proxy.Client.WebSe
     
     private void OnLoadByID1OperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByID1Completed != null)) {
+        LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -304,9 +309,10 @@ public class QualificationService : Welririx.Core.WebServices.Proxy.Client.WebSe
     
     private void OnLoadByKeyOperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByKeyCompleted != null)) {
+        LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -347,9 +353,10 @@ public class QualificationService : Welririx.Core.WebServices.Proxy.Client.WebSe
     
     private void OnLoadByKey1OperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByKey1Completed != null)) {
+        LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -387,9 +394,10 @@ public class QualificationService : Welririx.Core.WebServices.Proxy.Client.WebSe
     
     private void OnGetLastResultOperationCompleted(object arg) {
         this.Validate();
-        if ((this.GetLastResultCompleted != null)) {
+        GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -106,12 +106,13 @@ namespace Welririx.Resources.WebServices
 			this.Validate();
 			// With no AddCompleted subscriber, the finished call's result and any error are
 			// dropped silently.
-			if ((this.AddCompleted != null))
+			AddCompletedEventHandler handler = this.AddCompleted;
+			if ((handler != null))
 			{
 				// The base class passes InvokeCompletedEventArgs here. Results holds the same
 				// ordered values as the blocking call: the result first, then the record.
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -151,10 +152,11 @@ namespace Welririx.Resources.WebServices
 		private void OnUpdateOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.UpdateCompleted != null))
+			UpdateCompletedEventHandler handler = this.UpdateCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -194,10 +196,11 @@ namespace Welririx.Resources.WebServices
 		private void OnDeleteOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.DeleteCompleted != null))
+			DeleteCompletedEventHandler handler = this.DeleteCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -240,10 +243,11 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadByIDOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.LoadByIDCompleted != null))
+			LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -302,10 +306,11 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadByID1OperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.LoadByID1Completed != null))
+			LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -343,10 +348,11 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadByKeyOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.LoadByKeyCompleted != null))
+			LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -396,10 +402,11 @@ namespace Welririx.Resources.WebServices
 		private void OnLoadByKey1OperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.LoadByKey1Completed != null))
+			LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -435,10 +442,11 @@ namespace Welririx.Resources.WebServices
 		private void OnGetLastResultOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.GetLastResultCompleted != null))
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

@@ -135,12 +135,13 @@ namespace Welririx.Resources.WebServices
         private void OnGetCreditRatingLevelOfIdentityOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetCreditRatingLevelOfIdentityCompleted != null))
+            GetCreditRatingLevelOfIdentityCompletedEventHandler handler = this.GetCreditRatingLevelOfIdentityCompleted;
+            if ((handler != null))
             {
                 // The base class always passes InvokeCompletedEventArgs to this callback. The cast
                 // depends on that.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetCreditRatingLevelOfIdentityCompleted(this, new GetCreditRatingLevelOfIdentityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetCreditRatingLevelOfIdentityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -181,10 +182,11 @@ namespace Welririx.Resources.WebServices
         private void OnAddOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.AddCompleted != null))
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -224,10 +226,11 @@ namespace Welririx.Resources.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -268,10 +271,11 @@ namespace Welririx.Resources.WebServices
         private void OnDeleteOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.DeleteCompleted != null))
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -311,10 +315,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByIDOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByIDCompleted != null))
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -366,10 +371,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByID1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByID1Completed != null))
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -407,10 +413,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByKeyOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByKeyCompleted != null))
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -457,10 +464,11 @@ namespace Welririx.Resources.WebServices
         private void OnLoadByKey1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByKey1Completed != null))
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -500,10 +508,11 @@ namespace Welririx.Resources.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -115,11 +115,12 @@ namespace Welririx.Resources.RateTable.WebServices{
 		private void OnAddOperationCompleted(object arg) {
             	  this.Validate();
             // With no subscriber the result, including any error, is dropped silently.
-            if ((this.AddCompleted != null)) {
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
 				// The full results array is handed on, so the event args see the same index layout
 				// as the blocking call: return value first, then the ref parameters.
-				this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -156,9 +157,10 @@ namespace Welririx.Resources.RateTable.WebServices{
 		
 		private void OnUpdateOperationCompleted(object arg) {
             	  this.Validate();
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -194,9 +196,10 @@ namespace Welririx.Resources.RateTable.WebServices{
 		
 		private void OnDeleteOperationCompleted(object arg) {
             	  this.Validate();
-            if ((this.DeleteCompleted != null)) {
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -232,9 +235,10 @@ namespace Welririx.Resources.RateTable.WebServices{
 		
 		private void OnLoadByIDOperationCompleted(object arg) {
             	  this.Validate();
-            if ((this.LoadByIDCompleted != null)) {
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -287,9 +291,10 @@ namespace Welririx.Resources.RateTable.WebServices{
 		
 		private void OnLoadByID1OperationCompleted(object arg) {
             	  this.Validate();
-            if ((this.LoadByID1Completed != null)) {
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -324,9 +329,10 @@ namespace Welririx.Resources.RateTable.WebServices{
 		
 		private void OnLoadByKeyOperationCompleted(object arg) {
             	  this.Validate();
-            if ((this.LoadByKeyCompleted != null)) {
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -372,9 +378,10 @@ namespace Welririx.Resources.RateTable.WebServices{
 		
 		private void OnLoadByKey1OperationCompleted(object arg) {
             	  this.Validate();
-            if ((this.LoadByKey1Completed != null)) {
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -408,9 +415,10 @@ namespace Welririx.Resources.RateTable.WebServices{
 		
 		private void OnGetLastResultOperationCompleted(object arg) {
             	  this.Validate();
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -514,11 +514,12 @@ namespace Welririx.Resources.RateTable.WebServices {
             this.Validate();
             // With no subscriber, the finished call's results and any error are dropped without
             // notice.
-            if ((this.loadByNameCompletedHandler != null)) {
+            LoadByNameCompletedEventHandler handler = this.loadByNameCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is passed on unchanged. The event args decide which slot
                 // holds the result and which holds the collection.
-                this.loadByNameCompletedHandler(this, new LoadByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -561,9 +562,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoadRateCodeCategoriesOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.loadRateCodeCategoriesCompletedHandler != null)) {
+            LoadRateCodeCategoriesCompletedEventHandler handler = this.loadRateCodeCategoriesCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadRateCodeCategoriesCompletedHandler(this, new LoadRateCodeCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadRateCodeCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -608,9 +610,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoadRateCodeCategories1OperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.loadRateCodeCategories1CompletedHandler != null)) {
+            LoadRateCodeCategories1CompletedEventHandler handler = this.loadRateCodeCategories1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadRateCodeCategories1CompletedHandler(this, new LoadRateCodeCategories1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadRateCodeCategories1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -653,9 +656,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoadCategoriesOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.loadCategoriesCompletedHandler != null)) {
+            LoadCategoriesCompletedEventHandler handler = this.loadCategoriesCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadCategoriesCompletedHandler(this, new LoadCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -693,9 +697,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoadOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.loadCompletedHandler != null)) {
+            LoadCompletedEventHandler handler = this.loadCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadCompletedHandler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -734,9 +739,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome of the save is discarded, including any error.
-            if ((this.updateCompletedHandler != null)) {
+            UpdateCompletedEventHandler handler = this.updateCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateCompletedHandler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -776,9 +782,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoad1OperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.load1CompletedHandler != null)) {
+            Load1CompletedEventHandler handler = this.load1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.load1CompletedHandler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -821,9 +828,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoad2OperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.load2CompletedHandler != null)) {
+            Load2CompletedEventHandler handler = this.load2CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.load2CompletedHandler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -868,9 +876,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoad3OperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.load3CompletedHandler != null)) {
+            Load3CompletedEventHandler handler = this.load3CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.load3CompletedHandler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -913,9 +922,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoadSlimOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.loadSlimCompletedHandler != null)) {
+            LoadSlimCompletedEventHandler handler = this.loadSlimCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadSlimCompletedHandler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -961,9 +971,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoadSlim1OperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.loadSlim1CompletedHandler != null)) {
+            LoadSlim1CompletedEventHandler handler = this.loadSlim1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadSlim1CompletedHandler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1011,9 +1022,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnLoadSlim2OperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.loadSlim2CompletedHandler != null)) {
+            LoadSlim2CompletedEventHandler handler = this.loadSlim2CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadSlim2CompletedHandler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -1049,9 +1061,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
             // With no subscriber, the outcome is discarded.
-            if ((this.getLastResultCompletedHandler != null)) {
+            GetLastResultCompletedEventHandler handler = this.getLastResultCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLastResultCompletedHandler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -193,14 +193,15 @@ namespace Welririx.Resources.RateTable.WebServices {
             // Validate also runs on the completion callback. A failure there surfaces on the
             // thread that delivers completions, not the thread that started the call.
             this.Validate();
-            if ((this.CheckForChildrenCompleted != null)) {
+            CheckForChildrenCompletedEventHandler handler = this.CheckForChildrenCompleted;
+            if ((handler != null)) {
                 // The argument is always the InvokeCompletedEventArgs that the base InvokeAsync
                 // posts back, so this cast holds as long as the callback is only passed to
                 // InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args get the raw Results array. Reading a typed result after Error is
                 // set or Cancelled is true is not meaningful.
-                this.CheckForChildrenCompleted(this, new CheckForChildrenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CheckForChildrenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,9 +258,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnCheckForClonedNodesOperationCompleted(object arg) {
             this.Validate();
-            if ((this.CheckForClonedNodesCompleted != null)) {
+            CheckForClonedNodesCompletedEventHandler handler = this.CheckForClonedNodesCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckForClonedNodesCompleted(this, new CheckForClonedNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CheckForClonedNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +315,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnCloneNodeAndSortTreeOperationCompleted(object arg) {
             this.Validate();
-            if ((this.CloneNodeAndSortTreeCompleted != null)) {
+            CloneNodeAndSortTreeCompletedEventHandler handler = this.CloneNodeAndSortTreeCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CloneNodeAndSortTreeCompleted(this, new CloneNodeAndSortTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CloneNodeAndSortTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +370,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnGetMaxSortOrderKeyOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetMaxSortOrderKeyCompleted != null)) {
+            GetMaxSortOrderKeyCompletedEventHandler handler = this.GetMaxSortOrderKeyCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMaxSortOrderKeyCompleted(this, new GetMaxSortOrderKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetMaxSortOrderKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +427,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnLoadDefaultNodeOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadDefaultNodeCompleted != null)) {
+            LoadDefaultNodeCompletedEventHandler handler = this.LoadDefaultNodeCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadDefaultNodeCompleted(this, new LoadDefaultNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadDefaultNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +480,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnUpdateNodeAndSortTreeOperationCompleted(object arg) {
             this.Validate();
-            if ((this.UpdateNodeAndSortTreeCompleted != null)) {
+            UpdateNodeAndSortTreeCompletedEventHandler handler = this.UpdateNodeAndSortTreeCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateNodeAndSortTreeCompleted(this, new UpdateNodeAndSortTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateNodeAndSortTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -525,9 +531,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnCalculateConversionOperationCompleted(object arg) {
             this.Validate();
-            if ((this.CalculateConversionCompleted != null)) {
+            CalculateConversionCompletedEventHandler handler = this.CalculateConversionCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CalculateConversionCompleted(this, new CalculateConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CalculateConversionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,9 +592,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnCheckClonedRateTableDetailNodesOperationCompleted(object arg) {
             this.Validate();
-            if ((this.CheckClonedRateTableDetailNodesCompleted != null)) {
+            CheckClonedRateTableDetailNodesCompletedEventHandler handler = this.CheckClonedRateTableDetailNodesCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckClonedRateTableDetailNodesCompleted(this, new CheckClonedRateTableDetailNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CheckClonedRateTableDetailNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -642,9 +650,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnSearchByNodeNameOperationCompleted(object arg) {
             this.Validate();
-            if ((this.SearchByNodeNameCompleted != null)) {
+            SearchByNodeNameCompletedEventHandler handler = this.SearchByNodeNameCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchByNodeNameCompleted(this, new SearchByNodeNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SearchByNodeNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -718,9 +727,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnCalculateNodeChargeAmountOperationCompleted(object arg) {
             this.Validate();
-            if ((this.CalculateNodeChargeAmountCompleted != null)) {
+            CalculateNodeChargeAmountCompletedEventHandler handler = this.CalculateNodeChargeAmountCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CalculateNodeChargeAmountCompleted(this, new CalculateNodeChargeAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CalculateNodeChargeAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -786,9 +796,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnCalculateNodeChargeAmount1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.CalculateNodeChargeAmount1Completed != null)) {
+            CalculateNodeChargeAmount1CompletedEventHandler handler = this.CalculateNodeChargeAmount1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CalculateNodeChargeAmount1Completed(this, new CalculateNodeChargeAmount1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CalculateNodeChargeAmount1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -857,9 +868,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnCalculateChargeAmountOperationCompleted(object arg) {
             this.Validate();
-            if ((this.CalculateChargeAmountCompleted != null)) {
+            CalculateChargeAmountCompletedEventHandler handler = this.CalculateChargeAmountCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CalculateChargeAmountCompleted(this, new CalculateChargeAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new CalculateChargeAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -916,9 +928,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnConvertToUOMOperationCompleted(object arg) {
             this.Validate();
-            if ((this.ConvertToUOMCompleted != null)) {
+            ConvertToUOMCompletedEventHandler handler = this.ConvertToUOMCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConvertToUOMCompleted(this, new ConvertToUOMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ConvertToUOMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -965,9 +978,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnAddOperationCompleted(object arg) {
             this.Validate();
-            if ((this.AddCompleted != null)) {
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1010,9 +1024,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1055,9 +1070,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnDeleteOperationCompleted(object arg) {
             this.Validate();
-            if ((this.DeleteCompleted != null)) {
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1100,9 +1116,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByIDCompleted != null)) {
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1159,9 +1176,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnLoadByID1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByID1Completed != null)) {
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1203,9 +1221,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByKeyCompleted != null)) {
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1263,9 +1282,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadByKey1Completed != null)) {
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1310,9 +1330,10 @@ namespace Welririx.Resources.RateTable.WebServices {
             // This handler follows the same pattern as the others. It raises nothing if no handler
             // is attached, and errors then go unseen.
             this.Validate();
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

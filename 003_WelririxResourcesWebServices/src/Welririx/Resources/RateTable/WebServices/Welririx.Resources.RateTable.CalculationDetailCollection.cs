@@ -130,12 +130,13 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 
 			// The event is raised only when a handler is attached; with none, the result of the
 			// call is discarded.
-			if ((this.LoadRateTableDetailCalculationDetailsCompleted != null)) {
+			LoadRateTableDetailCalculationDetailsCompletedEventHandler handler = this.LoadRateTableDetailCalculationDetailsCompleted;
+			if ((handler != null)) {
 				// The argument passed to a SendOrPostCallback by InvokeAsync is an
 				// InvokeCompletedEventArgs. Its Results array has the same layout as the blocking
 				// call: result at 0, business object at 1.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadRateTableDetailCalculationDetailsCompleted(this, new LoadRateTableDetailCalculationDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadRateTableDetailCalculationDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -185,9 +186,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnLoadOperationCompleted(object arg) {
             Validate();
 
-			if ((this.LoadCompleted != null)) {
+			LoadCompletedEventHandler handler = this.LoadCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -231,9 +233,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnUpdateOperationCompleted(object arg) {
             Validate();
 
-			if ((this.UpdateCompleted != null)) {
+			UpdateCompletedEventHandler handler = this.UpdateCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -282,9 +285,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnLoad1OperationCompleted(object arg) {
             Validate();
 
-			if ((this.Load1Completed != null)) {
+			Load1CompletedEventHandler handler = this.Load1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -334,9 +338,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnLoad2OperationCompleted(object arg) {
             Validate();
 
-			if ((this.Load2Completed != null)) {
+			Load2CompletedEventHandler handler = this.Load2Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -388,9 +393,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnLoad3OperationCompleted(object arg) {
             Validate();
 
-			if ((this.Load3Completed != null)) {
+			Load3CompletedEventHandler handler = this.Load3Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -443,9 +449,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnLoadSlimOperationCompleted(object arg) {
             Validate();
 
-			if ((this.LoadSlimCompleted != null)) {
+			LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -499,9 +506,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnLoadSlim1OperationCompleted(object arg) {
             Validate();
 
-			if ((this.LoadSlim1Completed != null)) {
+			LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -555,9 +563,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnLoadSlim2OperationCompleted(object arg) {
             Validate();
 
-			if ((this.LoadSlim2Completed != null)) {
+			LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -597,9 +606,10 @@ namespace Welririx.Resources.RateTable.WebServices { using System; using System.
 		private void OnGetLastResultOperationCompleted(object arg) {
             Validate();
 
-			if ((this.GetLastResultCompleted != null)) {
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

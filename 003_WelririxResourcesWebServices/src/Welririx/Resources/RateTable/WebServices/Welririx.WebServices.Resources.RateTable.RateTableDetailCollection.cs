@@ -191,14 +191,13 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnAddRateTableDetailNodesOperationCompleted(object arg) {
             this.Validate();
-            // Reading the event field and invoking it are two separate steps. A handler removed on
-            // another thread between them could still see a call.
-            if ((this.AddRateTableDetailNodesCompleted != null)) {
+            AddRateTableDetailNodesCompletedEventHandler handler = this.AddRateTableDetailNodesCompleted;
+            if ((handler != null)) {
                 // Results, Error, Cancelled and UserState are copied as they are into the typed
                 // arguments. When Error is set, reading the results from the typed arguments is
                 // expected to throw.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddRateTableDetailNodesCompleted(this, new AddRateTableDetailNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddRateTableDetailNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +252,10 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         private void OnAddDefaultNodeOperationCompleted(object arg) {
             this.Validate();
-            if ((this.AddDefaultNodeCompleted != null)) {
+            AddDefaultNodeCompletedEventHandler handler = this.AddDefaultNodeCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddDefaultNodeCompleted(this, new AddDefaultNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddDefaultNodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +305,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadChildRateTableDetailsOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadChildRateTableDetailsCompleted != null)) {
+            LoadChildRateTableDetailsCompletedEventHandler handler = this.LoadChildRateTableDetailsCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadChildRateTableDetailsCompleted(this, new LoadChildRateTableDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadChildRateTableDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +367,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadNodeDetailListOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadNodeDetailListCompleted != null)) {
+            LoadNodeDetailListCompletedEventHandler handler = this.LoadNodeDetailListCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadNodeDetailListCompleted(this, new LoadNodeDetailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadNodeDetailListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +430,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadNodeDetailListForMetersOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadNodeDetailListForMetersCompleted != null)) {
+            LoadNodeDetailListForMetersCompletedEventHandler handler = this.LoadNodeDetailListForMetersCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadNodeDetailListForMetersCompleted(this, new LoadNodeDetailListForMetersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadNodeDetailListForMetersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +482,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnRemoveRateTableDetailNodesOperationCompleted(object arg) {
             this.Validate();
-            if ((this.RemoveRateTableDetailNodesCompleted != null)) {
+            RemoveRateTableDetailNodesCompletedEventHandler handler = this.RemoveRateTableDetailNodesCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveRateTableDetailNodesCompleted(this, new RemoveRateTableDetailNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new RemoveRateTableDetailNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +535,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnSortRateTableDetailNodesOperationCompleted(object arg) {
             this.Validate();
-            if ((this.SortRateTableDetailNodesCompleted != null)) {
+            SortRateTableDetailNodesCompletedEventHandler handler = this.SortRateTableDetailNodesCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SortRateTableDetailNodesCompleted(this, new SortRateTableDetailNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new SortRateTableDetailNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -590,9 +595,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnValidateNodeNameAndEffectiveDateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.ValidateNodeNameAndEffectiveDateCompleted != null)) {
+            ValidateNodeNameAndEffectiveDateCompletedEventHandler handler = this.ValidateNodeNameAndEffectiveDateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ValidateNodeNameAndEffectiveDateCompleted(this, new ValidateNodeNameAndEffectiveDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ValidateNodeNameAndEffectiveDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -638,9 +644,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadParentRateTableDetailsOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadParentRateTableDetailsCompleted != null)) {
+            LoadParentRateTableDetailsCompletedEventHandler handler = this.LoadParentRateTableDetailsCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadParentRateTableDetailsCompleted(this, new LoadParentRateTableDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadParentRateTableDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -688,9 +695,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnValidateRateTableDetailEffectiveDateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.ValidateRateTableDetailEffectiveDateCompleted != null)) {
+            ValidateRateTableDetailEffectiveDateCompletedEventHandler handler = this.ValidateRateTableDetailEffectiveDateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ValidateRateTableDetailEffectiveDateCompleted(this, new ValidateRateTableDetailEffectiveDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ValidateRateTableDetailEffectiveDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -737,9 +745,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadDefaultNodesOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadDefaultNodesCompleted != null)) {
+            LoadDefaultNodesCompletedEventHandler handler = this.LoadDefaultNodesCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadDefaultNodesCompleted(this, new LoadDefaultNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadDefaultNodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -778,9 +787,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadCompleted != null)) {
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -819,9 +829,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
-            if ((this.UpdateCompleted != null)) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -865,9 +876,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoad1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load1Completed != null)) {
+            Load1CompletedEventHandler handler = this.Load1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -912,9 +924,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoad2OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load2Completed != null)) {
+            Load2CompletedEventHandler handler = this.Load2Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -961,9 +974,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoad3OperationCompleted(object arg) {
             this.Validate();
-            if ((this.Load3Completed != null)) {
+            Load3CompletedEventHandler handler = this.Load3Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1009,9 +1023,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadSlimOperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlimCompleted != null)) {
+            LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1058,9 +1073,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadSlim1OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlim1Completed != null)) {
+            LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1110,9 +1126,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnLoadSlim2OperationCompleted(object arg) {
             this.Validate();
-            if ((this.LoadSlim2Completed != null)) {
+            LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1149,9 +1166,10 @@ namespace Welririx.Resources.RateTable.WebServices {
 
         private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
-            if ((this.GetLastResultCompleted != null)) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
