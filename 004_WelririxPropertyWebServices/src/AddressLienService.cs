@@ -121,12 +121,13 @@ namespace Welririx.Property.WebServices
         {
             base.Validate();
             // If nothing has subscribed, the result, including any error, is silently dropped.
-            if (this.ResolveLienOutOfBillingCompleted != null)
+            ResolveLienOutOfBillingCompletedEventHandler handler = this.ResolveLienOutOfBillingCompleted;
+            if (handler != null)
             {
                 // The base class always hands this callback an InvokeCompletedEventArgs, so the
                 // cast holds for any completion raised through InvokeAsync.
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.ResolveLienOutOfBillingCompleted(this, new ResolveLienOutOfBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new ResolveLienOutOfBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -163,10 +164,11 @@ namespace Welririx.Property.WebServices
         private void OnAddOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.AddCompleted != null)
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -201,10 +203,11 @@ namespace Welririx.Property.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.UpdateCompleted != null)
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -239,10 +242,11 @@ namespace Welririx.Property.WebServices
         private void OnDeleteOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.DeleteCompleted != null)
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -281,10 +285,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadByIDOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.LoadByIDCompleted != null)
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -334,10 +339,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadByID1OperationCompleted(object arg)
         {
             base.Validate();
-            if (this.LoadByID1Completed != null)
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -372,10 +378,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadByKeyOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.LoadByKeyCompleted != null)
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -417,10 +424,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadByKey1OperationCompleted(object arg)
         {
             base.Validate();
-            if (this.LoadByKey1Completed != null)
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -459,10 +467,11 @@ namespace Welririx.Property.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.GetLastResultCompleted != null)
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs) arg;
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

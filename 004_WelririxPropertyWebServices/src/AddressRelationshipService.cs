@@ -113,12 +113,13 @@ namespace Welririx.Property.WebServices {
 		/// </summary>
 		private void OnAddOperationCompleted(object arg) {
 			base.Validate();
-			if ((this.AddCompleted != null)) {
+			AddCompletedEventHandler handler = this.AddCompleted;
+			if ((handler != null)) {
 				// The arg is the completion data from the base class. Results, Error, Cancelled
 				// and UserState are passed through unchanged, so a handler must check Error and
 				// Cancelled before it reads the results.
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -157,9 +158,10 @@ namespace Welririx.Property.WebServices {
 
 		private void OnDeleteOperationCompleted(object arg) {
 			base.Validate();
-			if ((this.DeleteCompleted != null)) {
+			DeleteCompletedEventHandler handler = this.DeleteCompleted;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -197,9 +199,10 @@ namespace Welririx.Property.WebServices {
 
 		private void OnUpdateOperationCompleted(object arg) {
 			base.Validate();
-			if ((this.UpdateCompleted != null)) {
+			UpdateCompletedEventHandler handler = this.UpdateCompleted;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -236,9 +239,10 @@ namespace Welririx.Property.WebServices {
 
 		private void OnLoadByIDOperationCompleted(object arg) {
 			base.Validate();
-			if ((this.LoadByIDCompleted != null)) {
+			LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -297,9 +301,10 @@ namespace Welririx.Property.WebServices {
 		/// </summary>
 		private void OnLoadByID1OperationCompleted(object arg) {
 			base.Validate();
-			if ((this.LoadByID1Completed != null)) {
+			LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -336,9 +341,10 @@ namespace Welririx.Property.WebServices {
 
 		private void OnLoadByKeyOperationCompleted(object arg) {
 			base.Validate();
-			if ((this.LoadByKeyCompleted != null)) {
+			LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -395,9 +401,10 @@ namespace Welririx.Property.WebServices {
 		/// </summary>
 		private void OnLoadByKey1OperationCompleted(object arg) {
 			base.Validate();
-			if ((this.LoadByKey1Completed != null)) {
+			LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -433,9 +440,10 @@ namespace Welririx.Property.WebServices {
 
 		private void OnGetLastResultOperationCompleted(object arg) {
 			base.Validate();
-			if ((this.GetLastResultCompleted != null)) {
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null)) {
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

@@ -295,82 +295,90 @@ namespace Welririx.Property.WebServices
             base.Validate();
             // With no subscriber, the completion, including any error it carries, is discarded
             // silently. Subscribe before starting the call, or the result is lost.
-            if (this.AddCompleted != null)
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if (handler != null)
             {
                 // arg is always the InvokeCompletedEventArgs produced by InvokeAsync. Results
                 // keeps the same layout as in the blocking call, with the return value at index 0.
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.AddCompleted(this, new AddCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new AddCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnDeleteOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.DeleteCompleted != null)
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new DeleteCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnGetLastResultOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.GetLastResultCompleted != null)
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnLoadByID1OperationCompleted(object arg)
         {
             base.Validate();
-            if (this.LoadByID1Completed != null)
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnLoadByIDOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.LoadByIDCompleted != null)
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnLoadByKey1OperationCompleted(object arg)
         {
             base.Validate();
-            if (this.LoadByKey1Completed != null)
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnLoadByKeyOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.LoadByKeyCompleted != null)
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 
         private void OnUpdateOperationCompleted(object arg)
         {
             base.Validate();
-            if (this.UpdateCompleted != null)
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if (handler != null)
             {
                 InvokeCompletedEventArgs args = (InvokeCompletedEventArgs) arg;
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+                handler(this, new UpdateCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
             }
         }
 

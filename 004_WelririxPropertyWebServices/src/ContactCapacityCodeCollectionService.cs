@@ -363,11 +363,12 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         private void OnLoadOperationCompleted(object arg) {
             Validate();
-            if ((this.loadCompletedHandler != null)) {
+            LoadCompletedEventHandler handler = this.loadCompletedHandler;
+            if ((handler != null)) {
                 // The argument is always the InvokeCompletedEventArgs produced for the InvokeAsync
                 // call above, so this cast matches what was passed.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadCompletedHandler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -403,11 +404,12 @@ namespace Welririx.Property.WebServices {
         
         private void OnUpdateOperationCompleted(object arg) {
             Validate();
-            if ((this.updateCompletedHandler != null)) {
+            UpdateCompletedEventHandler handler = this.updateCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results carries both the result and the returned collection. Handlers should
                 // take the collection from there and not from the object passed to UpdateAsync.
-                this.updateCompletedHandler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -448,9 +450,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoad1OperationCompleted(object arg) {
             Validate();
-            if ((this.load1CompletedHandler != null)) {
+            Load1CompletedEventHandler handler = this.load1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.load1CompletedHandler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -494,9 +497,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoad2OperationCompleted(object arg) {
             Validate();
-            if ((this.load2CompletedHandler != null)) {
+            Load2CompletedEventHandler handler = this.load2CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.load2CompletedHandler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -539,9 +543,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoad3OperationCompleted(object arg) {
             Validate();
-            if ((this.load3CompletedHandler != null)) {
+            Load3CompletedEventHandler handler = this.load3CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.load3CompletedHandler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -580,9 +585,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoadSlimOperationCompleted(object arg) {
             Validate();
-            if ((this.loadSlimCompletedHandler != null)) {
+            LoadSlimCompletedEventHandler handler = this.loadSlimCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadSlimCompletedHandler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -627,9 +633,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoadSlim1OperationCompleted(object arg) {
             Validate();
-            if ((this.loadSlim1CompletedHandler != null)) {
+            LoadSlim1CompletedEventHandler handler = this.loadSlim1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadSlim1CompletedHandler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -675,9 +682,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoadSlim2OperationCompleted(object arg) {
             Validate();
-            if ((this.loadSlim2CompletedHandler != null)) {
+            LoadSlim2CompletedEventHandler handler = this.loadSlim2CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadSlim2CompletedHandler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -711,9 +719,10 @@ namespace Welririx.Property.WebServices {
             Validate();
             // Completion handlers for GetLastResult receive Results with only the result entry,
             // since the request carried no ref argument.
-            if ((this.getLastResultCompletedHandler != null)) {
+            GetLastResultCompletedEventHandler handler = this.getLastResultCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLastResultCompletedHandler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -295,14 +295,15 @@ namespace Welririx.Property.WebServices
 		{
 			this.Validate();
 			// With no subscriber, the result, including any error, is discarded without notice.
-			if ((this.LoadPossibleMatchingStreetNamesCompletedEvent != null))
+			LoadPossibleMatchingStreetNamesCompletedEventHandler handler = this.LoadPossibleMatchingStreetNamesCompletedEvent;
+			if ((handler != null))
 			{
 				// The argument is always the InvokeCompletedEventArgs that InvokeAsync hands to
 				// its callback, so the cast matches what this class registered.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Results, Error, Cancelled and UserState are passed through unchanged. Handlers
 				// must check Error and Cancelled before reading the result.
-				this.LoadPossibleMatchingStreetNamesCompletedEvent(this, new LoadPossibleMatchingStreetNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadPossibleMatchingStreetNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -352,10 +353,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoadOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.LoadCompletedEvent != null))
+			LoadCompletedEventHandler handler = this.LoadCompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadCompletedEvent(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -400,10 +402,11 @@ namespace Welririx.Property.WebServices
 		private void OnUpdateOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.UpdateCompletedEvent != null))
+			UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.UpdateCompletedEvent(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -454,10 +457,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoad1OperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.Load1CompletedEvent != null))
+			Load1CompletedEventHandler handler = this.Load1CompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load1CompletedEvent(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -511,10 +515,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoad2OperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.Load2CompletedEvent != null))
+			Load2CompletedEventHandler handler = this.Load2CompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load2CompletedEvent(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -569,10 +574,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoad3OperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.Load3CompletedEvent != null))
+			Load3CompletedEventHandler handler = this.Load3CompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Load3CompletedEvent(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -625,10 +631,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoadSlimOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.LoadSlimCompletedEvent != null))
+			LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlimCompletedEvent(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -684,10 +691,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoadSlim1OperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.LoadSlim1CompletedEvent != null))
+			LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlim1CompletedEvent(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -745,10 +753,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoadSlim2OperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.LoadSlim2CompletedEvent != null))
+			LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.LoadSlim2CompletedEvent(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -792,10 +801,11 @@ namespace Welririx.Property.WebServices
 		private void OnGetLastResultOperationCompleted(object arg)
 		{
 			this.Validate();
-			if ((this.GetLastResultCompletedEvent != null))
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
+			if ((handler != null))
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompletedEvent(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

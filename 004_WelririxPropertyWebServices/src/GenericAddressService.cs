@@ -108,13 +108,14 @@ namespace Welririx.Property.WebServices {
 	/// </summary>
 	private void OnUpdateOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.UpdateCompleted != null)) {
+	    UpdateCompletedEventHandler handler = this.UpdateCompleted;
+	    if ((handler != null)) {
 		// The cast relies on InvokeAsync always passing InvokeCompletedEventArgs to the completion
 		// callback.
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 		// Error and Cancelled are forwarded as they are. Subscribers must check them before
 		// reading the result, or they will read a result that is not there.
-		this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -147,9 +148,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnAddOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.AddCompleted != null)) {
+	    AddCompletedEventHandler handler = this.AddCompleted;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -182,9 +184,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnDeleteOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.DeleteCompleted != null)) {
+	    DeleteCompletedEventHandler handler = this.DeleteCompleted;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -217,9 +220,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnLoadByKeyOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.LoadByKeyCompleted != null)) {
+	    LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -252,9 +256,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnLoadByIDOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.LoadByIDCompleted != null)) {
+	    LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -290,9 +295,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnWrapAddressOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.WrapAddressCompleted != null)) {
+	    WrapAddressCompletedEventHandler handler = this.WrapAddressCompleted;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.WrapAddressCompleted(this, new WrapAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new WrapAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -327,9 +333,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnUnWrapAddressOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.UnWrapAddressCompleted != null)) {
+	    UnWrapAddressCompletedEventHandler handler = this.UnWrapAddressCompleted;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.UnWrapAddressCompleted(this, new UnWrapAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new UnWrapAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -367,9 +374,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnLoadMapOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.LoadMapCompleted != null)) {
+	    LoadMapCompletedEventHandler handler = this.LoadMapCompleted;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.LoadMapCompleted(this, new LoadMapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new LoadMapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -412,9 +420,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnLoadMap1OperationCompleted(object arg) {
 	    Validate();
-	    if ((this.LoadMap1Completed != null)) {
+	    LoadMap1CompletedEventHandler handler = this.LoadMap1Completed;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.LoadMap1Completed(this, new LoadMap1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new LoadMap1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		
@@ -447,9 +456,10 @@ namespace Welririx.Property.WebServices {
 		
 	private void OnGetLastResultOperationCompleted(object arg) {
 	    Validate();
-	    if ((this.GetLastResultCompleted != null)) {
+	    GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+	    if ((handler != null)) {
 		System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-		this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+		handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 	    }
 	}
 		

@@ -125,12 +125,13 @@ namespace Welririx.Property.WebServices
             this.Validate();
             // If nobody has subscribed, the result is silently dropped. This includes any error or
             // cancellation reported in invokeArgs.
-            if ((this.AddCompleted != null))
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if ((handler != null))
             {
                 // The framework always passes an InvokeCompletedEventArgs to this callback, so the
                 // cast does not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.AddCompleted(this,
+                handler(this,
                                   new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled,
                                                             invokeArgs.UserState));
             }
@@ -182,10 +183,11 @@ namespace Welririx.Property.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.UpdateCompleted(this,
+                handler(this,
                                      new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled,
                                                                   invokeArgs.UserState));
             }
@@ -235,10 +237,11 @@ namespace Welririx.Property.WebServices
         private void OnDeleteOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.DeleteCompleted != null))
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.DeleteCompleted(this,
+                handler(this,
                                      new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled,
                                                                   invokeArgs.UserState));
             }
@@ -289,10 +292,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadByIDOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByIDCompleted != null))
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.LoadByIDCompleted(this,
+                handler(this,
                                        new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error,
                                                                       invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -360,10 +364,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadByID1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByID1Completed != null))
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.LoadByID1Completed(this,
+                handler(this,
                                         new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error,
                                                                         invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -414,10 +419,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadByKeyOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByKeyCompleted != null))
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.LoadByKeyCompleted(this,
+                handler(this,
                                         new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error,
                                                                         invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -481,10 +487,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadByKey1OperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.LoadByKey1Completed != null))
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.LoadByKey1Completed(this,
+                handler(this,
                                          new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error,
                                                                           invokeArgs.Cancelled, invokeArgs.UserState));
             }
@@ -530,10 +537,11 @@ namespace Welririx.Property.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             this.Validate();
-            if ((this.GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if ((handler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs) (arg));
-                this.GetLastResultCompleted(this,
+                handler(this,
                                             new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error,
                                                                                 invokeArgs.Cancelled,
                                                                                 invokeArgs.UserState));

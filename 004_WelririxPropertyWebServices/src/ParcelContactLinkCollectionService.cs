@@ -143,12 +143,13 @@ namespace Welririx.Property.WebServices
 			// With no subscriber, the finished call's results, error and cancel flag are dropped.
 			// The handler must be attached before the call completes for its outcome to be seen at
 			// all.
-			if ((this.GetCurrentOwnersCompleted != null))
+			GetCurrentOwnersCompletedEventHandler handler = this.GetCurrentOwnersCompleted;
+			if ((handler != null))
 			{
 				// The cast expects the InvokeCompletedEventArgs that InvokeAsync passes back. Any
 				// other argument type fails here with InvalidCastException.
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.GetCurrentOwnersCompleted(this, new GetCurrentOwnersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetCurrentOwnersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -211,10 +212,11 @@ namespace Welririx.Property.WebServices
 		private void OnGetCurrentOwners1OperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.GetCurrentOwners1Completed != null))
+			GetCurrentOwners1CompletedEventHandler handler = this.GetCurrentOwners1Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.GetCurrentOwners1Completed(this, new GetCurrentOwners1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetCurrentOwners1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -269,10 +271,11 @@ namespace Welririx.Property.WebServices
 		private void OnGetCurrentOwners2OperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.GetCurrentOwners2Completed != null))
+			GetCurrentOwners2CompletedEventHandler handler = this.GetCurrentOwners2Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.GetCurrentOwners2Completed(this, new GetCurrentOwners2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetCurrentOwners2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -320,10 +323,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoadOperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.LoadCompleted != null))
+			LoadCompletedEventHandler handler = this.LoadCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -365,10 +369,11 @@ namespace Welririx.Property.WebServices
 		private void OnUpdateOperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.UpdateCompleted != null))
+			UpdateCompletedEventHandler handler = this.UpdateCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -415,10 +420,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoad1OperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.Load1Completed != null))
+			Load1CompletedEventHandler handler = this.Load1Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -466,10 +472,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoad2OperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.Load2Completed != null))
+			Load2CompletedEventHandler handler = this.Load2Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -522,10 +529,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoad3OperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.Load3Completed != null))
+			Load3CompletedEventHandler handler = this.Load3Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -576,10 +584,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoadSlimOperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.LoadSlimCompleted != null))
+			LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -634,10 +643,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoadSlim1OperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.LoadSlim1Completed != null))
+			LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -692,10 +702,11 @@ namespace Welririx.Property.WebServices
 		private void OnLoadSlim2OperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.LoadSlim2Completed != null))
+			LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -740,10 +751,11 @@ namespace Welririx.Property.WebServices
 		private void OnGetLastResultOperationCompleted(object arg)
 		{
 			Validate();
-			if ((this.GetLastResultCompleted != null))
+			GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+			if ((handler != null))
 			{
 				InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-				this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

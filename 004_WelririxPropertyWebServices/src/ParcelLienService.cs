@@ -120,13 +120,14 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
             this.Validate();
         // If nothing is subscribed, the completion is dropped and no event args are built. A
         // failed call is then not reported anywhere.
-        if ((this.ResolveLienOutOfBillingCompleted != null)) {
+        ResolveLienOutOfBillingCompletedEventHandler handler = this.ResolveLienOutOfBillingCompleted;
+        if ((handler != null)) {
             // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
             // matches what the base class posts.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results, Error, Cancelled and UserState are passed on unchanged. When Error is set
             // or Cancelled is true, the results should not be read.
-            this.ResolveLienOutOfBillingCompleted(this, new ResolveLienOutOfBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new ResolveLienOutOfBillingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -168,9 +169,10 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
     private void OnAddOperationCompleted(object arg) {
             this.Validate();
         // If there are no subscribers, the result of the Add call is discarded.
-        if ((this.AddCompleted != null)) {
+        AddCompletedEventHandler handler = this.AddCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -209,9 +211,10 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
     private void OnUpdateOperationCompleted(object arg) {
             this.Validate();
         // If there are no subscribers, the result of the Update call is discarded.
-        if ((this.UpdateCompleted != null)) {
+        UpdateCompletedEventHandler handler = this.UpdateCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -251,9 +254,10 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
     private void OnDeleteOperationCompleted(object arg) {
             this.Validate();
         // If there are no subscribers, the result of the Delete call is discarded.
-        if ((this.DeleteCompleted != null)) {
+        DeleteCompletedEventHandler handler = this.DeleteCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -292,9 +296,10 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
     private void OnLoadByIDOperationCompleted(object arg) {
             this.Validate();
         // If there are no subscribers, the result of the LoadByID call is discarded.
-        if ((this.LoadByIDCompleted != null)) {
+        LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -356,9 +361,10 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
     private void OnLoadByID1OperationCompleted(object arg) {
             this.Validate();
         // If there are no subscribers, the result of the LoadByID1 call is discarded.
-        if ((this.LoadByID1Completed != null)) {
+        LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -397,9 +403,10 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
     private void OnLoadByKeyOperationCompleted(object arg) {
             this.Validate();
         // If there are no subscribers, the result of the LoadByKey call is discarded.
-        if ((this.LoadByKeyCompleted != null)) {
+        LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -458,9 +465,10 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
     private void OnLoadByKey1OperationCompleted(object arg) {
             this.Validate();
         // If there are no subscribers, the result of the LoadByKey1 call is discarded.
-        if ((this.LoadByKey1Completed != null)) {
+        LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -497,9 +505,10 @@ public class ParcelLienService : Welririx.Core.WebServices.Proxy.Client.WebServi
     private void OnGetLastResultOperationCompleted(object arg) {
             this.Validate();
         // If there are no subscribers, the result of the GetLastResult call is discarded.
-        if ((this.GetLastResultCompleted != null)) {
+        GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+        if ((handler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

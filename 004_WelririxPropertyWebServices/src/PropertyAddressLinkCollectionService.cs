@@ -106,13 +106,14 @@ namespace Welririx.Property.WebServices
             base.Validate();
             // With no subscribers, the outcome of the background call, including any error, is
             // dropped without notice.
-            if ((this.LoadCompleted != null))
+            LoadCompletedEventHandler handler = this.LoadCompleted;
+            if ((handler != null))
             {
                 // The argument is always the InvokeCompletedEventArgs built by the base async
                 // machinery. Its Results keep the same layout as the blocking call: the result
                 // first, then the collection.
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -151,10 +152,11 @@ namespace Welririx.Property.WebServices
         private void OnUpdateOperationCompleted(object arg)
         {
             base.Validate();
-            if ((UpdateCompleted != null))
+            UpdateCompletedEventHandler handler = UpdateCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -193,10 +195,11 @@ namespace Welririx.Property.WebServices
         private void OnLoad1OperationCompleted(object arg)
         {
             base.Validate();
-            if ((Load1Completed != null))
+            Load1CompletedEventHandler handler = Load1Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -235,10 +238,11 @@ namespace Welririx.Property.WebServices
         private void OnLoad2OperationCompleted(object arg)
         {
             base.Validate();
-            if ((Load2Completed != null))
+            Load2CompletedEventHandler handler = Load2Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -283,10 +287,11 @@ namespace Welririx.Property.WebServices
         private void OnLoad3OperationCompleted(object arg)
         {
             base.Validate();
-            if ((Load3Completed != null))
+            Load3CompletedEventHandler handler = Load3Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -327,10 +332,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadSlimOperationCompleted(object arg)
         {
             base.Validate();
-            if ((LoadSlimCompleted != null))
+            LoadSlimCompletedEventHandler handler = LoadSlimCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -379,10 +385,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadSlim1OperationCompleted(object arg)
         {
             base.Validate();
-            if ((LoadSlim1Completed != null))
+            LoadSlim1CompletedEventHandler handler = LoadSlim1Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -431,10 +438,11 @@ namespace Welririx.Property.WebServices
         private void OnLoadSlim2OperationCompleted(object arg)
         {
             base.Validate();
-            if ((LoadSlim2Completed != null))
+            LoadSlim2CompletedEventHandler handler = LoadSlim2Completed;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -474,10 +482,11 @@ namespace Welririx.Property.WebServices
         private void OnGetLastResultOperationCompleted(object arg)
         {
             base.Validate();
-            if ((GetLastResultCompleted != null))
+            GetLastResultCompletedEventHandler handler = GetLastResultCompleted;
+            if ((handler != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -103,12 +103,13 @@ public class PropertyAddressLinkService : WebServiceProxyBase {
         this.Validate();
         // With no subscriber, the result of the background call is dropped, including any error or
         // cancellation it carries.
-        if ((this.AddCompleted != null)) {
+        AddCompletedEventHandler handler = this.AddCompleted;
+        if ((handler != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
             // invokeArgs.Results has the same layout as the blocking call, with the return value
             // first and then the updated object. An error or cancellation travels in the event
             // args rather than being thrown here.
-            this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -144,9 +145,10 @@ public class PropertyAddressLinkService : WebServiceProxyBase {
     
     private void OnUpdateOperationCompleted(object arg) {
         this.Validate();
-        if ((this.UpdateCompleted != null)) {
+        UpdateCompletedEventHandler handler = this.UpdateCompleted;
+        if ((handler != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -182,9 +184,10 @@ public class PropertyAddressLinkService : WebServiceProxyBase {
     
     private void OnDeleteOperationCompleted(object arg) {
         this.Validate();
-        if ((this.DeleteCompleted != null)) {
+        DeleteCompletedEventHandler handler = this.DeleteCompleted;
+        if ((handler != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -221,9 +224,10 @@ public class PropertyAddressLinkService : WebServiceProxyBase {
     
     private void OnLoadByIDOperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByIDCompleted != null)) {
+        LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+        if ((handler != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -273,9 +277,10 @@ public class PropertyAddressLinkService : WebServiceProxyBase {
     
     private void OnLoadByID1OperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByID1Completed != null)) {
+        LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+        if ((handler != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -310,9 +315,10 @@ public class PropertyAddressLinkService : WebServiceProxyBase {
     
     private void OnLoadByKeyOperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByKeyCompleted != null)) {
+        LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+        if ((handler != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -359,9 +365,10 @@ public class PropertyAddressLinkService : WebServiceProxyBase {
     
     private void OnLoadByKey1OperationCompleted(object arg) {
         this.Validate();
-        if ((this.LoadByKey1Completed != null)) {
+        LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+        if ((handler != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -397,9 +404,10 @@ public class PropertyAddressLinkService : WebServiceProxyBase {
     private void OnGetLastResultOperationCompleted(object arg) {
         this.Validate();
         // With no subscriber, the background result and any error it carries are dropped.
-        if ((this.GetLastResultCompleted != null)) {
+        GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+        if ((handler != null)) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-            this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 

@@ -112,11 +112,12 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             // If no handler is attached, the reply, and any error it holds, is dropped without a
             // trace.
-            if (this.AddCompleted != null) {
+            AddCompletedEventHandler handler = this.AddCompleted;
+            if (handler != null) {
                 // The argument always comes from InvokeAsync for this operation, so the cast to
                 // InvokeCompletedEventArgs holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.AddCompleted(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -152,9 +153,10 @@ namespace Welririx.Property.WebServices {
 
         private void OnUpdateOperationCompleted(object arg) {
             base.Validate();
-            if (this.UpdateCompleted != null) {
+            UpdateCompletedEventHandler handler = this.UpdateCompleted;
+            if (handler != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -191,9 +193,10 @@ namespace Welririx.Property.WebServices {
 
         private void OnDeleteOperationCompleted(object arg) {
             base.Validate();
-            if (this.DeleteCompleted != null) {
+            DeleteCompletedEventHandler handler = this.DeleteCompleted;
+            if (handler != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.DeleteCompleted(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -231,9 +234,10 @@ namespace Welririx.Property.WebServices {
 
         private void OnLoadByIDOperationCompleted(object arg) {
             base.Validate();
-            if (this.LoadByIDCompleted != null) {
+            LoadByIDCompletedEventHandler handler = this.LoadByIDCompleted;
+            if (handler != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.LoadByIDCompleted(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -284,9 +288,10 @@ namespace Welririx.Property.WebServices {
 
         private void OnLoadByID1OperationCompleted(object arg) {
             base.Validate();
-            if (this.LoadByID1Completed != null) {
+            LoadByID1CompletedEventHandler handler = this.LoadByID1Completed;
+            if (handler != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.LoadByID1Completed(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -323,9 +328,10 @@ namespace Welririx.Property.WebServices {
 
         private void OnLoadByKeyOperationCompleted(object arg) {
             base.Validate();
-            if (this.LoadByKeyCompleted != null) {
+            LoadByKeyCompletedEventHandler handler = this.LoadByKeyCompleted;
+            if (handler != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.LoadByKeyCompleted(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -366,9 +372,10 @@ namespace Welririx.Property.WebServices {
 
         private void OnLoadByKey1OperationCompleted(object arg) {
             base.Validate();
-            if (this.LoadByKey1Completed != null) {
+            LoadByKey1CompletedEventHandler handler = this.LoadByKey1Completed;
+            if (handler != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.LoadByKey1Completed(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -406,9 +413,10 @@ namespace Welririx.Property.WebServices {
         private void OnGetLastResultOperationCompleted(object arg) {
             base.Validate();
             // With no handler attached, the fetched result is discarded.
-            if (this.GetLastResultCompleted != null) {
+            GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+            if (handler != null) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = (System.Web.Services.Protocols.InvokeCompletedEventArgs)arg;
-                this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -267,9 +267,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnAddOperationCompleted(object arg) {
             base.Validate();
-            if ((this.addCompletedHandler != null)) {
+            AddCompletedEventHandler handler = this.addCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addCompletedHandler(this, new AddCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                handler(this, new AddCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
             }
         }
         
@@ -305,9 +306,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnUpdateOperationCompleted(object arg) {
             base.Validate();
-            if ((this.updateCompletedHandler != null)) {
+            UpdateCompletedEventHandler handler = this.updateCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateCompletedHandler(this, new UpdateCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                handler(this, new UpdateCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
             }
         }
         
@@ -343,9 +345,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnDeleteOperationCompleted(object arg) {
             base.Validate();
-            if ((this.deleteCompletedHandler != null)) {
+            DeleteCompletedEventHandler handler = this.deleteCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteCompletedHandler(this, new DeleteCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                handler(this, new DeleteCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
             }
         }
         
@@ -381,9 +384,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoadByIDOperationCompleted(object arg) {
             base.Validate();
-            if ((this.loadByIDCompletedHandler != null)) {
+            LoadByIDCompletedEventHandler handler = this.loadByIDCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadByIDCompletedHandler(this, new LoadByIDCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                handler(this, new LoadByIDCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
             }
         }
         
@@ -425,9 +429,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoadByID1OperationCompleted(object arg) {
             base.Validate();
-            if ((this.loadByID1CompletedHandler != null)) {
+            LoadByID1CompletedEventHandler handler = this.loadByID1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadByID1CompletedHandler(this, new LoadByID1CompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                handler(this, new LoadByID1CompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
             }
         }
         
@@ -463,9 +468,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoadByKeyOperationCompleted(object arg) {
             base.Validate();
-            if ((this.loadByKeyCompletedHandler != null)) {
+            LoadByKeyCompletedEventHandler handler = this.loadByKeyCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadByKeyCompletedHandler(this, new LoadByKeyCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                handler(this, new LoadByKeyCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
             }
         }
         
@@ -507,9 +513,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnLoadByKey1OperationCompleted(object arg) {
             base.Validate();
-            if ((this.loadByKey1CompletedHandler != null)) {
+            LoadByKey1CompletedEventHandler handler = this.loadByKey1CompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.loadByKey1CompletedHandler(this, new LoadByKey1CompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                handler(this, new LoadByKey1CompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
             }
         }
         
@@ -541,9 +548,10 @@ namespace Welririx.Property.WebServices {
         
         private void OnGetLastResultOperationCompleted(object arg) {
             base.Validate();
-            if ((this.getLastResultCompletedHandler != null)) {
+            GetLastResultCompletedEventHandler handler = this.getLastResultCompletedHandler;
+            if ((handler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLastResultCompletedHandler(this, new GetLastResultCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                handler(this, new GetLastResultCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
             }
         }
         

@@ -119,11 +119,12 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
       this.Validate();
     // With no subscriber the outcome is dropped without notice, including any Error. Subscribe
     // before starting the call if failures matter.
-    if ((this.LoadCompleted != null)) {
+    LoadCompletedEventHandler handler = this.LoadCompleted;
+    if ((handler != null)) {
       // arg is always the InvokeCompletedEventArgs built by InvokeAsync for this callback, so a
       // direct cast is used here.
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.LoadCompleted(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new LoadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
@@ -161,9 +162,10 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
   
   private void OnUpdateOperationCompleted(object arg) {
       this.Validate();
-    if ((this.UpdateCompleted != null)) {
+    UpdateCompletedEventHandler handler = this.UpdateCompleted;
+    if ((handler != null)) {
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.UpdateCompleted(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
@@ -204,9 +206,10 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
   
   private void OnLoad1OperationCompleted(object arg) {
       this.Validate();
-    if ((this.Load1Completed != null)) {
+    Load1CompletedEventHandler handler = this.Load1Completed;
+    if ((handler != null)) {
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.Load1Completed(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new Load1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
@@ -247,9 +250,10 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
   
   private void OnLoad2OperationCompleted(object arg) {
       this.Validate();
-    if ((this.Load2Completed != null)) {
+    Load2CompletedEventHandler handler = this.Load2Completed;
+    if ((handler != null)) {
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.Load2Completed(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new Load2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
@@ -293,9 +297,10 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
   
   private void OnLoad3OperationCompleted(object arg) {
       this.Validate();
-    if ((this.Load3Completed != null)) {
+    Load3CompletedEventHandler handler = this.Load3Completed;
+    if ((handler != null)) {
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.Load3Completed(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new Load3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
@@ -337,9 +342,10 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
   
   private void OnLoadSlimOperationCompleted(object arg) {
       this.Validate();
-    if ((this.LoadSlimCompleted != null)) {
+    LoadSlimCompletedEventHandler handler = this.LoadSlimCompleted;
+    if ((handler != null)) {
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.LoadSlimCompleted(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new LoadSlimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
@@ -384,9 +390,10 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
   
   private void OnLoadSlim1OperationCompleted(object arg) {
       this.Validate();
-    if ((this.LoadSlim1Completed != null)) {
+    LoadSlim1CompletedEventHandler handler = this.LoadSlim1Completed;
+    if ((handler != null)) {
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.LoadSlim1Completed(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new LoadSlim1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
@@ -437,9 +444,10 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
   
   private void OnLoadSlim2OperationCompleted(object arg) {
       this.Validate();
-    if ((this.LoadSlim2Completed != null)) {
+    LoadSlim2CompletedEventHandler handler = this.LoadSlim2Completed;
+    if ((handler != null)) {
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.LoadSlim2Completed(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new LoadSlim2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
@@ -474,9 +482,10 @@ public class ParcelTypeCollectionService : WebServiceProxyBase {
   
   private void OnGetLastResultOperationCompleted(object arg) {
       this.Validate();
-    if ((this.GetLastResultCompleted != null)) {
+    GetLastResultCompletedEventHandler handler = this.GetLastResultCompleted;
+    if ((handler != null)) {
       System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-      this.GetLastResultCompleted(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+      handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     }
   }
   
