@@ -59,268 +59,268 @@ namespace Welririx.CRM.WebServices
         {
             add
             {
-                // The local shadows the field on purpose. It carries the value CompareExchange
-                // returns, which is what the field held just before the exchange.
-                LoadCompletedEventHandler LoadCompletedEvent = this.LoadCompletedEvent;
-                LoadCompletedEventHandler temp;
+                // The local current carries the value CompareExchange returns, which is what
+                // the field held just before the exchange.
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 do
                 {
-                    temp = LoadCompletedEvent;
+                    previous = current;
                     // Delegate.Combine with a null list returns the new handler alone, so the
                     // first subscription needs no special case.
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    LoadCompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.LoadCompletedEvent, ((LoadCompletedEventHandler)(combined)), temp);
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.LoadCompletedEvent, ((LoadCompletedEventHandler)(combined)), previous);
                 }
-                while ((object)LoadCompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadCompletedEventHandler LoadCompletedEvent = this.LoadCompletedEvent;
-                LoadCompletedEventHandler temp;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 do
                 {
-                    temp = LoadCompletedEvent;
+                    previous = current;
                     // Removing a handler that was never added leaves the list unchanged, and the
                     // loop still ends after one pass. When the last handler is removed, the field
                     // goes back to null.
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    LoadCompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.LoadCompletedEvent, ((LoadCompletedEventHandler)(removed)), temp);
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.LoadCompletedEvent, ((LoadCompletedEventHandler)(removed)), previous);
                 }
-                while ((object)LoadCompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         public event UpdateCompletedEventHandler UpdateCompleted
         {
             add
             {
-                UpdateCompletedEventHandler UpdateCompletedEvent = this.UpdateCompletedEvent;
-                UpdateCompletedEventHandler temp;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do
                 {
-                    temp = UpdateCompletedEvent;
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    UpdateCompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.UpdateCompletedEvent, ((UpdateCompletedEventHandler)(combined)), temp);
+                    previous = current;
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.UpdateCompletedEvent, ((UpdateCompletedEventHandler)(combined)), previous);
                 }
-                while ((object)UpdateCompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                UpdateCompletedEventHandler UpdateCompletedEvent = this.UpdateCompletedEvent;
-                UpdateCompletedEventHandler temp;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do
                 {
-                    temp = UpdateCompletedEvent;
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    UpdateCompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.UpdateCompletedEvent, ((UpdateCompletedEventHandler)(removed)), temp);
+                    previous = current;
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.UpdateCompletedEvent, ((UpdateCompletedEventHandler)(removed)), previous);
                 }
-                while ((object)UpdateCompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         public event Load1CompletedEventHandler Load1Completed
         {
             add
             {
-                Load1CompletedEventHandler Load1CompletedEvent = this.Load1CompletedEvent;
-                Load1CompletedEventHandler temp;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do
                 {
-                    temp = Load1CompletedEvent;
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    Load1CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.Load1CompletedEvent, ((Load1CompletedEventHandler)(combined)), temp);
+                    previous = current;
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.Load1CompletedEvent, ((Load1CompletedEventHandler)(combined)), previous);
                 }
-                while ((object)Load1CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                Load1CompletedEventHandler Load1CompletedEvent = this.Load1CompletedEvent;
-                Load1CompletedEventHandler temp;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do
                 {
-                    temp = Load1CompletedEvent;
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    Load1CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.Load1CompletedEvent, ((Load1CompletedEventHandler)(removed)), temp);
+                    previous = current;
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.Load1CompletedEvent, ((Load1CompletedEventHandler)(removed)), previous);
                 }
-                while ((object)Load1CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         public event Load2CompletedEventHandler Load2Completed
         {
             add
             {
-                Load2CompletedEventHandler Load2CompletedEvent = this.Load2CompletedEvent;
-                Load2CompletedEventHandler temp;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do
                 {
-                    temp = Load2CompletedEvent;
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    Load2CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.Load2CompletedEvent, ((Load2CompletedEventHandler)(combined)), temp);
+                    previous = current;
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.Load2CompletedEvent, ((Load2CompletedEventHandler)(combined)), previous);
                 }
-                while ((object)Load2CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                Load2CompletedEventHandler Load2CompletedEvent = this.Load2CompletedEvent;
-                Load2CompletedEventHandler temp;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do
                 {
-                    temp = Load2CompletedEvent;
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    Load2CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.Load2CompletedEvent, ((Load2CompletedEventHandler)(removed)), temp);
+                    previous = current;
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.Load2CompletedEvent, ((Load2CompletedEventHandler)(removed)), previous);
                 }
-                while ((object)Load2CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         public event Load3CompletedEventHandler Load3Completed
         {
             add
             {
-                Load3CompletedEventHandler Load3CompletedEvent = this.Load3CompletedEvent;
-                Load3CompletedEventHandler temp;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do
                 {
-                    temp = Load3CompletedEvent;
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    Load3CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.Load3CompletedEvent, ((Load3CompletedEventHandler)(combined)), temp);
+                    previous = current;
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.Load3CompletedEvent, ((Load3CompletedEventHandler)(combined)), previous);
                 }
-                while ((object)Load3CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                Load3CompletedEventHandler Load3CompletedEvent = this.Load3CompletedEvent;
-                Load3CompletedEventHandler temp;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do
                 {
-                    temp = Load3CompletedEvent;
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    Load3CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.Load3CompletedEvent, ((Load3CompletedEventHandler)(removed)), temp);
+                    previous = current;
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.Load3CompletedEvent, ((Load3CompletedEventHandler)(removed)), previous);
                 }
-                while ((object)Load3CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         public event LoadSlimCompletedEventHandler LoadSlimCompleted
         {
             add
             {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEvent = this.LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler temp;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do
                 {
-                    temp = LoadSlimCompletedEvent;
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    LoadSlimCompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.LoadSlimCompletedEvent, ((LoadSlimCompletedEventHandler)(combined)), temp);
+                    previous = current;
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.LoadSlimCompletedEvent, ((LoadSlimCompletedEventHandler)(combined)), previous);
                 }
-                while ((object)LoadSlimCompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEvent = this.LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler temp;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do
                 {
-                    temp = LoadSlimCompletedEvent;
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    LoadSlimCompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.LoadSlimCompletedEvent, ((LoadSlimCompletedEventHandler)(removed)), temp);
+                    previous = current;
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.LoadSlimCompletedEvent, ((LoadSlimCompletedEventHandler)(removed)), previous);
                 }
-                while ((object)LoadSlimCompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         public event LoadSlim1CompletedEventHandler LoadSlim1Completed
         {
             add
             {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent = this.LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler temp;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do
                 {
-                    temp = LoadSlim1CompletedEvent;
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    LoadSlim1CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.LoadSlim1CompletedEvent, ((LoadSlim1CompletedEventHandler)(combined)), temp);
+                    previous = current;
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.LoadSlim1CompletedEvent, ((LoadSlim1CompletedEventHandler)(combined)), previous);
                 }
-                while ((object)LoadSlim1CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent = this.LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler temp;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do
                 {
-                    temp = LoadSlim1CompletedEvent;
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    LoadSlim1CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.LoadSlim1CompletedEvent, ((LoadSlim1CompletedEventHandler)(removed)), temp);
+                    previous = current;
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.LoadSlim1CompletedEvent, ((LoadSlim1CompletedEventHandler)(removed)), previous);
                 }
-                while ((object)LoadSlim1CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         public event LoadSlim2CompletedEventHandler LoadSlim2Completed
         {
             add
             {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent = this.LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler temp;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do
                 {
-                    temp = LoadSlim2CompletedEvent;
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    LoadSlim2CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.LoadSlim2CompletedEvent, ((LoadSlim2CompletedEventHandler)(combined)), temp);
+                    previous = current;
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.LoadSlim2CompletedEvent, ((LoadSlim2CompletedEventHandler)(combined)), previous);
                 }
-                while ((object)LoadSlim2CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent = this.LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler temp;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do
                 {
-                    temp = LoadSlim2CompletedEvent;
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    LoadSlim2CompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.LoadSlim2CompletedEvent, ((LoadSlim2CompletedEventHandler)(removed)), temp);
+                    previous = current;
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.LoadSlim2CompletedEvent, ((LoadSlim2CompletedEventHandler)(removed)), previous);
                 }
-                while ((object)LoadSlim2CompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         public event GetLastResultCompletedEventHandler GetLastResultCompleted
         {
             add
             {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEvent = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler temp;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do
                 {
-                    temp = GetLastResultCompletedEvent;
-                    System.Delegate combined = System.Delegate.Combine(temp, value);
-                    GetLastResultCompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)(combined)), temp);
+                    previous = current;
+                    System.Delegate combined = System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)(combined)), previous);
                 }
-                while ((object)GetLastResultCompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEvent = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler temp;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do
                 {
-                    temp = GetLastResultCompletedEvent;
-                    System.Delegate removed = System.Delegate.Remove(temp, value);
-                    GetLastResultCompletedEvent = System.Threading.Interlocked.CompareExchange(
-                        ref this.GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)(removed)), temp);
+                    previous = current;
+                    System.Delegate removed = System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)(removed)), previous);
                 }
-                while ((object)GetLastResultCompletedEvent != (object)temp);
+                while ((object)current != (object)previous);
             }
         }
         /// <summary>

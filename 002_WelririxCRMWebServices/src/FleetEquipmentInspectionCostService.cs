@@ -272,12 +272,12 @@ namespace Welririx.CRM.WebServices
         public WebServiceResult Add(ref FleetEquipmentInspectionCost oBusinessObject)
         {
             this.Validate();
-            object[] objArray = base.Invoke("Add", new object[] { oBusinessObject });
+            object[] results = base.Invoke("Add", new object[] { oBusinessObject });
             // The result array from Invoke holds the return value at index 0, followed by the ref
             // parameters in declaration order. The record sent is replaced by the one the server
             // returns, so the caller sees server-side changes.
-            oBusinessObject = (FleetEquipmentInspectionCost) objArray[1];
-            return (WebServiceResult) objArray[0];
+            oBusinessObject = (FleetEquipmentInspectionCost) results[1];
+            return (WebServiceResult) results[0];
         }
         [WebServiceProxySecurity]
         public void AddAsync(FleetEquipmentInspectionCost oBusinessObject)
@@ -306,10 +306,10 @@ namespace Welririx.CRM.WebServices
         public WebServiceResult Delete(ref FleetEquipmentInspectionCost oBusinessObject)
         {
             this.Validate();
-            object[] objArray = base.Invoke("Delete", new object[] { oBusinessObject });
+            object[] results = base.Invoke("Delete", new object[] { oBusinessObject });
             // Index 1 is the record echoed back by the server after the delete.
-            oBusinessObject = (FleetEquipmentInspectionCost) objArray[1];
-            return (WebServiceResult) objArray[0];
+            oBusinessObject = (FleetEquipmentInspectionCost) results[1];
+            return (WebServiceResult) results[0];
         }
         [WebServiceProxySecurity]
         public void DeleteAsync(FleetEquipmentInspectionCost oBusinessObject)
@@ -338,8 +338,8 @@ namespace Welririx.CRM.WebServices
             this.Validate();
             // This operation takes no parameters, so an empty array is sent and only the return
             // value at index 0 is read.
-            object[] objArray = base.Invoke("GetLastResult", new object[0]);
-            return (WebServiceResult) objArray[0];
+            object[] results = base.Invoke("GetLastResult", new object[0]);
+            return (WebServiceResult) results[0];
         }
         [WebServiceProxySecurity]
         public void GetLastResultAsync()
@@ -366,12 +366,12 @@ namespace Welririx.CRM.WebServices
             // The SOAP action for this overload is tied to MessageName LoadByID1. The name passed
             // here must match that MessageName, not the C# method name, or the base class cannot
             // find the method's metadata.
-            object[] objArray = base.Invoke("LoadByID1", new object[] { oBusinessObject, properties, genericComponents });
-            oBusinessObject = (FleetEquipmentInspectionCost) objArray[1];
+            object[] results = base.Invoke("LoadByID1", new object[] { oBusinessObject, properties, genericComponents });
+            oBusinessObject = (FleetEquipmentInspectionCost) results[1];
             // Index 2 is genericComponents because it is the second ref parameter. The string
             // array is not ref, so nothing comes back for it.
-            genericComponents = (GenericComponentCollection) objArray[2];
-            return (WebServiceResult) objArray[0];
+            genericComponents = (GenericComponentCollection) results[2];
+            return (WebServiceResult) results[0];
         }
         [WebServiceProxySecurity]
         public void LoadByID1Async(FleetEquipmentInspectionCost oBusinessObject, string[] properties, GenericComponentCollection genericComponents)
@@ -400,9 +400,9 @@ namespace Welririx.CRM.WebServices
             this.Validate();
             // Here "LoadByID" selects the overload without extra components. Renaming either
             // MessageName breaks the pairing with the async forms below.
-            object[] objArray = base.Invoke("LoadByID", new object[] { oBusinessObject });
-            oBusinessObject = (FleetEquipmentInspectionCost) objArray[1];
-            return (WebServiceResult) objArray[0];
+            object[] results = base.Invoke("LoadByID", new object[] { oBusinessObject });
+            oBusinessObject = (FleetEquipmentInspectionCost) results[1];
+            return (WebServiceResult) results[0];
         }
         [WebServiceProxySecurity]
         public void LoadByIDAsync(FleetEquipmentInspectionCost oBusinessObject)
@@ -428,12 +428,12 @@ namespace Welririx.CRM.WebServices
             this.Validate();
             // This must match MessageName LoadByKey1 for the same reason as the LoadByID overload
             // with components.
-            object[] objArray = base.Invoke("LoadByKey1", new object[] { oBusinessObject, properties, genericComponents });
-            oBusinessObject = (FleetEquipmentInspectionCost) objArray[1];
+            object[] results = base.Invoke("LoadByKey1", new object[] { oBusinessObject, properties, genericComponents });
+            oBusinessObject = (FleetEquipmentInspectionCost) results[1];
             // The order follows the signature: the result, then oBusinessObject, then
             // genericComponents.
-            genericComponents = (GenericComponentCollection) objArray[2];
-            return (WebServiceResult) objArray[0];
+            genericComponents = (GenericComponentCollection) results[2];
+            return (WebServiceResult) results[0];
         }
         [WebServiceProxySecurity]
         public void LoadByKey1Async(FleetEquipmentInspectionCost oBusinessObject, string[] properties, GenericComponentCollection genericComponents)
@@ -459,10 +459,10 @@ namespace Welririx.CRM.WebServices
         public WebServiceResult LoadByKey(ref FleetEquipmentInspectionCost oBusinessObject)
         {
             this.Validate();
-            object[] objArray = base.Invoke("LoadByKey", new object[] { oBusinessObject });
+            object[] results = base.Invoke("LoadByKey", new object[] { oBusinessObject });
             // Index 1 is the loaded record returned in place of the one that carried the key.
-            oBusinessObject = (FleetEquipmentInspectionCost) objArray[1];
-            return (WebServiceResult) objArray[0];
+            oBusinessObject = (FleetEquipmentInspectionCost) results[1];
+            return (WebServiceResult) results[0];
         }
         [WebServiceProxySecurity]
         public void LoadByKeyAsync(FleetEquipmentInspectionCost oBusinessObject)
@@ -486,11 +486,11 @@ namespace Welririx.CRM.WebServices
         public WebServiceResult Update(ref FleetEquipmentInspectionCost oBusinessObject)
         {
             this.Validate();
-            object[] objArray = base.Invoke("Update", new object[] { oBusinessObject });
+            object[] results = base.Invoke("Update", new object[] { oBusinessObject });
             // The record returned by the server replaces the caller's copy, with any fields the
             // server changed.
-            oBusinessObject = (FleetEquipmentInspectionCost) objArray[1];
-            return (WebServiceResult) objArray[0];
+            oBusinessObject = (FleetEquipmentInspectionCost) results[1];
+            return (WebServiceResult) results[0];
         }
         [WebServiceProxySecurity]
         public void UpdateAsync(FleetEquipmentInspectionCost oBusinessObject)
