@@ -55,163 +55,163 @@ namespace Welririx.Resources.WebServices {
 
         public event AddCompletedEventHandler AddCompleted {
             add {
-                AddCompletedEventHandler handler;
-                AddCompletedEventHandler run;
+                AddCompletedEventHandler updated;
+                AddCompletedEventHandler current;
                 do {
                     // The loop reads the current delegate, builds a combined copy, and publishes
                     // it only if the field still holds what was read. If another thread subscribed
                     // or unsubscribed in between, the exchange fails and the loop retries with the
                     // fresh value, so no subscription is lost.
-                    run = (AddCompletedEventHandler)addCompletedHandler;
+                    current = addCompletedHandler;
                     // Delegates are immutable, so Combine returns a new delegate. The field
                     // changes only through the CompareExchange below.
-                    handler = (AddCompletedEventHandler)System.Delegate.Combine(run, value);
-                } while ((AddCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, handler, run) != run);
+                    updated = (AddCompletedEventHandler)System.Delegate.Combine(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, updated, current) != current);
             }
             remove {
-                AddCompletedEventHandler handler;
-                AddCompletedEventHandler run;
+                AddCompletedEventHandler updated;
+                AddCompletedEventHandler current;
                 do {
                     // This is the same compare-and-swap retry as in add. Removing a handler that
                     // was never added leaves the list unchanged, and the exchange still succeeds.
-                    run = (AddCompletedEventHandler)addCompletedHandler;
+                    current = addCompletedHandler;
                     // Remove takes out the last matching occurrence. If the same handler was added
                     // twice, it is still raised once after a single remove.
-                    handler = (AddCompletedEventHandler)System.Delegate.Remove(run, value);
-                } while ((AddCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, handler, run) != run);
+                    updated = (AddCompletedEventHandler)System.Delegate.Remove(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, updated, current) != current);
             }
         }
         
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler handler;
-                UpdateCompletedEventHandler run;
+                UpdateCompletedEventHandler updated;
+                UpdateCompletedEventHandler current;
                 do {
-                    run = (UpdateCompletedEventHandler)updateCompletedHandler;
-                    handler = (UpdateCompletedEventHandler)System.Delegate.Combine(run, value);
-                } while ((UpdateCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, handler, run) != run);
+                    current = updateCompletedHandler;
+                    updated = (UpdateCompletedEventHandler)System.Delegate.Combine(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, updated, current) != current);
             }
             remove {
-                UpdateCompletedEventHandler handler;
-                UpdateCompletedEventHandler run;
+                UpdateCompletedEventHandler updated;
+                UpdateCompletedEventHandler current;
                 do {
-                    run = (UpdateCompletedEventHandler)updateCompletedHandler;
-                    handler = (UpdateCompletedEventHandler)System.Delegate.Remove(run, value);
-                } while ((UpdateCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, handler, run) != run);
+                    current = updateCompletedHandler;
+                    updated = (UpdateCompletedEventHandler)System.Delegate.Remove(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, updated, current) != current);
             }
         }
         
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler handler;
-                DeleteCompletedEventHandler run;
+                DeleteCompletedEventHandler updated;
+                DeleteCompletedEventHandler current;
                 do {
-                    run = (DeleteCompletedEventHandler)deleteCompletedHandler;
-                    handler = (DeleteCompletedEventHandler)System.Delegate.Combine(run, value);
-                } while ((DeleteCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, handler, run) != run);
+                    current = deleteCompletedHandler;
+                    updated = (DeleteCompletedEventHandler)System.Delegate.Combine(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, updated, current) != current);
             }
             remove {
-                DeleteCompletedEventHandler handler;
-                DeleteCompletedEventHandler run;
+                DeleteCompletedEventHandler updated;
+                DeleteCompletedEventHandler current;
                 do {
-                    run = (DeleteCompletedEventHandler)deleteCompletedHandler;
-                    handler = (DeleteCompletedEventHandler)System.Delegate.Remove(run, value);
-                } while ((DeleteCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, handler, run) != run);
+                    current = deleteCompletedHandler;
+                    updated = (DeleteCompletedEventHandler)System.Delegate.Remove(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, updated, current) != current);
             }
         }
         
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler handler;
-                LoadByIDCompletedEventHandler run;
+                LoadByIDCompletedEventHandler updated;
+                LoadByIDCompletedEventHandler current;
                 do {
-                    run = (LoadByIDCompletedEventHandler)loadByIDCompletedHandler;
-                    handler = (LoadByIDCompletedEventHandler)System.Delegate.Combine(run, value);
-                } while ((LoadByIDCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, handler, run) != run);
+                    current = loadByIDCompletedHandler;
+                    updated = (LoadByIDCompletedEventHandler)System.Delegate.Combine(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, updated, current) != current);
             }
             remove {
-                LoadByIDCompletedEventHandler handler;
-                LoadByIDCompletedEventHandler run;
+                LoadByIDCompletedEventHandler updated;
+                LoadByIDCompletedEventHandler current;
                 do {
-                    run = (LoadByIDCompletedEventHandler)loadByIDCompletedHandler;
-                    handler = (LoadByIDCompletedEventHandler)System.Delegate.Remove(run, value);
-                } while ((LoadByIDCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, handler, run) != run);
+                    current = loadByIDCompletedHandler;
+                    updated = (LoadByIDCompletedEventHandler)System.Delegate.Remove(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, updated, current) != current);
             }
         }
         
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler handler;
-                LoadByID1CompletedEventHandler run;
+                LoadByID1CompletedEventHandler updated;
+                LoadByID1CompletedEventHandler current;
                 do {
-                    run = (LoadByID1CompletedEventHandler)loadByID1CompletedHandler;
-                    handler = (LoadByID1CompletedEventHandler)System.Delegate.Combine(run, value);
-                } while ((LoadByID1CompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, handler, run) != run);
+                    current = loadByID1CompletedHandler;
+                    updated = (LoadByID1CompletedEventHandler)System.Delegate.Combine(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, updated, current) != current);
             }
             remove {
-                LoadByID1CompletedEventHandler handler;
-                LoadByID1CompletedEventHandler run;
+                LoadByID1CompletedEventHandler updated;
+                LoadByID1CompletedEventHandler current;
                 do {
-                    run = (LoadByID1CompletedEventHandler)loadByID1CompletedHandler;
-                    handler = (LoadByID1CompletedEventHandler)System.Delegate.Remove(run, value);
-                } while ((LoadByID1CompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, handler, run) != run);
+                    current = loadByID1CompletedHandler;
+                    updated = (LoadByID1CompletedEventHandler)System.Delegate.Remove(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, updated, current) != current);
             }
         }
         
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler handler;
-                LoadByKeyCompletedEventHandler run;
+                LoadByKeyCompletedEventHandler updated;
+                LoadByKeyCompletedEventHandler current;
                 do {
-                    run = (LoadByKeyCompletedEventHandler)loadByKeyCompletedHandler;
-                    handler = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(run, value);
-                } while ((LoadByKeyCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, handler, run) != run);
+                    current = loadByKeyCompletedHandler;
+                    updated = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, updated, current) != current);
             }
             remove {
-                LoadByKeyCompletedEventHandler handler;
-                LoadByKeyCompletedEventHandler run;
+                LoadByKeyCompletedEventHandler updated;
+                LoadByKeyCompletedEventHandler current;
                 do {
-                    run = (LoadByKeyCompletedEventHandler)loadByKeyCompletedHandler;
-                    handler = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(run, value);
-                } while ((LoadByKeyCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, handler, run) != run);
+                    current = loadByKeyCompletedHandler;
+                    updated = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, updated, current) != current);
             }
         }
         
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler handler;
-                LoadByKey1CompletedEventHandler run;
+                LoadByKey1CompletedEventHandler updated;
+                LoadByKey1CompletedEventHandler current;
                 do {
-                    run = (LoadByKey1CompletedEventHandler)loadByKey1CompletedHandler;
-                    handler = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(run, value);
-                } while ((LoadByKey1CompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, handler, run) != run);
+                    current = loadByKey1CompletedHandler;
+                    updated = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, updated, current) != current);
             }
             remove {
-                LoadByKey1CompletedEventHandler handler;
-                LoadByKey1CompletedEventHandler run;
+                LoadByKey1CompletedEventHandler updated;
+                LoadByKey1CompletedEventHandler current;
                 do {
-                    run = (LoadByKey1CompletedEventHandler)loadByKey1CompletedHandler;
-                    handler = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(run, value);
-                } while ((LoadByKey1CompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, handler, run) != run);
+                    current = loadByKey1CompletedHandler;
+                    updated = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, updated, current) != current);
             }
         }
 
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler handler;
-                GetLastResultCompletedEventHandler run;
+                GetLastResultCompletedEventHandler updated;
+                GetLastResultCompletedEventHandler current;
                 do {
-                    run = (GetLastResultCompletedEventHandler)getLastResultCompletedHandler;
-                    handler = (GetLastResultCompletedEventHandler)System.Delegate.Combine(run, value);
-                } while ((GetLastResultCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, handler, run) != run);
+                    current = getLastResultCompletedHandler;
+                    updated = (GetLastResultCompletedEventHandler)System.Delegate.Combine(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, updated, current) != current);
             }
             remove {
-                GetLastResultCompletedEventHandler handler;
-                GetLastResultCompletedEventHandler run;
+                GetLastResultCompletedEventHandler updated;
+                GetLastResultCompletedEventHandler current;
                 do {
-                    run = (GetLastResultCompletedEventHandler)getLastResultCompletedHandler;
-                    handler = (GetLastResultCompletedEventHandler)System.Delegate.Remove(run, value);
-                } while ((GetLastResultCompletedEventHandler)System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, handler, run) != run);
+                    current = getLastResultCompletedHandler;
+                    updated = (GetLastResultCompletedEventHandler)System.Delegate.Remove(current, value);
+                } while (System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, updated, current) != current);
             }
         }
         

@@ -68,206 +68,206 @@ namespace Welririx.Resources.WebServices {
         /// <remarks/>
         public event LoadCompletedEventHandler LoadCompleted {
             add {
-                LoadCompletedEventHandler LoadCompletedEvent2 = LoadCompletedEvent;
-                LoadCompletedEventHandler LoadCompletedEvent3;
+                LoadCompletedEventHandler current = LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 do {
-                    LoadCompletedEvent3 = LoadCompletedEvent2;
-                    LoadCompletedEventHandler LoadCompletedEvent4 = ((LoadCompletedEventHandler)(System.Delegate.Combine(LoadCompletedEvent3, value)));
+                    previous = current;
+                    LoadCompletedEventHandler updated = ((LoadCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // This is a lock-free add. CompareExchange stores the combined list only if
                     // the field still holds the list this loop started from. If another thread
                     // changed the field in between, the loop retries with the value it found, so
                     // no concurrent subscription is lost.
-                    LoadCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadCompletedEvent, LoadCompletedEvent4, LoadCompletedEvent3);
-                } while ((LoadCompletedEvent2 != LoadCompletedEvent3));
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                LoadCompletedEventHandler LoadCompletedEvent2 = LoadCompletedEvent;
-                LoadCompletedEventHandler LoadCompletedEvent3;
+                LoadCompletedEventHandler current = LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 do {
-                    LoadCompletedEvent3 = LoadCompletedEvent2;
-                    LoadCompletedEventHandler LoadCompletedEvent4 = ((LoadCompletedEventHandler)(System.Delegate.Remove(LoadCompletedEvent3, value)));
+                    previous = current;
+                    LoadCompletedEventHandler updated = ((LoadCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // This is the same retry pattern for removal. Removing a handler that was
                     // never added leaves the list as it is. Removing the last handler sets the
                     // field to null, which the completion method then treats as having no
                     // subscribers.
-                    LoadCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadCompletedEvent, LoadCompletedEvent4, LoadCompletedEvent3);
-                } while ((LoadCompletedEvent2 != LoadCompletedEvent3));
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler UpdateCompletedEvent2 = UpdateCompletedEvent;
-                UpdateCompletedEventHandler UpdateCompletedEvent3;
+                UpdateCompletedEventHandler current = UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    UpdateCompletedEvent3 = UpdateCompletedEvent2;
-                    UpdateCompletedEventHandler UpdateCompletedEvent4 = ((UpdateCompletedEventHandler)(System.Delegate.Combine(UpdateCompletedEvent3, value)));
-                    UpdateCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, UpdateCompletedEvent4, UpdateCompletedEvent3);
-                } while ((UpdateCompletedEvent2 != UpdateCompletedEvent3));
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                UpdateCompletedEventHandler UpdateCompletedEvent2 = UpdateCompletedEvent;
-                UpdateCompletedEventHandler UpdateCompletedEvent3;
+                UpdateCompletedEventHandler current = UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    UpdateCompletedEvent3 = UpdateCompletedEvent2;
-                    UpdateCompletedEventHandler UpdateCompletedEvent4 = ((UpdateCompletedEventHandler)(System.Delegate.Remove(UpdateCompletedEvent3, value)));
-                    UpdateCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, UpdateCompletedEvent4, UpdateCompletedEvent3);
-                } while ((UpdateCompletedEvent2 != UpdateCompletedEvent3));
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event Load1CompletedEventHandler Load1Completed {
             add {
-                Load1CompletedEventHandler Load1CompletedEvent2 = Load1CompletedEvent;
-                Load1CompletedEventHandler Load1CompletedEvent3;
+                Load1CompletedEventHandler current = Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do {
-                    Load1CompletedEvent3 = Load1CompletedEvent2;
-                    Load1CompletedEventHandler Load1CompletedEvent4 = ((Load1CompletedEventHandler)(System.Delegate.Combine(Load1CompletedEvent3, value)));
-                    Load1CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load1CompletedEvent, Load1CompletedEvent4, Load1CompletedEvent3);
-                } while ((Load1CompletedEvent2 != Load1CompletedEvent3));
+                    previous = current;
+                    Load1CompletedEventHandler updated = ((Load1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Load1CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                Load1CompletedEventHandler Load1CompletedEvent2 = Load1CompletedEvent;
-                Load1CompletedEventHandler Load1CompletedEvent3;
+                Load1CompletedEventHandler current = Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do {
-                    Load1CompletedEvent3 = Load1CompletedEvent2;
-                    Load1CompletedEventHandler Load1CompletedEvent4 = ((Load1CompletedEventHandler)(System.Delegate.Remove(Load1CompletedEvent3, value)));
-                    Load1CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load1CompletedEvent, Load1CompletedEvent4, Load1CompletedEvent3);
-                } while ((Load1CompletedEvent2 != Load1CompletedEvent3));
+                    previous = current;
+                    Load1CompletedEventHandler updated = ((Load1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Load1CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event Load2CompletedEventHandler Load2Completed {
             add {
-                Load2CompletedEventHandler Load2CompletedEvent2 = Load2CompletedEvent;
-                Load2CompletedEventHandler Load2CompletedEvent3;
+                Load2CompletedEventHandler current = Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do {
-                    Load2CompletedEvent3 = Load2CompletedEvent2;
-                    Load2CompletedEventHandler Load2CompletedEvent4 = ((Load2CompletedEventHandler)(System.Delegate.Combine(Load2CompletedEvent3, value)));
-                    Load2CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load2CompletedEvent, Load2CompletedEvent4, Load2CompletedEvent3);
-                } while ((Load2CompletedEvent2 != Load2CompletedEvent3));
+                    previous = current;
+                    Load2CompletedEventHandler updated = ((Load2CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Load2CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                Load2CompletedEventHandler Load2CompletedEvent2 = Load2CompletedEvent;
-                Load2CompletedEventHandler Load2CompletedEvent3;
+                Load2CompletedEventHandler current = Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do {
-                    Load2CompletedEvent3 = Load2CompletedEvent2;
-                    Load2CompletedEventHandler Load2CompletedEvent4 = ((Load2CompletedEventHandler)(System.Delegate.Remove(Load2CompletedEvent3, value)));
-                    Load2CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load2CompletedEvent, Load2CompletedEvent4, Load2CompletedEvent3);
-                } while ((Load2CompletedEvent2 != Load2CompletedEvent3));
+                    previous = current;
+                    Load2CompletedEventHandler updated = ((Load2CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Load2CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event Load3CompletedEventHandler Load3Completed {
             add {
-                Load3CompletedEventHandler Load3CompletedEvent2 = Load3CompletedEvent;
-                Load3CompletedEventHandler Load3CompletedEvent3;
+                Load3CompletedEventHandler current = Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do {
-                    Load3CompletedEvent3 = Load3CompletedEvent2;
-                    Load3CompletedEventHandler Load3CompletedEvent4 = ((Load3CompletedEventHandler)(System.Delegate.Combine(Load3CompletedEvent3, value)));
-                    Load3CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load3CompletedEvent, Load3CompletedEvent4, Load3CompletedEvent3);
-                } while ((Load3CompletedEvent2 != Load3CompletedEvent3));
+                    previous = current;
+                    Load3CompletedEventHandler updated = ((Load3CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Load3CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                Load3CompletedEventHandler Load3CompletedEvent2 = Load3CompletedEvent;
-                Load3CompletedEventHandler Load3CompletedEvent3;
+                Load3CompletedEventHandler current = Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do {
-                    Load3CompletedEvent3 = Load3CompletedEvent2;
-                    Load3CompletedEventHandler Load3CompletedEvent4 = ((Load3CompletedEventHandler)(System.Delegate.Remove(Load3CompletedEvent3, value)));
-                    Load3CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref Load3CompletedEvent, Load3CompletedEvent4, Load3CompletedEvent3);
-                } while ((Load3CompletedEvent2 != Load3CompletedEvent3));
+                    previous = current;
+                    Load3CompletedEventHandler updated = ((Load3CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Load3CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadSlimCompletedEventHandler LoadSlimCompleted {
             add {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEvent2 = LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler LoadSlimCompletedEvent3;
+                LoadSlimCompletedEventHandler current = LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    LoadSlimCompletedEvent3 = LoadSlimCompletedEvent2;
-                    LoadSlimCompletedEventHandler LoadSlimCompletedEvent4 = ((LoadSlimCompletedEventHandler)(System.Delegate.Combine(LoadSlimCompletedEvent3, value)));
-                    LoadSlimCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlimCompletedEvent, LoadSlimCompletedEvent4, LoadSlimCompletedEvent3);
-                } while ((LoadSlimCompletedEvent2 != LoadSlimCompletedEvent3));
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = ((LoadSlimCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadSlimCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEvent2 = LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler LoadSlimCompletedEvent3;
+                LoadSlimCompletedEventHandler current = LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    LoadSlimCompletedEvent3 = LoadSlimCompletedEvent2;
-                    LoadSlimCompletedEventHandler LoadSlimCompletedEvent4 = ((LoadSlimCompletedEventHandler)(System.Delegate.Remove(LoadSlimCompletedEvent3, value)));
-                    LoadSlimCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlimCompletedEvent, LoadSlimCompletedEvent4, LoadSlimCompletedEvent3);
-                } while ((LoadSlimCompletedEvent2 != LoadSlimCompletedEvent3));
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = ((LoadSlimCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadSlimCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
             add {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent2 = LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent3;
+                LoadSlim1CompletedEventHandler current = LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    LoadSlim1CompletedEvent3 = LoadSlim1CompletedEvent2;
-                    LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent4 = ((LoadSlim1CompletedEventHandler)(System.Delegate.Combine(LoadSlim1CompletedEvent3, value)));
-                    LoadSlim1CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlim1CompletedEvent, LoadSlim1CompletedEvent4, LoadSlim1CompletedEvent3);
-                } while ((LoadSlim1CompletedEvent2 != LoadSlim1CompletedEvent3));
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = ((LoadSlim1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadSlim1CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent2 = LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent3;
+                LoadSlim1CompletedEventHandler current = LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    LoadSlim1CompletedEvent3 = LoadSlim1CompletedEvent2;
-                    LoadSlim1CompletedEventHandler LoadSlim1CompletedEvent4 = ((LoadSlim1CompletedEventHandler)(System.Delegate.Remove(LoadSlim1CompletedEvent3, value)));
-                    LoadSlim1CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlim1CompletedEvent, LoadSlim1CompletedEvent4, LoadSlim1CompletedEvent3);
-                } while ((LoadSlim1CompletedEvent2 != LoadSlim1CompletedEvent3));
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = ((LoadSlim1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadSlim1CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
             add {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent2 = LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent3;
+                LoadSlim2CompletedEventHandler current = LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    LoadSlim2CompletedEvent3 = LoadSlim2CompletedEvent2;
-                    LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent4 = ((LoadSlim2CompletedEventHandler)(System.Delegate.Combine(LoadSlim2CompletedEvent3, value)));
-                    LoadSlim2CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlim2CompletedEvent, LoadSlim2CompletedEvent4, LoadSlim2CompletedEvent3);
-                } while ((LoadSlim2CompletedEvent2 != LoadSlim2CompletedEvent3));
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = ((LoadSlim2CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadSlim2CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent2 = LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent3;
+                LoadSlim2CompletedEventHandler current = LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    LoadSlim2CompletedEvent3 = LoadSlim2CompletedEvent2;
-                    LoadSlim2CompletedEventHandler LoadSlim2CompletedEvent4 = ((LoadSlim2CompletedEventHandler)(System.Delegate.Remove(LoadSlim2CompletedEvent3, value)));
-                    LoadSlim2CompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref LoadSlim2CompletedEvent, LoadSlim2CompletedEvent4, LoadSlim2CompletedEvent3);
-                } while ((LoadSlim2CompletedEvent2 != LoadSlim2CompletedEvent3));
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = ((LoadSlim2CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadSlim2CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEvent2 = GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler GetLastResultCompletedEvent3;
+                GetLastResultCompletedEventHandler current = GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    GetLastResultCompletedEvent3 = GetLastResultCompletedEvent2;
-                    GetLastResultCompletedEventHandler GetLastResultCompletedEvent4 = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(GetLastResultCompletedEvent3, value)));
-                    GetLastResultCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, GetLastResultCompletedEvent4, GetLastResultCompletedEvent3);
-                } while ((GetLastResultCompletedEvent2 != GetLastResultCompletedEvent3));
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEvent2 = GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler GetLastResultCompletedEvent3;
+                GetLastResultCompletedEventHandler current = GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    GetLastResultCompletedEvent3 = GetLastResultCompletedEvent2;
-                    GetLastResultCompletedEventHandler GetLastResultCompletedEvent4 = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(GetLastResultCompletedEvent3, value)));
-                    GetLastResultCompletedEvent2 = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, GetLastResultCompletedEvent4, GetLastResultCompletedEvent3);
-                } while ((GetLastResultCompletedEvent2 != GetLastResultCompletedEvent3));
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         

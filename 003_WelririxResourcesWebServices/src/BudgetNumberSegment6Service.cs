@@ -59,31 +59,31 @@
             // thread changed the field in between, the loop starts again from the newer value, so
             // no subscriber is ever lost.
             add {
-                AddCompletedEventHandler inHandler = this.addCompletedHandler;
-                AddCompletedEventHandler newHandler;
-                AddCompletedEventHandler @delegate;
+                AddCompletedEventHandler current = this.addCompletedHandler;
+                AddCompletedEventHandler updated;
+                AddCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (AddCompletedEventHandler)System.Delegate.Combine(@delegate, value);
+                    previous = current;
+                    updated = (AddCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // CompareExchange returns the value the field held before the exchange. When
-                    // that value equals @delegate, the swap took effect and the loop ends.
+                    // that value equals previous, the swap took effect and the loop ends.
                     // Otherwise the returned value becomes the next starting point.
-                    inHandler = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.addCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.addCompletedHandler, updated, previous);
+                } while (current != previous);
             }
             // Unsubscribing uses the same compare-and-retry loop as add. Removing a handler that
             // was never added leaves the list as it is, and the loop still ends after one pass.
             remove {
-                AddCompletedEventHandler inHandler = this.addCompletedHandler;
-                AddCompletedEventHandler newHandler;
-                AddCompletedEventHandler @delegate;
+                AddCompletedEventHandler current = this.addCompletedHandler;
+                AddCompletedEventHandler updated;
+                AddCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
+                    previous = current;
                     // Delegate.Remove takes out only the last matching entry. A handler that was
                     // added twice stays subscribed once after a single removal.
-                    newHandler = (AddCompletedEventHandler)System.Delegate.Remove(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.addCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    updated = (AddCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.addCompletedHandler, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -91,24 +91,24 @@
         public event UpdateCompletedEventHandler UpdateCompleted {
             // This uses the same lock-free compare-and-retry subscription as AddCompleted.
             add {
-                UpdateCompletedEventHandler inHandler = this.updateCompletedHandler;
-                UpdateCompletedEventHandler newHandler;
-                UpdateCompletedEventHandler @delegate;
+                UpdateCompletedEventHandler current = this.updateCompletedHandler;
+                UpdateCompletedEventHandler updated;
+                UpdateCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (UpdateCompletedEventHandler)System.Delegate.Combine(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.updateCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (UpdateCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.updateCompletedHandler, updated, previous);
+                } while (current != previous);
             }
             remove {
-                UpdateCompletedEventHandler inHandler = this.updateCompletedHandler;
-                UpdateCompletedEventHandler newHandler;
-                UpdateCompletedEventHandler @delegate;
+                UpdateCompletedEventHandler current = this.updateCompletedHandler;
+                UpdateCompletedEventHandler updated;
+                UpdateCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (UpdateCompletedEventHandler)System.Delegate.Remove(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.updateCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (UpdateCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.updateCompletedHandler, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -116,24 +116,24 @@
         public event DeleteCompletedEventHandler DeleteCompleted {
             // This uses the same lock-free compare-and-retry subscription as AddCompleted.
             add {
-                DeleteCompletedEventHandler inHandler = this.deleteCompletedHandler;
-                DeleteCompletedEventHandler newHandler;
-                DeleteCompletedEventHandler @delegate;
+                DeleteCompletedEventHandler current = this.deleteCompletedHandler;
+                DeleteCompletedEventHandler updated;
+                DeleteCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (DeleteCompletedEventHandler)System.Delegate.Combine(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.deleteCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (DeleteCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.deleteCompletedHandler, updated, previous);
+                } while (current != previous);
             }
             remove {
-                DeleteCompletedEventHandler inHandler = this.deleteCompletedHandler;
-                DeleteCompletedEventHandler newHandler;
-                DeleteCompletedEventHandler @delegate;
+                DeleteCompletedEventHandler current = this.deleteCompletedHandler;
+                DeleteCompletedEventHandler updated;
+                DeleteCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (DeleteCompletedEventHandler)System.Delegate.Remove(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.deleteCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (DeleteCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.deleteCompletedHandler, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -141,24 +141,24 @@
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             // This uses the same lock-free compare-and-retry subscription as AddCompleted.
             add {
-                LoadByIDCompletedEventHandler inHandler = this.loadByIDCompletedHandler;
-                LoadByIDCompletedEventHandler newHandler;
-                LoadByIDCompletedEventHandler @delegate;
+                LoadByIDCompletedEventHandler current = this.loadByIDCompletedHandler;
+                LoadByIDCompletedEventHandler updated;
+                LoadByIDCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (LoadByIDCompletedEventHandler)System.Delegate.Combine(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.loadByIDCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (LoadByIDCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.loadByIDCompletedHandler, updated, previous);
+                } while (current != previous);
             }
             remove {
-                LoadByIDCompletedEventHandler inHandler = this.loadByIDCompletedHandler;
-                LoadByIDCompletedEventHandler newHandler;
-                LoadByIDCompletedEventHandler @delegate;
+                LoadByIDCompletedEventHandler current = this.loadByIDCompletedHandler;
+                LoadByIDCompletedEventHandler updated;
+                LoadByIDCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (LoadByIDCompletedEventHandler)System.Delegate.Remove(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.loadByIDCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (LoadByIDCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.loadByIDCompletedHandler, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -166,24 +166,24 @@
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             // This uses the same lock-free compare-and-retry subscription as AddCompleted.
             add {
-                LoadByID1CompletedEventHandler inHandler = this.loadByID1CompletedHandler;
-                LoadByID1CompletedEventHandler newHandler;
-                LoadByID1CompletedEventHandler @delegate;
+                LoadByID1CompletedEventHandler current = this.loadByID1CompletedHandler;
+                LoadByID1CompletedEventHandler updated;
+                LoadByID1CompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (LoadByID1CompletedEventHandler)System.Delegate.Combine(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.loadByID1CompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (LoadByID1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.loadByID1CompletedHandler, updated, previous);
+                } while (current != previous);
             }
             remove {
-                LoadByID1CompletedEventHandler inHandler = this.loadByID1CompletedHandler;
-                LoadByID1CompletedEventHandler newHandler;
-                LoadByID1CompletedEventHandler @delegate;
+                LoadByID1CompletedEventHandler current = this.loadByID1CompletedHandler;
+                LoadByID1CompletedEventHandler updated;
+                LoadByID1CompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (LoadByID1CompletedEventHandler)System.Delegate.Remove(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.loadByID1CompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (LoadByID1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.loadByID1CompletedHandler, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -191,24 +191,24 @@
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             // This uses the same lock-free compare-and-retry subscription as AddCompleted.
             add {
-                LoadByKeyCompletedEventHandler inHandler = this.loadByKeyCompletedHandler;
-                LoadByKeyCompletedEventHandler newHandler;
-                LoadByKeyCompletedEventHandler @delegate;
+                LoadByKeyCompletedEventHandler current = this.loadByKeyCompletedHandler;
+                LoadByKeyCompletedEventHandler updated;
+                LoadByKeyCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.loadByKeyCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.loadByKeyCompletedHandler, updated, previous);
+                } while (current != previous);
             }
             remove {
-                LoadByKeyCompletedEventHandler inHandler = this.loadByKeyCompletedHandler;
-                LoadByKeyCompletedEventHandler newHandler;
-                LoadByKeyCompletedEventHandler @delegate;
+                LoadByKeyCompletedEventHandler current = this.loadByKeyCompletedHandler;
+                LoadByKeyCompletedEventHandler updated;
+                LoadByKeyCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.loadByKeyCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.loadByKeyCompletedHandler, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -216,24 +216,24 @@
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             // This uses the same lock-free compare-and-retry subscription as AddCompleted.
             add {
-                LoadByKey1CompletedEventHandler inHandler = this.loadByKey1CompletedHandler;
-                LoadByKey1CompletedEventHandler newHandler;
-                LoadByKey1CompletedEventHandler @delegate;
+                LoadByKey1CompletedEventHandler current = this.loadByKey1CompletedHandler;
+                LoadByKey1CompletedEventHandler updated;
+                LoadByKey1CompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.loadByKey1CompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.loadByKey1CompletedHandler, updated, previous);
+                } while (current != previous);
             }
             remove {
-                LoadByKey1CompletedEventHandler inHandler = this.loadByKey1CompletedHandler;
-                LoadByKey1CompletedEventHandler newHandler;
-                LoadByKey1CompletedEventHandler @delegate;
+                LoadByKey1CompletedEventHandler current = this.loadByKey1CompletedHandler;
+                LoadByKey1CompletedEventHandler updated;
+                LoadByKey1CompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.loadByKey1CompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.loadByKey1CompletedHandler, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -241,24 +241,24 @@
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             // This uses the same lock-free compare-and-retry subscription as AddCompleted.
             add {
-                GetLastResultCompletedEventHandler inHandler = this.getLastResultCompletedHandler;
-                GetLastResultCompletedEventHandler newHandler;
-                GetLastResultCompletedEventHandler @delegate;
+                GetLastResultCompletedEventHandler current = this.getLastResultCompletedHandler;
+                GetLastResultCompletedEventHandler updated;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (GetLastResultCompletedEventHandler)System.Delegate.Combine(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.getLastResultCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (GetLastResultCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.getLastResultCompletedHandler, updated, previous);
+                } while (current != previous);
             }
             remove {
-                GetLastResultCompletedEventHandler inHandler = this.getLastResultCompletedHandler;
-                GetLastResultCompletedEventHandler newHandler;
-                GetLastResultCompletedEventHandler @delegate;
+                GetLastResultCompletedEventHandler current = this.getLastResultCompletedHandler;
+                GetLastResultCompletedEventHandler updated;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    @delegate = inHandler;
-                    newHandler = (GetLastResultCompletedEventHandler)System.Delegate.Remove(@delegate, value);
-                    inHandler = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.getLastResultCompletedHandler, newHandler, @delegate);
-                } while (inHandler != @delegate);
+                    previous = current;
+                    updated = (GetLastResultCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.getLastResultCompletedHandler, updated, previous);
+                } while (current != previous);
             }
         }
         

@@ -73,39 +73,39 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                LoadCompletedEventHandler LoadCompletedEventHandler;
-                LoadCompletedEventHandler prevHandler = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
 
                 // Lock-free subscribe: read, combine, then compare-and-swap; repeat until no other
                 // thread raced in between.
                 do
                 {
-                    LoadCompletedEventHandler = prevHandler;
-                    LoadCompletedEventHandler NewValue = (LoadCompletedEventHandler)Delegate.Combine(LoadCompletedEventHandler, value);
+                    previous = current;
+                    LoadCompletedEventHandler updated = (LoadCompletedEventHandler)Delegate.Combine(previous, value);
 
                     // Publishes the combined delegate only if the field still holds the value it
                     // was read from. If another thread changed the field in between, the exchange
                     // fails, the returned value becomes the new starting point and the loop
                     // combines again, so no subscription is lost.
-                    prevHandler = Interlocked.CompareExchange(ref this.LoadCompletedEvent, NewValue, LoadCompletedEventHandler);
-                } while ((object)prevHandler != (object)LoadCompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.LoadCompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                LoadCompletedEventHandler LoadCompletedEventHandler;
-                LoadCompletedEventHandler prevHandler = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
 
                 // Lock-free unsubscribe, built the same way as the add accessor above.
                 do
                 {
-                    LoadCompletedEventHandler = prevHandler;
-                    LoadCompletedEventHandler NewValue = (LoadCompletedEventHandler)Delegate.Remove(LoadCompletedEventHandler, value);
+                    previous = current;
+                    LoadCompletedEventHandler updated = (LoadCompletedEventHandler)Delegate.Remove(previous, value);
 
                     // Same retry scheme as in add. Delegate.Remove returns the original list
                     // unchanged when the handler is not subscribed, and null when the last handler
                     // is removed, so removing an unknown handler is a no-op.
-                    prevHandler = Interlocked.CompareExchange(ref this.LoadCompletedEvent, NewValue, LoadCompletedEventHandler);
-                } while ((object)prevHandler != (object)LoadCompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.LoadCompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 
@@ -114,29 +114,29 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                UpdateCompletedEventHandler UpdateCompletedEventHandler;
-                UpdateCompletedEventHandler prevHandler = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
 
                 do
                 {
-                    UpdateCompletedEventHandler = prevHandler;
-                    UpdateCompletedEventHandler NewValue = (UpdateCompletedEventHandler)Delegate.Combine(UpdateCompletedEventHandler, value);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)Delegate.Combine(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.UpdateCompletedEvent, NewValue, UpdateCompletedEventHandler);
-                } while ((object)prevHandler != (object)UpdateCompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                UpdateCompletedEventHandler UpdateCompletedEventHandler;
-                UpdateCompletedEventHandler prevHandler = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
 
                 do
                 {
-                    UpdateCompletedEventHandler = prevHandler;
-                    UpdateCompletedEventHandler NewValue = (UpdateCompletedEventHandler)Delegate.Remove(UpdateCompletedEventHandler, value);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)Delegate.Remove(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.UpdateCompletedEvent, NewValue, UpdateCompletedEventHandler);
-                } while ((object)prevHandler != (object)UpdateCompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 
@@ -145,29 +145,29 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                Load1CompletedEventHandler Load1CompletedEventHandler;
-                Load1CompletedEventHandler prevHandler = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
 
                 do
                 {
-                    Load1CompletedEventHandler = prevHandler;
-                    Load1CompletedEventHandler NewValue = (Load1CompletedEventHandler)Delegate.Combine(Load1CompletedEventHandler, value);
+                    previous = current;
+                    Load1CompletedEventHandler updated = (Load1CompletedEventHandler)Delegate.Combine(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.Load1CompletedEvent, NewValue, Load1CompletedEventHandler);
-                } while ((object)prevHandler != (object)Load1CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.Load1CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                Load1CompletedEventHandler Load1CompletedEventHandler;
-                Load1CompletedEventHandler prevHandler = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
 
                 do
                 {
-                    Load1CompletedEventHandler = prevHandler;
-                    Load1CompletedEventHandler NewValue = (Load1CompletedEventHandler)Delegate.Remove(Load1CompletedEventHandler, value);
+                    previous = current;
+                    Load1CompletedEventHandler updated = (Load1CompletedEventHandler)Delegate.Remove(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.Load1CompletedEvent, NewValue, Load1CompletedEventHandler);
-                } while ((object)prevHandler != (object)Load1CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.Load1CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 
@@ -176,29 +176,29 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                Load2CompletedEventHandler Load2CompletedEventHandler;
-                Load2CompletedEventHandler prevHandler = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
 
                 do
                 {
-                    Load2CompletedEventHandler = prevHandler;
-                    Load2CompletedEventHandler NewValue = (Load2CompletedEventHandler)Delegate.Combine(Load2CompletedEventHandler, value);
+                    previous = current;
+                    Load2CompletedEventHandler updated = (Load2CompletedEventHandler)Delegate.Combine(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.Load2CompletedEvent, NewValue, Load2CompletedEventHandler);
-                } while ((object)prevHandler != (object)Load2CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.Load2CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                Load2CompletedEventHandler Load2CompletedEventHandler;
-                Load2CompletedEventHandler prevHandler = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
 
                 do
                 {
-                    Load2CompletedEventHandler = prevHandler;
-                    Load2CompletedEventHandler NewValue = (Load2CompletedEventHandler)Delegate.Remove(Load2CompletedEventHandler, value);
+                    previous = current;
+                    Load2CompletedEventHandler updated = (Load2CompletedEventHandler)Delegate.Remove(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.Load2CompletedEvent, NewValue, Load2CompletedEventHandler);
-                } while ((object)prevHandler != (object)Load2CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.Load2CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 
@@ -207,29 +207,29 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                Load3CompletedEventHandler Load3CompletedEventHandler;
-                Load3CompletedEventHandler prevHandler = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
 
                 do
                 {
-                    Load3CompletedEventHandler = prevHandler;
-                    Load3CompletedEventHandler NewValue = (Load3CompletedEventHandler)Delegate.Combine(Load3CompletedEventHandler, value);
+                    previous = current;
+                    Load3CompletedEventHandler updated = (Load3CompletedEventHandler)Delegate.Combine(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.Load3CompletedEvent, NewValue, Load3CompletedEventHandler);
-                } while ((object)prevHandler != (object)Load3CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.Load3CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                Load3CompletedEventHandler Load3CompletedEventHandler;
-                Load3CompletedEventHandler prevHandler = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
 
                 do
                 {
-                    Load3CompletedEventHandler = prevHandler;
-                    Load3CompletedEventHandler NewValue = (Load3CompletedEventHandler)Delegate.Remove(Load3CompletedEventHandler, value);
+                    previous = current;
+                    Load3CompletedEventHandler updated = (Load3CompletedEventHandler)Delegate.Remove(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.Load3CompletedEvent, NewValue, Load3CompletedEventHandler);
-                } while ((object)prevHandler != (object)Load3CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.Load3CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 
@@ -238,29 +238,29 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEventHandler;
-                LoadSlimCompletedEventHandler prevHandler = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
 
                 do
                 {
-                    LoadSlimCompletedEventHandler = prevHandler;
-                    LoadSlimCompletedEventHandler NewValue = (LoadSlimCompletedEventHandler)Delegate.Combine(LoadSlimCompletedEventHandler, value);
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = (LoadSlimCompletedEventHandler)Delegate.Combine(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, NewValue, LoadSlimCompletedEventHandler);
-                } while ((object)prevHandler != (object)LoadSlimCompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEventHandler;
-                LoadSlimCompletedEventHandler prevHandler = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
 
                 do
                 {
-                    LoadSlimCompletedEventHandler = prevHandler;
-                    LoadSlimCompletedEventHandler NewValue = (LoadSlimCompletedEventHandler)Delegate.Remove(LoadSlimCompletedEventHandler, value);
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = (LoadSlimCompletedEventHandler)Delegate.Remove(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, NewValue, LoadSlimCompletedEventHandler);
-                } while ((object)prevHandler != (object)LoadSlimCompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 
@@ -269,29 +269,29 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventHandler;
-                LoadSlim1CompletedEventHandler prevHandler = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
 
                 do
                 {
-                    LoadSlim1CompletedEventHandler = prevHandler;
-                    LoadSlim1CompletedEventHandler NewValue = (LoadSlim1CompletedEventHandler)Delegate.Combine(LoadSlim1CompletedEventHandler, value);
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = (LoadSlim1CompletedEventHandler)Delegate.Combine(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, NewValue, LoadSlim1CompletedEventHandler);
-                } while ((object)prevHandler != (object)LoadSlim1CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventHandler;
-                LoadSlim1CompletedEventHandler prevHandler = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
 
                 do
                 {
-                    LoadSlim1CompletedEventHandler = prevHandler;
-                    LoadSlim1CompletedEventHandler NewValue = (LoadSlim1CompletedEventHandler)Delegate.Remove(LoadSlim1CompletedEventHandler, value);
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = (LoadSlim1CompletedEventHandler)Delegate.Remove(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, NewValue, LoadSlim1CompletedEventHandler);
-                } while ((object)prevHandler != (object)LoadSlim1CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 
@@ -300,29 +300,29 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventHandler;
-                LoadSlim2CompletedEventHandler prevHandler = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
 
                 do
                 {
-                    LoadSlim2CompletedEventHandler = prevHandler;
-                    LoadSlim2CompletedEventHandler NewValue = (LoadSlim2CompletedEventHandler)Delegate.Combine(LoadSlim2CompletedEventHandler, value);
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = (LoadSlim2CompletedEventHandler)Delegate.Combine(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, NewValue, LoadSlim2CompletedEventHandler);
-                } while ((object)prevHandler != (object)LoadSlim2CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventHandler;
-                LoadSlim2CompletedEventHandler prevHandler = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
 
                 do
                 {
-                    LoadSlim2CompletedEventHandler = prevHandler;
-                    LoadSlim2CompletedEventHandler NewValue = (LoadSlim2CompletedEventHandler)Delegate.Remove(LoadSlim2CompletedEventHandler, value);
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = (LoadSlim2CompletedEventHandler)Delegate.Remove(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, NewValue, LoadSlim2CompletedEventHandler);
-                } while ((object)prevHandler != (object)LoadSlim2CompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 
@@ -331,29 +331,29 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler;
-                GetLastResultCompletedEventHandler prevHandler = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
 
                 do
                 {
-                    GetLastResultCompletedEventHandler = prevHandler;
-                    GetLastResultCompletedEventHandler NewValue = (GetLastResultCompletedEventHandler)Delegate.Combine(GetLastResultCompletedEventHandler, value);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Combine(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, NewValue, GetLastResultCompletedEventHandler);
-                } while ((object)prevHandler != (object)GetLastResultCompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove
             {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler;
-                GetLastResultCompletedEventHandler prevHandler = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
 
                 do
                 {
-                    GetLastResultCompletedEventHandler = prevHandler;
-                    GetLastResultCompletedEventHandler NewValue = (GetLastResultCompletedEventHandler)Delegate.Remove(GetLastResultCompletedEventHandler, value);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Remove(previous, value);
 
-                    prevHandler = Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, NewValue, GetLastResultCompletedEventHandler);
-                } while ((object)prevHandler != (object)GetLastResultCompletedEventHandler);
+                    current = Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
 

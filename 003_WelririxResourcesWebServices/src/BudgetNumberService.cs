@@ -78,34 +78,34 @@ namespace Welririx.Resources.WebServices
 		{
 			add
 			{
-				AddCompletedEventHandler AddCompletedHandler;
-				AddCompletedHandler = AddCompletedEvent;
-				AddCompletedEventHandler TempHandler;
+				AddCompletedEventHandler current;
+				current = AddCompletedEvent;
+				AddCompletedEventHandler previous;
 				
 				// If another thread changed the field between the read and the swap,
 				// CompareExchange returns that newer list. The loop then retries against it, so no
 				// concurrent subscription is lost.
 				do
 				{
-					TempHandler = AddCompletedHandler;
-					AddCompletedHandler = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref AddCompletedEvent, (AddCompletedEventHandler)System.Delegate.Combine(TempHandler, value), TempHandler);
+					previous = current;
+					current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref AddCompletedEvent, (AddCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
 					}
-				while (((object)AddCompletedHandler != (object)TempHandler));
+				while (((object)current != (object)previous));
 				}
 			remove
 			{
-				AddCompletedEventHandler AddCompletedHandler;
-				AddCompletedHandler = AddCompletedEvent;
-				AddCompletedEventHandler TempHandler;
+				AddCompletedEventHandler current;
+				current = AddCompletedEvent;
+				AddCompletedEventHandler previous;
 				
 				// This mirrors the add loop. Delegate.Remove on a handler that is not subscribed
 				// returns the same list, and the swap then succeeds with no change.
 				do
 				{
-					TempHandler = AddCompletedHandler;
-					AddCompletedHandler = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref AddCompletedEvent, (AddCompletedEventHandler)System.Delegate.Remove(TempHandler, value), TempHandler);
+					previous = current;
+					current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref AddCompletedEvent, (AddCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
 					}
-				while (((object)AddCompletedHandler != (object)TempHandler));
+				while (((object)current != (object)previous));
 				}
 			}
 			
@@ -113,29 +113,29 @@ namespace Welririx.Resources.WebServices
 				{
 					add
 					{
-						UpdateCompletedEventHandler UpdateCompletedHandler;
-						UpdateCompletedHandler = UpdateCompletedEvent;
-						UpdateCompletedEventHandler TempHandler;
+						UpdateCompletedEventHandler current;
+						current = UpdateCompletedEvent;
+						UpdateCompletedEventHandler previous;
 						
 						do
 						{
-							TempHandler = UpdateCompletedHandler;
-							UpdateCompletedHandler = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref UpdateCompletedEvent, (UpdateCompletedEventHandler)System.Delegate.Combine(TempHandler, value), TempHandler);
+							previous = current;
+							current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref UpdateCompletedEvent, (UpdateCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
 							}
-						while (((object)UpdateCompletedHandler != (object)TempHandler));
+						while (((object)current != (object)previous));
 						}
 					remove
 					{
-						UpdateCompletedEventHandler UpdateCompletedHandler;
-						UpdateCompletedHandler = UpdateCompletedEvent;
-						UpdateCompletedEventHandler TempHandler;
+						UpdateCompletedEventHandler current;
+						current = UpdateCompletedEvent;
+						UpdateCompletedEventHandler previous;
 						
 						do
 						{
-							TempHandler = UpdateCompletedHandler;
-							UpdateCompletedHandler = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref UpdateCompletedEvent, (UpdateCompletedEventHandler)System.Delegate.Remove(TempHandler, value), TempHandler);
+							previous = current;
+							current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref UpdateCompletedEvent, (UpdateCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
 							}
-						while (((object)UpdateCompletedHandler != (object)TempHandler));
+						while (((object)current != (object)previous));
 						}
 					}
 					
@@ -143,29 +143,29 @@ namespace Welririx.Resources.WebServices
 						{
 							add
 							{
-								DeleteCompletedEventHandler DeleteCompletedHandler;
-								DeleteCompletedHandler = DeleteCompletedEvent;
-								DeleteCompletedEventHandler TempHandler;
+								DeleteCompletedEventHandler current;
+								current = DeleteCompletedEvent;
+								DeleteCompletedEventHandler previous;
 								
 								do
 								{
-									TempHandler = DeleteCompletedHandler;
-									DeleteCompletedHandler = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref DeleteCompletedEvent, (DeleteCompletedEventHandler)System.Delegate.Combine(TempHandler, value), TempHandler);
+									previous = current;
+									current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref DeleteCompletedEvent, (DeleteCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
 									}
-								while (((object)DeleteCompletedHandler != (object)TempHandler));
+								while (((object)current != (object)previous));
 								}
 							remove
 							{
-								DeleteCompletedEventHandler DeleteCompletedHandler;
-								DeleteCompletedHandler = DeleteCompletedEvent;
-								DeleteCompletedEventHandler TempHandler;
+								DeleteCompletedEventHandler current;
+								current = DeleteCompletedEvent;
+								DeleteCompletedEventHandler previous;
 								
 								do
 								{
-									TempHandler = DeleteCompletedHandler;
-									DeleteCompletedHandler = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref DeleteCompletedEvent, (DeleteCompletedEventHandler)System.Delegate.Remove(TempHandler, value), TempHandler);
+									previous = current;
+									current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref DeleteCompletedEvent, (DeleteCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
 									}
-								while (((object)DeleteCompletedHandler != (object)TempHandler));
+								while (((object)current != (object)previous));
 								}
 							}
 							
@@ -173,29 +173,29 @@ namespace Welririx.Resources.WebServices
 								{
 									add
 									{
-										LoadByIDCompletedEventHandler LoadByIDCompletedHandler;
-										LoadByIDCompletedHandler = LoadByIDCompletedEvent;
-										LoadByIDCompletedEventHandler TempHandler;
+										LoadByIDCompletedEventHandler current;
+										current = LoadByIDCompletedEvent;
+										LoadByIDCompletedEventHandler previous;
 										
 										do
 										{
-											TempHandler = LoadByIDCompletedHandler;
-											LoadByIDCompletedHandler = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref LoadByIDCompletedEvent, (LoadByIDCompletedEventHandler)System.Delegate.Combine(TempHandler, value), TempHandler);
+											previous = current;
+											current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref LoadByIDCompletedEvent, (LoadByIDCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
 											}
-										while (((object)LoadByIDCompletedHandler != (object)TempHandler));
+										while (((object)current != (object)previous));
 										}
 									remove
 									{
-										LoadByIDCompletedEventHandler LoadByIDCompletedHandler;
-										LoadByIDCompletedHandler = LoadByIDCompletedEvent;
-										LoadByIDCompletedEventHandler TempHandler;
+										LoadByIDCompletedEventHandler current;
+										current = LoadByIDCompletedEvent;
+										LoadByIDCompletedEventHandler previous;
 										
 										do
 										{
-											TempHandler = LoadByIDCompletedHandler;
-											LoadByIDCompletedHandler = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref LoadByIDCompletedEvent, (LoadByIDCompletedEventHandler)System.Delegate.Remove(TempHandler, value), TempHandler);
+											previous = current;
+											current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref LoadByIDCompletedEvent, (LoadByIDCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
 											}
-										while (((object)LoadByIDCompletedHandler != (object)TempHandler));
+										while (((object)current != (object)previous));
 										}
 									}
 									
@@ -203,29 +203,29 @@ namespace Welririx.Resources.WebServices
 										{
 											add
 											{
-												LoadByID1CompletedEventHandler LoadByID1CompletedHandler;
-												LoadByID1CompletedHandler = LoadByID1CompletedEvent;
-												LoadByID1CompletedEventHandler TempHandler;
+												LoadByID1CompletedEventHandler current;
+												current = LoadByID1CompletedEvent;
+												LoadByID1CompletedEventHandler previous;
 												
 												do
 												{
-													TempHandler = LoadByID1CompletedHandler;
-													LoadByID1CompletedHandler = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref LoadByID1CompletedEvent, (LoadByID1CompletedEventHandler)System.Delegate.Combine(TempHandler, value), TempHandler);
+													previous = current;
+													current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref LoadByID1CompletedEvent, (LoadByID1CompletedEventHandler)System.Delegate.Combine(previous, value), previous);
 													}
-												while (((object)LoadByID1CompletedHandler != (object)TempHandler));
+												while (((object)current != (object)previous));
 												}
 											remove
 											{
-												LoadByID1CompletedEventHandler LoadByID1CompletedHandler;
-												LoadByID1CompletedHandler = LoadByID1CompletedEvent;
-												LoadByID1CompletedEventHandler TempHandler;
+												LoadByID1CompletedEventHandler current;
+												current = LoadByID1CompletedEvent;
+												LoadByID1CompletedEventHandler previous;
 												
 												do
 												{
-													TempHandler = LoadByID1CompletedHandler;
-													LoadByID1CompletedHandler = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref LoadByID1CompletedEvent, (LoadByID1CompletedEventHandler)System.Delegate.Remove(TempHandler, value), TempHandler);
+													previous = current;
+													current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref LoadByID1CompletedEvent, (LoadByID1CompletedEventHandler)System.Delegate.Remove(previous, value), previous);
 													}
-												while (((object)LoadByID1CompletedHandler != (object)TempHandler));
+												while (((object)current != (object)previous));
 												}
 											}
 											
@@ -233,29 +233,29 @@ namespace Welririx.Resources.WebServices
 												{
 													add
 													{
-														LoadByKeyCompletedEventHandler LoadByKeyCompletedHandler;
-														LoadByKeyCompletedHandler = LoadByKeyCompletedEvent;
-														LoadByKeyCompletedEventHandler TempHandler;
+														LoadByKeyCompletedEventHandler current;
+														current = LoadByKeyCompletedEvent;
+														LoadByKeyCompletedEventHandler previous;
 														
 														do
 														{
-															TempHandler = LoadByKeyCompletedHandler;
-															LoadByKeyCompletedHandler = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref LoadByKeyCompletedEvent, (LoadByKeyCompletedEventHandler)System.Delegate.Combine(TempHandler, value), TempHandler);
+															previous = current;
+															current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref LoadByKeyCompletedEvent, (LoadByKeyCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
 															}
-														while (((object)LoadByKeyCompletedHandler != (object)TempHandler));
+														while (((object)current != (object)previous));
 														}
 													remove
 													{
-														LoadByKeyCompletedEventHandler LoadByKeyCompletedHandler;
-														LoadByKeyCompletedHandler = LoadByKeyCompletedEvent;
-														LoadByKeyCompletedEventHandler TempHandler;
+														LoadByKeyCompletedEventHandler current;
+														current = LoadByKeyCompletedEvent;
+														LoadByKeyCompletedEventHandler previous;
 														
 														do
 														{
-															TempHandler = LoadByKeyCompletedHandler;
-															LoadByKeyCompletedHandler = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref LoadByKeyCompletedEvent, (LoadByKeyCompletedEventHandler)System.Delegate.Remove(TempHandler, value), TempHandler);
+															previous = current;
+															current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref LoadByKeyCompletedEvent, (LoadByKeyCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
 															}
-														while (((object)LoadByKeyCompletedHandler != (object)TempHandler));
+														while (((object)current != (object)previous));
 														}
 													}
 													
@@ -263,29 +263,29 @@ namespace Welririx.Resources.WebServices
 														{
 															add
 															{
-																LoadByKey1CompletedEventHandler LoadByKey1CompletedHandler;
-																LoadByKey1CompletedHandler = LoadByKey1CompletedEvent;
-																LoadByKey1CompletedEventHandler TempHandler;
+																LoadByKey1CompletedEventHandler current;
+																current = LoadByKey1CompletedEvent;
+																LoadByKey1CompletedEventHandler previous;
 																
 																do
 																{
-																	TempHandler = LoadByKey1CompletedHandler;
-																	LoadByKey1CompletedHandler = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref LoadByKey1CompletedEvent, (LoadByKey1CompletedEventHandler)System.Delegate.Combine(TempHandler, value), TempHandler);
+																	previous = current;
+																	current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref LoadByKey1CompletedEvent, (LoadByKey1CompletedEventHandler)System.Delegate.Combine(previous, value), previous);
 																	}
-																while (((object)LoadByKey1CompletedHandler != (object)TempHandler));
+																while (((object)current != (object)previous));
 																}
 															remove
 															{
-																LoadByKey1CompletedEventHandler LoadByKey1CompletedHandler;
-																LoadByKey1CompletedHandler = LoadByKey1CompletedEvent;
-																LoadByKey1CompletedEventHandler TempHandler;
+																LoadByKey1CompletedEventHandler current;
+																current = LoadByKey1CompletedEvent;
+																LoadByKey1CompletedEventHandler previous;
 																
 																do
 																{
-																	TempHandler = LoadByKey1CompletedHandler;
-																	LoadByKey1CompletedHandler = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref LoadByKey1CompletedEvent, (LoadByKey1CompletedEventHandler)System.Delegate.Remove(TempHandler, value), TempHandler);
+																	previous = current;
+																	current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref LoadByKey1CompletedEvent, (LoadByKey1CompletedEventHandler)System.Delegate.Remove(previous, value), previous);
 																	}
-																while (((object)LoadByKey1CompletedHandler != (object)TempHandler));
+																while (((object)current != (object)previous));
 																}
 															}
 															
@@ -293,29 +293,29 @@ namespace Welririx.Resources.WebServices
 																{
 																	add
 																	{
-																		GetLastResultCompletedEventHandler GetLastResultCompletedHandler;
-																		GetLastResultCompletedHandler = GetLastResultCompletedEvent;
-																		GetLastResultCompletedEventHandler TempHandler;
+																		GetLastResultCompletedEventHandler current;
+																		current = GetLastResultCompletedEvent;
+																		GetLastResultCompletedEventHandler previous;
 																		
 																		do
 																		{
-																			TempHandler = GetLastResultCompletedHandler;
-																			GetLastResultCompletedHandler = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref GetLastResultCompletedEvent, (GetLastResultCompletedEventHandler)System.Delegate.Combine(TempHandler, value), TempHandler);
+																			previous = current;
+																			current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref GetLastResultCompletedEvent, (GetLastResultCompletedEventHandler)System.Delegate.Combine(previous, value), previous);
 																			}
-																		while (((object)GetLastResultCompletedHandler != (object)TempHandler));
+																		while (((object)current != (object)previous));
 																		}
 																	remove
 																	{
-																		GetLastResultCompletedEventHandler GetLastResultCompletedHandler;
-																		GetLastResultCompletedHandler = GetLastResultCompletedEvent;
-																		GetLastResultCompletedEventHandler TempHandler;
+																		GetLastResultCompletedEventHandler current;
+																		current = GetLastResultCompletedEvent;
+																		GetLastResultCompletedEventHandler previous;
 																		
 																		do
 																		{
-																			TempHandler = GetLastResultCompletedHandler;
-																			GetLastResultCompletedHandler = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref GetLastResultCompletedEvent, (GetLastResultCompletedEventHandler)System.Delegate.Remove(TempHandler, value), TempHandler);
+																			previous = current;
+																			current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref GetLastResultCompletedEvent, (GetLastResultCompletedEventHandler)System.Delegate.Remove(previous, value), previous);
 																			}
-																		while (((object)GetLastResultCompletedHandler != (object)TempHandler));
+																		while (((object)current != (object)previous));
 																		}
 																	}
 																	

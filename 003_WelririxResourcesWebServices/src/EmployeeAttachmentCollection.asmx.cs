@@ -71,38 +71,38 @@ namespace Welririx.Resources.WebServices {
                 // publish it only if the field still holds the list that was read. If another
                 // thread changed it in between, CompareExchange returns that newer list and the
                 // loop retries with it. No handler is lost, and no lock is taken.
-                AddCompletedEventHandler completedHandler = this.Add_CompletedDelegate;
-                AddCompletedEventHandler desiredHandler;
+                AddCompletedEventHandler current = this.Add_CompletedDelegate;
+                AddCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
+                    previous = current; 
                     // Delegates are immutable, so Combine returns a new list and never changes the
                     // one the other threads may be reading. A null current list yields just the
                     // new handler.
-                    AddCompletedEventHandler combinedDelegate = (AddCompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    AddCompletedEventHandler updated = (AddCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Add_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
                 // This is the lock-free unsubscribe, a mirror of add. A handler that is not
                 // subscribed leaves the list unchanged, so the exchange succeeds and nothing is
                 // removed. Removing the last handler stores null.
-                AddCompletedEventHandler completedHandler = this.Add_CompletedDelegate;
-                AddCompletedEventHandler desiredHandler;
+                AddCompletedEventHandler current = this.Add_CompletedDelegate;
+                AddCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
+                    previous = current; 
                     // Remove returns a new list, or null when the list becomes empty. The list
                     // other threads hold is never modified.
-                    AddCompletedEventHandler removedDelegate = (AddCompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    AddCompletedEventHandler updated = (AddCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Add_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
@@ -111,270 +111,270 @@ namespace Welririx.Resources.WebServices {
             add {
                 // This uses the same compare-and-swap retry as AddCompleted. Every event accessor
                 // in this class repeats the pattern, with only the field and the type changed.
-                LoadCompletedEventHandler completedHandler = this.Load_CompletedDelegate;
-                LoadCompletedEventHandler desiredHandler;
+                LoadCompletedEventHandler current = this.Load_CompletedDelegate;
+                LoadCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    LoadCompletedEventHandler combinedDelegate = (LoadCompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    LoadCompletedEventHandler updated = (LoadCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Load_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                LoadCompletedEventHandler completedHandler = this.Load_CompletedDelegate;
-                LoadCompletedEventHandler desiredHandler;
+                LoadCompletedEventHandler current = this.Load_CompletedDelegate;
+                LoadCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    LoadCompletedEventHandler removedDelegate = (LoadCompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    LoadCompletedEventHandler updated = (LoadCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Load_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler completedHandler = this.Update_CompletedDelegate;
-                UpdateCompletedEventHandler desiredHandler;
+                UpdateCompletedEventHandler current = this.Update_CompletedDelegate;
+                UpdateCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    UpdateCompletedEventHandler combinedDelegate = (UpdateCompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Update_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                UpdateCompletedEventHandler completedHandler = this.Update_CompletedDelegate;
-                UpdateCompletedEventHandler desiredHandler;
+                UpdateCompletedEventHandler current = this.Update_CompletedDelegate;
+                UpdateCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    UpdateCompletedEventHandler removedDelegate = (UpdateCompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Update_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event Load1CompletedEventHandler Load1Completed {
             add {
-                Load1CompletedEventHandler completedHandler = this.Load1_CompletedDelegate;
-                Load1CompletedEventHandler desiredHandler;
+                Load1CompletedEventHandler current = this.Load1_CompletedDelegate;
+                Load1CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    Load1CompletedEventHandler combinedDelegate = (Load1CompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    Load1CompletedEventHandler updated = (Load1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Load1_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                Load1CompletedEventHandler completedHandler = this.Load1_CompletedDelegate;
-                Load1CompletedEventHandler desiredHandler;
+                Load1CompletedEventHandler current = this.Load1_CompletedDelegate;
+                Load1CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    Load1CompletedEventHandler removedDelegate = (Load1CompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    Load1CompletedEventHandler updated = (Load1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Load1_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event Load2CompletedEventHandler Load2Completed {
             add {
-                Load2CompletedEventHandler completedHandler = this.Load2_CompletedDelegate;
-                Load2CompletedEventHandler desiredHandler;
+                Load2CompletedEventHandler current = this.Load2_CompletedDelegate;
+                Load2CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    Load2CompletedEventHandler combinedDelegate = (Load2CompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    Load2CompletedEventHandler updated = (Load2CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Load2_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                Load2CompletedEventHandler completedHandler = this.Load2_CompletedDelegate;
-                Load2CompletedEventHandler desiredHandler;
+                Load2CompletedEventHandler current = this.Load2_CompletedDelegate;
+                Load2CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    Load2CompletedEventHandler removedDelegate = (Load2CompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    Load2CompletedEventHandler updated = (Load2CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Load2_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event Load3CompletedEventHandler Load3Completed {
             add {
-                Load3CompletedEventHandler completedHandler = this.Load3_CompletedDelegate;
-                Load3CompletedEventHandler desiredHandler;
+                Load3CompletedEventHandler current = this.Load3_CompletedDelegate;
+                Load3CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    Load3CompletedEventHandler combinedDelegate = (Load3CompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    Load3CompletedEventHandler updated = (Load3CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Load3_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                Load3CompletedEventHandler completedHandler = this.Load3_CompletedDelegate;
-                Load3CompletedEventHandler desiredHandler;
+                Load3CompletedEventHandler current = this.Load3_CompletedDelegate;
+                Load3CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    Load3CompletedEventHandler removedDelegate = (Load3CompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    Load3CompletedEventHandler updated = (Load3CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.Load3_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event LoadSlimCompletedEventHandler LoadSlimCompleted {
             add {
-                LoadSlimCompletedEventHandler completedHandler = this.LoadSlim_CompletedDelegate;
-                LoadSlimCompletedEventHandler desiredHandler;
+                LoadSlimCompletedEventHandler current = this.LoadSlim_CompletedDelegate;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    LoadSlimCompletedEventHandler combinedDelegate = (LoadSlimCompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    LoadSlimCompletedEventHandler updated = (LoadSlimCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.LoadSlim_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                LoadSlimCompletedEventHandler completedHandler = this.LoadSlim_CompletedDelegate;
-                LoadSlimCompletedEventHandler desiredHandler;
+                LoadSlimCompletedEventHandler current = this.LoadSlim_CompletedDelegate;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    LoadSlimCompletedEventHandler removedDelegate = (LoadSlimCompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    LoadSlimCompletedEventHandler updated = (LoadSlimCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.LoadSlim_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
             add {
-                LoadSlim1CompletedEventHandler completedHandler = this.LoadSlim1_CompletedDelegate;
-                LoadSlim1CompletedEventHandler desiredHandler;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1_CompletedDelegate;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    LoadSlim1CompletedEventHandler combinedDelegate = (LoadSlim1CompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    LoadSlim1CompletedEventHandler updated = (LoadSlim1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.LoadSlim1_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                LoadSlim1CompletedEventHandler completedHandler = this.LoadSlim1_CompletedDelegate;
-                LoadSlim1CompletedEventHandler desiredHandler;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1_CompletedDelegate;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    LoadSlim1CompletedEventHandler removedDelegate = (LoadSlim1CompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    LoadSlim1CompletedEventHandler updated = (LoadSlim1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.LoadSlim1_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
             add {
-                LoadSlim2CompletedEventHandler completedHandler = this.LoadSlim2_CompletedDelegate;
-                LoadSlim2CompletedEventHandler desiredHandler;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2_CompletedDelegate;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    LoadSlim2CompletedEventHandler combinedDelegate = (LoadSlim2CompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    LoadSlim2CompletedEventHandler updated = (LoadSlim2CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.LoadSlim2_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                LoadSlim2CompletedEventHandler completedHandler = this.LoadSlim2_CompletedDelegate;
-                LoadSlim2CompletedEventHandler desiredHandler;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2_CompletedDelegate;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    LoadSlim2CompletedEventHandler removedDelegate = (LoadSlim2CompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    LoadSlim2CompletedEventHandler updated = (LoadSlim2CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.LoadSlim2_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         
         /// <remarks/>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler completedHandler = this.GetLastResult_CompletedDelegate;
-                GetLastResultCompletedEventHandler desiredHandler;
+                GetLastResultCompletedEventHandler current = this.GetLastResult_CompletedDelegate;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    GetLastResultCompletedEventHandler combinedDelegate = (GetLastResultCompletedEventHandler)System.Delegate.Combine(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.GetLastResult_CompletedDelegate, 
-                        combinedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
             remove {
-                GetLastResultCompletedEventHandler completedHandler = this.GetLastResult_CompletedDelegate;
-                GetLastResultCompletedEventHandler desiredHandler;
+                GetLastResultCompletedEventHandler current = this.GetLastResult_CompletedDelegate;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    desiredHandler = completedHandler; 
-                    GetLastResultCompletedEventHandler removedDelegate = (GetLastResultCompletedEventHandler)System.Delegate.Remove(desiredHandler, value);
-                    completedHandler = System.Threading.Interlocked.CompareExchange(
+                    previous = current; 
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(
                         ref this.GetLastResult_CompletedDelegate, 
-                        removedDelegate, 
-                        desiredHandler);
+                        updated, 
+                        previous);
                 }
-                while((object)completedHandler != (object)desiredHandler);
+                while((object)current != (object)previous);
             }
         }
         

@@ -67,222 +67,222 @@ namespace Welririx.Resources.WebServices {
         /// <remarks/>
         public event LoadCompletedEventHandler LoadCompleted {
             add {
-                LoadCompletedEventHandler handler = this.LoadCompletedEvent;
-                LoadCompletedEventHandler handler2;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 // This is a lock-free subscribe. Delegates are immutable, so Combine builds a new
                 // list. CompareExchange stores it only if the field still holds the snapshot taken
-                // in handler2. If another thread changed the field in between, the loop retries
+                // in previous. If another thread changed the field in between, the loop retries
                 // with the newer value, so no concurrent subscription is lost.
                 do {
-                    handler2 = handler;
-                    LoadCompletedEventHandler handler3 = ((LoadCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, handler3, handler2);
+                    previous = current;
+                    LoadCompletedEventHandler updated = ((LoadCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                LoadCompletedEventHandler handler = this.LoadCompletedEvent;
-                LoadCompletedEventHandler handler2;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 // Unsubscribe uses the same retry loop as add. Removing a handler that was never
                 // added leaves the list unchanged, and the exchange still succeeds.
                 do {
-                    handler2 = handler;
-                    LoadCompletedEventHandler handler3 = ((LoadCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, handler3, handler2);
+                    previous = current;
+                    LoadCompletedEventHandler updated = ((LoadCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
-                UpdateCompletedEventHandler handler2;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    UpdateCompletedEventHandler handler3 = ((UpdateCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, handler3, handler2);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
-                UpdateCompletedEventHandler handler2;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    UpdateCompletedEventHandler handler3 = ((UpdateCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, handler3, handler2);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event Load1CompletedEventHandler Load1Completed {
             add {
-                Load1CompletedEventHandler handler = this.Load1CompletedEvent;
-                Load1CompletedEventHandler handler2;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    Load1CompletedEventHandler handler3 = ((Load1CompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, handler3, handler2);
+                    previous = current;
+                    Load1CompletedEventHandler updated = ((Load1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                Load1CompletedEventHandler handler = this.Load1CompletedEvent;
-                Load1CompletedEventHandler handler2;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    Load1CompletedEventHandler handler3 = ((Load1CompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, handler3, handler2);
+                    previous = current;
+                    Load1CompletedEventHandler updated = ((Load1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event Load2CompletedEventHandler Load2Completed {
             add {
-                Load2CompletedEventHandler handler = this.Load2CompletedEvent;
-                Load2CompletedEventHandler handler2;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    Load2CompletedEventHandler handler3 = ((Load2CompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, handler3, handler2);
+                    previous = current;
+                    Load2CompletedEventHandler updated = ((Load2CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                Load2CompletedEventHandler handler = this.Load2CompletedEvent;
-                Load2CompletedEventHandler handler2;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    Load2CompletedEventHandler handler3 = ((Load2CompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, handler3, handler2);
+                    previous = current;
+                    Load2CompletedEventHandler updated = ((Load2CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event Load3CompletedEventHandler Load3Completed {
             add {
-                Load3CompletedEventHandler handler = this.Load3CompletedEvent;
-                Load3CompletedEventHandler handler2;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    Load3CompletedEventHandler handler3 = ((Load3CompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, handler3, handler2);
+                    previous = current;
+                    Load3CompletedEventHandler updated = ((Load3CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                Load3CompletedEventHandler handler = this.Load3CompletedEvent;
-                Load3CompletedEventHandler handler2;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    Load3CompletedEventHandler handler3 = ((Load3CompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, handler3, handler2);
+                    previous = current;
+                    Load3CompletedEventHandler updated = ((Load3CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadSlimCompletedEventHandler LoadSlimCompleted {
             add {
-                LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler handler2;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    LoadSlimCompletedEventHandler handler3 = ((LoadSlimCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, handler3, handler2);
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = ((LoadSlimCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler handler2;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    LoadSlimCompletedEventHandler handler3 = ((LoadSlimCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, handler3, handler2);
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = ((LoadSlimCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
             add {
-                LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler handler2;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    LoadSlim1CompletedEventHandler handler3 = ((LoadSlim1CompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, handler3, handler2);
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = ((LoadSlim1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler handler2;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    LoadSlim1CompletedEventHandler handler3 = ((LoadSlim1CompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, handler3, handler2);
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = ((LoadSlim1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
             add {
-                LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler handler2;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    LoadSlim2CompletedEventHandler handler3 = ((LoadSlim2CompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, handler3, handler2);
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = ((LoadSlim2CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler handler2;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    LoadSlim2CompletedEventHandler handler3 = ((LoadSlim2CompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, handler3, handler2);
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = ((LoadSlim2CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler handler2;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    GetLastResultCompletedEventHandler handler3 = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, handler3, handler2);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
             remove {
-                GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler handler2;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    handler2 = handler;
-                    GetLastResultCompletedEventHandler handler3 = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, handler3, handler2);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while ((handler != handler2));
+                while ((current != previous));
             }
         }
         

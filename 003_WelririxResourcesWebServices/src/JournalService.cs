@@ -75,26 +75,26 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event ValidateFiscalYearForDeleteCompletedEventHandler ValidateFiscalYearForDeleteCompleted {
             add {
-                ValidateFiscalYearForDeleteCompletedEventHandler ValidateFiscalYearForDeleteCompletedEventHandler1 = ValidateFiscalYearForDeleteCompletedEvent;
-                ValidateFiscalYearForDeleteCompletedEventHandler ValidateFiscalYearForDeleteCompletedEventHandler2;
+                ValidateFiscalYearForDeleteCompletedEventHandler current = ValidateFiscalYearForDeleteCompletedEvent;
+                ValidateFiscalYearForDeleteCompletedEventHandler previous;
                 do {
-                    ValidateFiscalYearForDeleteCompletedEventHandler2 = ValidateFiscalYearForDeleteCompletedEventHandler1;
+                    previous = current;
                     // CompareExchange stores the new delegate only if the field still holds the
                     // snapshot taken in the previous step. It always returns the value it found,
                     // and the while test compares that value with the snapshot.
-                    ValidateFiscalYearForDeleteCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref ValidateFiscalYearForDeleteCompletedEvent, ((ValidateFiscalYearForDeleteCompletedEventHandler)System.Delegate.Combine(ValidateFiscalYearForDeleteCompletedEventHandler2, value)), ValidateFiscalYearForDeleteCompletedEventHandler2);
-                } while ((object)ValidateFiscalYearForDeleteCompletedEventHandler1 != (object)ValidateFiscalYearForDeleteCompletedEventHandler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref ValidateFiscalYearForDeleteCompletedEvent, ((ValidateFiscalYearForDeleteCompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                ValidateFiscalYearForDeleteCompletedEventHandler ValidateFiscalYearForDeleteCompletedEventHandler1 = ValidateFiscalYearForDeleteCompletedEvent;
-                ValidateFiscalYearForDeleteCompletedEventHandler ValidateFiscalYearForDeleteCompletedEventHandler2;
+                ValidateFiscalYearForDeleteCompletedEventHandler current = ValidateFiscalYearForDeleteCompletedEvent;
+                ValidateFiscalYearForDeleteCompletedEventHandler previous;
                 do {
-                    ValidateFiscalYearForDeleteCompletedEventHandler2 = ValidateFiscalYearForDeleteCompletedEventHandler1;
+                    previous = current;
                     // Delegate.Remove returns the list unchanged when the handler was never added.
                     // The exchange then succeeds and nothing happens. Removing the last handler
                     // leaves the field null.
-                    ValidateFiscalYearForDeleteCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref ValidateFiscalYearForDeleteCompletedEvent, ((ValidateFiscalYearForDeleteCompletedEventHandler)System.Delegate.Remove(ValidateFiscalYearForDeleteCompletedEventHandler2, value)), ValidateFiscalYearForDeleteCompletedEventHandler2);
-                } while ((object)ValidateFiscalYearForDeleteCompletedEventHandler1 != (object)ValidateFiscalYearForDeleteCompletedEventHandler2);
+                    current = System.Threading.Interlocked.CompareExchange(ref ValidateFiscalYearForDeleteCompletedEvent, ((ValidateFiscalYearForDeleteCompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -104,20 +104,20 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event AddCompletedEventHandler AddCompleted {
             add {
-                AddCompletedEventHandler AddCompletedEventHandler1 = AddCompletedEvent;
-                AddCompletedEventHandler AddCompletedEventHandler2;
+                AddCompletedEventHandler current = AddCompletedEvent;
+                AddCompletedEventHandler previous;
                 do {
-                    AddCompletedEventHandler2 = AddCompletedEventHandler1;
-                    AddCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref AddCompletedEvent, ((AddCompletedEventHandler)System.Delegate.Combine(AddCompletedEventHandler2, value)), AddCompletedEventHandler2);
-                } while ((object)AddCompletedEventHandler1 != (object)AddCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref AddCompletedEvent, ((AddCompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                AddCompletedEventHandler AddCompletedEventHandler1 = AddCompletedEvent;
-                AddCompletedEventHandler AddCompletedEventHandler2;
+                AddCompletedEventHandler current = AddCompletedEvent;
+                AddCompletedEventHandler previous;
                 do {
-                    AddCompletedEventHandler2 = AddCompletedEventHandler1;
-                    AddCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref AddCompletedEvent, ((AddCompletedEventHandler)System.Delegate.Remove(AddCompletedEventHandler2, value)), AddCompletedEventHandler2);
-                } while ((object)AddCompletedEventHandler1 != (object)AddCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref AddCompletedEvent, ((AddCompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -127,20 +127,20 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler UpdateCompletedEventHandler1 = UpdateCompletedEvent;
-                UpdateCompletedEventHandler UpdateCompletedEventHandler2;
+                UpdateCompletedEventHandler current = UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    UpdateCompletedEventHandler2 = UpdateCompletedEventHandler1;
-                    UpdateCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, ((UpdateCompletedEventHandler)System.Delegate.Combine(UpdateCompletedEventHandler2, value)), UpdateCompletedEventHandler2);
-                } while ((object)UpdateCompletedEventHandler1 != (object)UpdateCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, ((UpdateCompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                UpdateCompletedEventHandler UpdateCompletedEventHandler1 = UpdateCompletedEvent;
-                UpdateCompletedEventHandler UpdateCompletedEventHandler2;
+                UpdateCompletedEventHandler current = UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    UpdateCompletedEventHandler2 = UpdateCompletedEventHandler1;
-                    UpdateCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, ((UpdateCompletedEventHandler)System.Delegate.Remove(UpdateCompletedEventHandler2, value)), UpdateCompletedEventHandler2);
-                } while ((object)UpdateCompletedEventHandler1 != (object)UpdateCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, ((UpdateCompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -150,20 +150,20 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler DeleteCompletedEventHandler1 = DeleteCompletedEvent;
-                DeleteCompletedEventHandler DeleteCompletedEventHandler2;
+                DeleteCompletedEventHandler current = DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
                 do {
-                    DeleteCompletedEventHandler2 = DeleteCompletedEventHandler1;
-                    DeleteCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref DeleteCompletedEvent, ((DeleteCompletedEventHandler)System.Delegate.Combine(DeleteCompletedEventHandler2, value)), DeleteCompletedEventHandler2);
-                } while ((object)DeleteCompletedEventHandler1 != (object)DeleteCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref DeleteCompletedEvent, ((DeleteCompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                DeleteCompletedEventHandler DeleteCompletedEventHandler1 = DeleteCompletedEvent;
-                DeleteCompletedEventHandler DeleteCompletedEventHandler2;
+                DeleteCompletedEventHandler current = DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
                 do {
-                    DeleteCompletedEventHandler2 = DeleteCompletedEventHandler1;
-                    DeleteCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref DeleteCompletedEvent, ((DeleteCompletedEventHandler)System.Delegate.Remove(DeleteCompletedEventHandler2, value)), DeleteCompletedEventHandler2);
-                } while ((object)DeleteCompletedEventHandler1 != (object)DeleteCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref DeleteCompletedEvent, ((DeleteCompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -173,20 +173,20 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler LoadByIDCompletedEventHandler1 = LoadByIDCompletedEvent;
-                LoadByIDCompletedEventHandler LoadByIDCompletedEventHandler2;
+                LoadByIDCompletedEventHandler current = LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
                 do {
-                    LoadByIDCompletedEventHandler2 = LoadByIDCompletedEventHandler1;
-                    LoadByIDCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref LoadByIDCompletedEvent, ((LoadByIDCompletedEventHandler)System.Delegate.Combine(LoadByIDCompletedEventHandler2, value)), LoadByIDCompletedEventHandler2);
-                } while ((object)LoadByIDCompletedEventHandler1 != (object)LoadByIDCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByIDCompletedEvent, ((LoadByIDCompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                LoadByIDCompletedEventHandler LoadByIDCompletedEventHandler1 = LoadByIDCompletedEvent;
-                LoadByIDCompletedEventHandler LoadByIDCompletedEventHandler2;
+                LoadByIDCompletedEventHandler current = LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
                 do {
-                    LoadByIDCompletedEventHandler2 = LoadByIDCompletedEventHandler1;
-                    LoadByIDCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref LoadByIDCompletedEvent, ((LoadByIDCompletedEventHandler)System.Delegate.Remove(LoadByIDCompletedEventHandler2, value)), LoadByIDCompletedEventHandler2);
-                } while ((object)LoadByIDCompletedEventHandler1 != (object)LoadByIDCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByIDCompletedEvent, ((LoadByIDCompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -196,20 +196,20 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler LoadByID1CompletedEventHandler1 = LoadByID1CompletedEvent;
-                LoadByID1CompletedEventHandler LoadByID1CompletedEventHandler2;
+                LoadByID1CompletedEventHandler current = LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
                 do {
-                    LoadByID1CompletedEventHandler2 = LoadByID1CompletedEventHandler1;
-                    LoadByID1CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref LoadByID1CompletedEvent, ((LoadByID1CompletedEventHandler)System.Delegate.Combine(LoadByID1CompletedEventHandler2, value)), LoadByID1CompletedEventHandler2);
-                } while ((object)LoadByID1CompletedEventHandler1 != (object)LoadByID1CompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByID1CompletedEvent, ((LoadByID1CompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                LoadByID1CompletedEventHandler LoadByID1CompletedEventHandler1 = LoadByID1CompletedEvent;
-                LoadByID1CompletedEventHandler LoadByID1CompletedEventHandler2;
+                LoadByID1CompletedEventHandler current = LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
                 do {
-                    LoadByID1CompletedEventHandler2 = LoadByID1CompletedEventHandler1;
-                    LoadByID1CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref LoadByID1CompletedEvent, ((LoadByID1CompletedEventHandler)System.Delegate.Remove(LoadByID1CompletedEventHandler2, value)), LoadByID1CompletedEventHandler2);
-                } while ((object)LoadByID1CompletedEventHandler1 != (object)LoadByID1CompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByID1CompletedEvent, ((LoadByID1CompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -219,20 +219,20 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedEventHandler1 = LoadByKeyCompletedEvent;
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedEventHandler2;
+                LoadByKeyCompletedEventHandler current = LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
                 do {
-                    LoadByKeyCompletedEventHandler2 = LoadByKeyCompletedEventHandler1;
-                    LoadByKeyCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref LoadByKeyCompletedEvent, ((LoadByKeyCompletedEventHandler)System.Delegate.Combine(LoadByKeyCompletedEventHandler2, value)), LoadByKeyCompletedEventHandler2);
-                } while ((object)LoadByKeyCompletedEventHandler1 != (object)LoadByKeyCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByKeyCompletedEvent, ((LoadByKeyCompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedEventHandler1 = LoadByKeyCompletedEvent;
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedEventHandler2;
+                LoadByKeyCompletedEventHandler current = LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
                 do {
-                    LoadByKeyCompletedEventHandler2 = LoadByKeyCompletedEventHandler1;
-                    LoadByKeyCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref LoadByKeyCompletedEvent, ((LoadByKeyCompletedEventHandler)System.Delegate.Remove(LoadByKeyCompletedEventHandler2, value)), LoadByKeyCompletedEventHandler2);
-                } while ((object)LoadByKeyCompletedEventHandler1 != (object)LoadByKeyCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByKeyCompletedEvent, ((LoadByKeyCompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -242,20 +242,20 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedEventHandler1 = LoadByKey1CompletedEvent;
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedEventHandler2;
+                LoadByKey1CompletedEventHandler current = LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
                 do {
-                    LoadByKey1CompletedEventHandler2 = LoadByKey1CompletedEventHandler1;
-                    LoadByKey1CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref LoadByKey1CompletedEvent, ((LoadByKey1CompletedEventHandler)System.Delegate.Combine(LoadByKey1CompletedEventHandler2, value)), LoadByKey1CompletedEventHandler2);
-                } while ((object)LoadByKey1CompletedEventHandler1 != (object)LoadByKey1CompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByKey1CompletedEvent, ((LoadByKey1CompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedEventHandler1 = LoadByKey1CompletedEvent;
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedEventHandler2;
+                LoadByKey1CompletedEventHandler current = LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
                 do {
-                    LoadByKey1CompletedEventHandler2 = LoadByKey1CompletedEventHandler1;
-                    LoadByKey1CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref LoadByKey1CompletedEvent, ((LoadByKey1CompletedEventHandler)System.Delegate.Remove(LoadByKey1CompletedEventHandler2, value)), LoadByKey1CompletedEventHandler2);
-                } while ((object)LoadByKey1CompletedEventHandler1 != (object)LoadByKey1CompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByKey1CompletedEvent, ((LoadByKey1CompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -265,20 +265,20 @@ namespace Welririx.Resources.WebServices {
         /// </summary>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler1 = GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler2;
+                GetLastResultCompletedEventHandler current = GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    GetLastResultCompletedEventHandler2 = GetLastResultCompletedEventHandler1;
-                    GetLastResultCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)System.Delegate.Combine(GetLastResultCompletedEventHandler2, value)), GetLastResultCompletedEventHandler2);
-                } while ((object)GetLastResultCompletedEventHandler1 != (object)GetLastResultCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)System.Delegate.Combine(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler1 = GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler2;
+                GetLastResultCompletedEventHandler current = GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    GetLastResultCompletedEventHandler2 = GetLastResultCompletedEventHandler1;
-                    GetLastResultCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)System.Delegate.Remove(GetLastResultCompletedEventHandler2, value)), GetLastResultCompletedEventHandler2);
-                } while ((object)GetLastResultCompletedEventHandler1 != (object)GetLastResultCompletedEventHandler2);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)System.Delegate.Remove(previous, value)), previous);
+                } while ((object)current != (object)previous);
             }
         }
         

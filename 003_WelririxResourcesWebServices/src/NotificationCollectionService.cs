@@ -77,191 +77,191 @@ namespace Welririx.Resources.WebServices
 		/// </summary>
 		public event LoadCompletedEventHandler LoadCompleted {
 			add {
-                LoadCompletedEventHandler handler_LoadCompletedEvent = this.LoadCompletedEvent;
-				LoadCompletedEventHandler event_LoadCompletedEvent;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+				LoadCompletedEventHandler previous;
 				do {
-					event_LoadCompletedEvent = handler_LoadCompletedEvent;
+					previous = current;
 					// Delegate.Combine returns a new delegate and leaves the snapshot untouched,
 					// so a failed exchange has nothing to undo. Combining with a null snapshot
 					// yields value itself.
-					LoadCompletedEventHandler event_AddHandler = (LoadCompletedEventHandler)System.Delegate.Combine(event_LoadCompletedEvent, value);
-					handler_LoadCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, event_AddHandler, event_LoadCompletedEvent);
+					LoadCompletedEventHandler updated = (LoadCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, updated, previous);
 				}
-				while ((handler_LoadCompletedEvent != event_LoadCompletedEvent));
+				while ((current != previous));
 			}
 			remove {
-				LoadCompletedEventHandler handler_LoadCompletedEvent = this.LoadCompletedEvent;
-				LoadCompletedEventHandler event_LoadCompletedEvent;
+				LoadCompletedEventHandler current = this.LoadCompletedEvent;
+				LoadCompletedEventHandler previous;
 				do {
-					event_LoadCompletedEvent = handler_LoadCompletedEvent;
+					previous = current;
 					// Delegate.Remove returns the snapshot unchanged when value is not subscribed.
 					// The exchange then succeeds at once and nothing changes. Removing the last
 					// handler leaves the field null.
-					LoadCompletedEventHandler event_RemoveHandler = (LoadCompletedEventHandler)System.Delegate.Remove(event_LoadCompletedEvent, value);
-					handler_LoadCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, event_RemoveHandler, event_LoadCompletedEvent);
+					LoadCompletedEventHandler updated = (LoadCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, updated, previous);
 				}
-				while ((handler_LoadCompletedEvent != event_LoadCompletedEvent));
+				while ((current != previous));
 			}
 		}
 		
 		public event UpdateCompletedEventHandler UpdateCompleted {
 			add {
-				UpdateCompletedEventHandler handler_UpdateCompletedEvent = this.UpdateCompletedEvent;
-				UpdateCompletedEventHandler event_UpdateCompletedEvent;
+				UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+				UpdateCompletedEventHandler previous;
 				do {
-					event_UpdateCompletedEvent = handler_UpdateCompletedEvent;
-					UpdateCompletedEventHandler event_AddHandler = (UpdateCompletedEventHandler)System.Delegate.Combine(event_UpdateCompletedEvent, value);
-					handler_UpdateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, event_AddHandler, event_UpdateCompletedEvent);
+					previous = current;
+					UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
 				}
-				while ((handler_UpdateCompletedEvent != event_UpdateCompletedEvent));
+				while ((current != previous));
 			}
 			remove {
-				UpdateCompletedEventHandler handler_UpdateCompletedEvent = this.UpdateCompletedEvent;
-				UpdateCompletedEventHandler event_UpdateCompletedEvent;
+				UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+				UpdateCompletedEventHandler previous;
 				do {
-					event_UpdateCompletedEvent = handler_UpdateCompletedEvent;
-					UpdateCompletedEventHandler event_RemoveHandler = (UpdateCompletedEventHandler)System.Delegate.Remove(event_UpdateCompletedEvent, value);
-					handler_UpdateCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, event_RemoveHandler, event_UpdateCompletedEvent);
+					previous = current;
+					UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
 				}
-				while ((handler_UpdateCompletedEvent != event_UpdateCompletedEvent));
+				while ((current != previous));
 			}
 		}
 		
 		public event Load1CompletedEventHandler Load1Completed {
 			add {
-				Load1CompletedEventHandler handler_Load1CompletedEvent = this.Load1CompletedEvent;
-				Load1CompletedEventHandler event_Load1CompletedEvent;
+				Load1CompletedEventHandler current = this.Load1CompletedEvent;
+				Load1CompletedEventHandler previous;
 				do {
-					event_Load1CompletedEvent = handler_Load1CompletedEvent;
-					Load1CompletedEventHandler event_AddHandler = (Load1CompletedEventHandler)System.Delegate.Combine(event_Load1CompletedEvent, value);
-					handler_Load1CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, event_AddHandler, event_Load1CompletedEvent);
+					previous = current;
+					Load1CompletedEventHandler updated = (Load1CompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, updated, previous);
 				}
-				while ((handler_Load1CompletedEvent != event_Load1CompletedEvent));
+				while ((current != previous));
 			}
 			remove {
-				Load1CompletedEventHandler handler_Load1CompletedEvent = this.Load1CompletedEvent;
-				Load1CompletedEventHandler event_Load1CompletedEvent;
+				Load1CompletedEventHandler current = this.Load1CompletedEvent;
+				Load1CompletedEventHandler previous;
 				do {
-					event_Load1CompletedEvent = handler_Load1CompletedEvent;
-					Load1CompletedEventHandler event_RemoveHandler = (Load1CompletedEventHandler)System.Delegate.Remove(event_Load1CompletedEvent, value);
-					handler_Load1CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, event_RemoveHandler, event_Load1CompletedEvent);
+					previous = current;
+					Load1CompletedEventHandler updated = (Load1CompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, updated, previous);
 				}
-				while ((handler_Load1CompletedEvent != event_Load1CompletedEvent));
+				while ((current != previous));
 			}
 		}
 		
 		public event Load2CompletedEventHandler Load2Completed {
 			add {
-				Load2CompletedEventHandler handler_Load2CompletedEvent = this.Load2CompletedEvent;
-				Load2CompletedEventHandler event_Load2CompletedEvent;
+				Load2CompletedEventHandler current = this.Load2CompletedEvent;
+				Load2CompletedEventHandler previous;
 				do {
-					event_Load2CompletedEvent = handler_Load2CompletedEvent;
-					Load2CompletedEventHandler event_AddHandler = (Load2CompletedEventHandler)System.Delegate.Combine(event_Load2CompletedEvent, value);
-					handler_Load2CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, event_AddHandler, event_Load2CompletedEvent);
+					previous = current;
+					Load2CompletedEventHandler updated = (Load2CompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, updated, previous);
 				}
-				while ((handler_Load2CompletedEvent != event_Load2CompletedEvent));
+				while ((current != previous));
 			}
 			remove {
-				Load2CompletedEventHandler handler_Load2CompletedEvent = this.Load2CompletedEvent;
-				Load2CompletedEventHandler event_Load2CompletedEvent;
+				Load2CompletedEventHandler current = this.Load2CompletedEvent;
+				Load2CompletedEventHandler previous;
 				do {
-					event_Load2CompletedEvent = handler_Load2CompletedEvent;
-					Load2CompletedEventHandler event_RemoveHandler = (Load2CompletedEventHandler)System.Delegate.Remove(event_Load2CompletedEvent, value);
-					handler_Load2CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, event_RemoveHandler, event_Load2CompletedEvent);
+					previous = current;
+					Load2CompletedEventHandler updated = (Load2CompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, updated, previous);
 				}
-				while ((handler_Load2CompletedEvent != event_Load2CompletedEvent));
+				while ((current != previous));
 			}
 		}
 		
 		public event Load3CompletedEventHandler Load3Completed {
 			add {
-				Load3CompletedEventHandler handler_Load3CompletedEvent = this.Load3CompletedEvent;
-				Load3CompletedEventHandler event_Load3CompletedEvent;
+				Load3CompletedEventHandler current = this.Load3CompletedEvent;
+				Load3CompletedEventHandler previous;
 				do {
-					event_Load3CompletedEvent = handler_Load3CompletedEvent;
-					Load3CompletedEventHandler event_AddHandler = (Load3CompletedEventHandler)System.Delegate.Combine(event_Load3CompletedEvent, value);
-					handler_Load3CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, event_AddHandler, event_Load3CompletedEvent);
+					previous = current;
+					Load3CompletedEventHandler updated = (Load3CompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, updated, previous);
 				}
-				while ((handler_Load3CompletedEvent != event_Load3CompletedEvent));
+				while ((current != previous));
 			}
 			remove {
-				Load3CompletedEventHandler handler_Load3CompletedEvent = this.Load3CompletedEvent;
-				Load3CompletedEventHandler event_Load3CompletedEvent;
+				Load3CompletedEventHandler current = this.Load3CompletedEvent;
+				Load3CompletedEventHandler previous;
 				do {
-					event_Load3CompletedEvent = handler_Load3CompletedEvent;
-					Load3CompletedEventHandler event_RemoveHandler = (Load3CompletedEventHandler)System.Delegate.Remove(event_Load3CompletedEvent, value);
-					handler_Load3CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, event_RemoveHandler, event_Load3CompletedEvent);
+					previous = current;
+					Load3CompletedEventHandler updated = (Load3CompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, updated, previous);
 				}
-				while ((handler_Load3CompletedEvent != event_Load3CompletedEvent));
+				while ((current != previous));
 			}
 		}
 		
 		public event LoadSlimCompletedEventHandler LoadSlimCompleted {
 			add {
-				LoadSlimCompletedEventHandler handler_LoadSlimCompletedEvent = this.LoadSlimCompletedEvent;
-				LoadSlimCompletedEventHandler event_LoadSlimCompletedEvent;
+				LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+				LoadSlimCompletedEventHandler previous;
 				do {
-					event_LoadSlimCompletedEvent = handler_LoadSlimCompletedEvent;
-					LoadSlimCompletedEventHandler event_AddHandler = (LoadSlimCompletedEventHandler)System.Delegate.Combine(event_LoadSlimCompletedEvent, value);
-					handler_LoadSlimCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, event_AddHandler, event_LoadSlimCompletedEvent);
+					previous = current;
+					LoadSlimCompletedEventHandler updated = (LoadSlimCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, updated, previous);
 				}
-				while ((handler_LoadSlimCompletedEvent != event_LoadSlimCompletedEvent));
+				while ((current != previous));
 			}
 			remove {
-				LoadSlimCompletedEventHandler handler_LoadSlimCompletedEvent = this.LoadSlimCompletedEvent;
-				LoadSlimCompletedEventHandler event_LoadSlimCompletedEvent;
+				LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+				LoadSlimCompletedEventHandler previous;
 				do {
-					event_LoadSlimCompletedEvent = handler_LoadSlimCompletedEvent;
-					LoadSlimCompletedEventHandler event_RemoveHandler = (LoadSlimCompletedEventHandler)System.Delegate.Remove(event_LoadSlimCompletedEvent, value);
-					handler_LoadSlimCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, event_RemoveHandler, event_LoadSlimCompletedEvent);
+					previous = current;
+					LoadSlimCompletedEventHandler updated = (LoadSlimCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, updated, previous);
 				}
-				while ((handler_LoadSlimCompletedEvent != event_LoadSlimCompletedEvent));
+				while ((current != previous));
 			}
 		}
 		
 		public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
 			add {
-				LoadSlim1CompletedEventHandler handler_LoadSlim1CompletedEvent = this.LoadSlim1CompletedEvent;
-				LoadSlim1CompletedEventHandler event_LoadSlim1CompletedEvent;
+				LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+				LoadSlim1CompletedEventHandler previous;
 				do {
-					event_LoadSlim1CompletedEvent = handler_LoadSlim1CompletedEvent;
-					LoadSlim1CompletedEventHandler event_AddHandler = (LoadSlim1CompletedEventHandler)System.Delegate.Combine(event_LoadSlim1CompletedEvent, value);
-					handler_LoadSlim1CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, event_AddHandler, event_LoadSlim1CompletedEvent);
+					previous = current;
+					LoadSlim1CompletedEventHandler updated = (LoadSlim1CompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, updated, previous);
 				}
-				while ((handler_LoadSlim1CompletedEvent != event_LoadSlim1CompletedEvent));
+				while ((current != previous));
 			}
 			remove {
-				LoadSlim1CompletedEventHandler handler_LoadSlim1CompletedEvent = this.LoadSlim1CompletedEvent;
-				LoadSlim1CompletedEventHandler event_LoadSlim1CompletedEvent;
+				LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+				LoadSlim1CompletedEventHandler previous;
 				do {
-					event_LoadSlim1CompletedEvent = handler_LoadSlim1CompletedEvent;
-					LoadSlim1CompletedEventHandler event_RemoveHandler = (LoadSlim1CompletedEventHandler)System.Delegate.Remove(event_LoadSlim1CompletedEvent, value);
-					handler_LoadSlim1CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, event_RemoveHandler, event_LoadSlim1CompletedEvent);
+					previous = current;
+					LoadSlim1CompletedEventHandler updated = (LoadSlim1CompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, updated, previous);
 				}
-				while ((handler_LoadSlim1CompletedEvent != event_LoadSlim1CompletedEvent));
+				while ((current != previous));
 			}
 		}
 		
 		public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
 			add {
-				LoadSlim2CompletedEventHandler handler_LoadSlim2CompletedEvent = this.LoadSlim2CompletedEvent;
-				LoadSlim2CompletedEventHandler event_LoadSlim2CompletedEvent;
+				LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+				LoadSlim2CompletedEventHandler previous;
 				do {
-					event_LoadSlim2CompletedEvent = handler_LoadSlim2CompletedEvent;
-					LoadSlim2CompletedEventHandler event_AddHandler = (LoadSlim2CompletedEventHandler)System.Delegate.Combine(event_LoadSlim2CompletedEvent, value);
-					handler_LoadSlim2CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, event_AddHandler, event_LoadSlim2CompletedEvent);
+					previous = current;
+					LoadSlim2CompletedEventHandler updated = (LoadSlim2CompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, updated, previous);
 				}
-				while ((handler_LoadSlim2CompletedEvent != event_LoadSlim2CompletedEvent));
+				while ((current != previous));
 			}
 			remove {
-				LoadSlim2CompletedEventHandler handler_LoadSlim2CompletedEvent = this.LoadSlim2CompletedEvent;
-				LoadSlim2CompletedEventHandler event_LoadSlim2CompletedEvent;
+				LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+				LoadSlim2CompletedEventHandler previous;
 				do {
-					event_LoadSlim2CompletedEvent = handler_LoadSlim2CompletedEvent;
-					LoadSlim2CompletedEventHandler event_RemoveHandler = (LoadSlim2CompletedEventHandler)System.Delegate.Remove(event_LoadSlim2CompletedEvent, value);
-					handler_LoadSlim2CompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, event_RemoveHandler, event_LoadSlim2CompletedEvent);
+					previous = current;
+					LoadSlim2CompletedEventHandler updated = (LoadSlim2CompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, updated, previous);
 				}
-				while ((handler_LoadSlim2CompletedEvent != event_LoadSlim2CompletedEvent));
+				while ((current != previous));
 			}
 		}
 
@@ -273,27 +273,27 @@ namespace Welririx.Resources.WebServices
         {
             add
             {
-                GetLastResultCompletedEventHandler event_GetLastResultCompletedEvent = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler event_GetLastResultCompletedEvent2;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do
                 {
-                    event_GetLastResultCompletedEvent2 = event_GetLastResultCompletedEvent;
-                    GetLastResultCompletedEventHandler event_AddHandler = (GetLastResultCompletedEventHandler)Delegate.Combine(event_GetLastResultCompletedEvent2, value);
-                    event_GetLastResultCompletedEvent = Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, event_AddHandler, event_GetLastResultCompletedEvent2);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while (event_GetLastResultCompletedEvent != event_GetLastResultCompletedEvent2);
+                while (current != previous);
             }
             remove
             {
-                GetLastResultCompletedEventHandler event_GetLastResultCompletedEvent = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler event_GetLastResultCompletedEvent2;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do
                 {
-                    event_GetLastResultCompletedEvent2 = event_GetLastResultCompletedEvent;
-                    GetLastResultCompletedEventHandler event_RemoveHandler = (GetLastResultCompletedEventHandler)Delegate.Remove(event_GetLastResultCompletedEvent2, value);
-                    event_GetLastResultCompletedEvent = Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, event_RemoveHandler, event_GetLastResultCompletedEvent2);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while (event_GetLastResultCompletedEvent != event_GetLastResultCompletedEvent2);
+                while (current != previous);
             }
         }
 		

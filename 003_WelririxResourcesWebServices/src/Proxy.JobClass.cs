@@ -68,187 +68,187 @@ namespace Welririx.Resources.WebServices
 		/// </summary>
 		public event AddCompletedEventHandler AddCompleted {
 			add {
-				AddCompletedEventHandler handler = addCompletedHandler;
-				AddCompletedEventHandler handler2;
+				AddCompletedEventHandler current = addCompletedHandler;
+				AddCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					AddCompletedEventHandler handler3 = (AddCompletedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref addCompletedHandler, handler3, handler2);
+					previous = current;
+					AddCompletedEventHandler updated = (AddCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref addCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 			// Unsubscribe uses the same compare-and-swap retry as add. Removing a handler that was
 			// never added leaves the list unchanged, and the loop still ends after one pass.
 			remove {
-				AddCompletedEventHandler handler = addCompletedHandler;
-				AddCompletedEventHandler handler2;
+				AddCompletedEventHandler current = addCompletedHandler;
+				AddCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					AddCompletedEventHandler handler3 = (AddCompletedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref addCompletedHandler, handler3, handler2);
+					previous = current;
+					AddCompletedEventHandler updated = (AddCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref addCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 		}
 		
 		public event UpdateCompletedEventHandler UpdateCompleted {
 			add {
-				UpdateCompletedEventHandler handler = updateCompletedHandler;
-				UpdateCompletedEventHandler handler2;
+				UpdateCompletedEventHandler current = updateCompletedHandler;
+				UpdateCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					UpdateCompletedEventHandler handler3 = (UpdateCompletedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref updateCompletedHandler, handler3, handler2);
+					previous = current;
+					UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref updateCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 			remove {
-				UpdateCompletedEventHandler handler = updateCompletedHandler;
-				UpdateCompletedEventHandler handler2;
+				UpdateCompletedEventHandler current = updateCompletedHandler;
+				UpdateCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					UpdateCompletedEventHandler handler3 = (UpdateCompletedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref updateCompletedHandler, handler3, handler2);
+					previous = current;
+					UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref updateCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 		}
 		
 		public event DeleteCompletedEventHandler DeleteCompleted {
 			add {
-				DeleteCompletedEventHandler handler = deleteCompletedHandler;
-				DeleteCompletedEventHandler handler2;
+				DeleteCompletedEventHandler current = deleteCompletedHandler;
+				DeleteCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					DeleteCompletedEventHandler handler3 = (DeleteCompletedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref deleteCompletedHandler, handler3, handler2);
+					previous = current;
+					DeleteCompletedEventHandler updated = (DeleteCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref deleteCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 			remove {
-				DeleteCompletedEventHandler handler = deleteCompletedHandler;
-				DeleteCompletedEventHandler handler2;
+				DeleteCompletedEventHandler current = deleteCompletedHandler;
+				DeleteCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					DeleteCompletedEventHandler handler3 = (DeleteCompletedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref deleteCompletedHandler, handler3, handler2);
+					previous = current;
+					DeleteCompletedEventHandler updated = (DeleteCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref deleteCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 		}
 		
 		public event LoadByIDCompletedEventHandler LoadByIDCompleted {
 			add {
-				LoadByIDCompletedEventHandler handler = loadByIDCompletedHandler;
-				LoadByIDCompletedEventHandler handler2;
+				LoadByIDCompletedEventHandler current = loadByIDCompletedHandler;
+				LoadByIDCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					LoadByIDCompletedEventHandler handler3 = (LoadByIDCompletedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref loadByIDCompletedHandler, handler3, handler2);
+					previous = current;
+					LoadByIDCompletedEventHandler updated = (LoadByIDCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref loadByIDCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 			remove {
-				LoadByIDCompletedEventHandler handler = loadByIDCompletedHandler;
-				LoadByIDCompletedEventHandler handler2;
+				LoadByIDCompletedEventHandler current = loadByIDCompletedHandler;
+				LoadByIDCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					LoadByIDCompletedEventHandler handler3 = (LoadByIDCompletedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref loadByIDCompletedHandler, handler3, handler2);
+					previous = current;
+					LoadByIDCompletedEventHandler updated = (LoadByIDCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref loadByIDCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 		}
 		
 		public event LoadByID1CompletedEventHandler LoadByID1Completed {
 			add {
-				LoadByID1CompletedEventHandler handler = loadByID1CompletedHandler;
-				LoadByID1CompletedEventHandler handler2;
+				LoadByID1CompletedEventHandler current = loadByID1CompletedHandler;
+				LoadByID1CompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					LoadByID1CompletedEventHandler handler3 = (LoadByID1CompletedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref loadByID1CompletedHandler, handler3, handler2);
+					previous = current;
+					LoadByID1CompletedEventHandler updated = (LoadByID1CompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref loadByID1CompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 			remove {
-				LoadByID1CompletedEventHandler handler = loadByID1CompletedHandler;
-				LoadByID1CompletedEventHandler handler2;
+				LoadByID1CompletedEventHandler current = loadByID1CompletedHandler;
+				LoadByID1CompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					LoadByID1CompletedEventHandler handler3 = (LoadByID1CompletedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref loadByID1CompletedHandler, handler3, handler2);
+					previous = current;
+					LoadByID1CompletedEventHandler updated = (LoadByID1CompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref loadByID1CompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 		}
 				
 		public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
 			add {
-				LoadByKeyCompletedEventHandler handler = loadByKeyCompletedHandler;
-				LoadByKeyCompletedEventHandler handler2;
+				LoadByKeyCompletedEventHandler current = loadByKeyCompletedHandler;
+				LoadByKeyCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					LoadByKeyCompletedEventHandler handler3 = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref loadByKeyCompletedHandler, handler3, handler2);
+					previous = current;
+					LoadByKeyCompletedEventHandler updated = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref loadByKeyCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 			remove {
-				LoadByKeyCompletedEventHandler handler = loadByKeyCompletedHandler;
-				LoadByKeyCompletedEventHandler handler2;
+				LoadByKeyCompletedEventHandler current = loadByKeyCompletedHandler;
+				LoadByKeyCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					LoadByKeyCompletedEventHandler handler3 = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref loadByKeyCompletedHandler, handler3, handler2);
+					previous = current;
+					LoadByKeyCompletedEventHandler updated = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref loadByKeyCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 		}
 
 		public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
 			add {
-				LoadByKey1CompletedEventHandler handler = loadByKey1CompletedHandler;
-				LoadByKey1CompletedEventHandler handler2;
+				LoadByKey1CompletedEventHandler current = loadByKey1CompletedHandler;
+				LoadByKey1CompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					LoadByKey1CompletedEventHandler handler3 = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref loadByKey1CompletedHandler, handler3, handler2);
+					previous = current;
+					LoadByKey1CompletedEventHandler updated = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref loadByKey1CompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 			remove {
-				LoadByKey1CompletedEventHandler handler = loadByKey1CompletedHandler;
-				LoadByKey1CompletedEventHandler handler2;
+				LoadByKey1CompletedEventHandler current = loadByKey1CompletedHandler;
+				LoadByKey1CompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					LoadByKey1CompletedEventHandler handler3 = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref loadByKey1CompletedHandler, handler3, handler2);
+					previous = current;
+					LoadByKey1CompletedEventHandler updated = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref loadByKey1CompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 		}
 		
 		public event GetLastResultCompletedEventHandler GetLastResultCompleted {
 			add {
-				GetLastResultCompletedEventHandler handler = getLastResultCompletedHandler;
-				GetLastResultCompletedEventHandler handler2;
+				GetLastResultCompletedEventHandler current = getLastResultCompletedHandler;
+				GetLastResultCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					GetLastResultCompletedEventHandler handler3 = (GetLastResultCompletedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref getLastResultCompletedHandler, handler3, handler2);
+					previous = current;
+					GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)System.Delegate.Combine(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref getLastResultCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 			remove {
-				GetLastResultCompletedEventHandler handler = getLastResultCompletedHandler;
-				GetLastResultCompletedEventHandler handler2;
+				GetLastResultCompletedEventHandler current = getLastResultCompletedHandler;
+				GetLastResultCompletedEventHandler previous;
 				do {
-					handler2 = handler;
-					GetLastResultCompletedEventHandler handler3 = (GetLastResultCompletedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange(ref getLastResultCompletedHandler, handler3, handler2);
+					previous = current;
+					GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)System.Delegate.Remove(previous, value);
+					current = System.Threading.Interlocked.CompareExchange(ref getLastResultCompletedHandler, updated, previous);
 				}
-				while ((handler != handler2));
+				while ((current != previous));
 			}
 		}
 		

@@ -610,9 +610,7 @@ namespace Welririx.Resources.WebServices
             // results is used.
             this.Validate();
 
-            // Invoke already returns object[]. The extra cast only restates that before the first
-            // element is read.
-            return (Welririx.Core.WebServiceUtilities.WebServiceResult)((object[])this.Invoke("GetLastResult", new object[0]))[0];
+            return (Welririx.Core.WebServiceUtilities.WebServiceResult)this.Invoke("GetLastResult", new object[0])[0];
         }
 
         /// <remarks/>

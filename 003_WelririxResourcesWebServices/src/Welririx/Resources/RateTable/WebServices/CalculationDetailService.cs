@@ -71,27 +71,27 @@ namespace Welririx.Resources.RateTable.WebServices {
             add {
                 // This is the snapshot the first attempt starts from. Each retry uses the value
                 // that CompareExchange returned instead.
-                AddCompletedEventHandler eventHandler = this.addCompleted;
-                AddCompletedEventHandler eventHandler2;
+                AddCompletedEventHandler current = this.addCompleted;
+                AddCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    AddCompletedEventHandler value2 = (AddCompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.addCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    AddCompletedEventHandler updated = (AddCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.addCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
             // Unsubscribing uses the same compare-and-swap loop as subscribing. Delegate.Remove
             // takes out the last matching occurrence of the handler, and it leaves the list
             // unchanged if that handler was never added.
             remove {
-                AddCompletedEventHandler eventHandler = this.addCompleted;
-                AddCompletedEventHandler eventHandler2;
+                AddCompletedEventHandler current = this.addCompleted;
+                AddCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
+                    previous = current;
                     // When the last handler is removed, Delegate.Remove returns null. The
                     // completion callback then finds no subscriber and builds no event arguments.
-                    AddCompletedEventHandler value2 = (AddCompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.addCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    AddCompletedEventHandler updated = (AddCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.addCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -101,22 +101,22 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler eventHandler = this.updateCompleted;
-                UpdateCompletedEventHandler eventHandler2;
+                UpdateCompletedEventHandler current = this.updateCompleted;
+                UpdateCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    UpdateCompletedEventHandler value2 = (UpdateCompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.updateCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.updateCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                UpdateCompletedEventHandler eventHandler = this.updateCompleted;
-                UpdateCompletedEventHandler eventHandler2;
+                UpdateCompletedEventHandler current = this.updateCompleted;
+                UpdateCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    UpdateCompletedEventHandler value2 = (UpdateCompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.updateCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.updateCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -126,22 +126,22 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler eventHandler = this.deleteCompleted;
-                DeleteCompletedEventHandler eventHandler2;
+                DeleteCompletedEventHandler current = this.deleteCompleted;
+                DeleteCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    DeleteCompletedEventHandler value2 = (DeleteCompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.deleteCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = (DeleteCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.deleteCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                DeleteCompletedEventHandler eventHandler = this.deleteCompleted;
-                DeleteCompletedEventHandler eventHandler2;
+                DeleteCompletedEventHandler current = this.deleteCompleted;
+                DeleteCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    DeleteCompletedEventHandler value2 = (DeleteCompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.deleteCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = (DeleteCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.deleteCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -151,22 +151,22 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         public event CheckForCalculationDetailChildrenCompletedEventHandler CheckForCalculationDetailChildrenCompleted {
             add {
-                CheckForCalculationDetailChildrenCompletedEventHandler eventHandler = this.checkForCalculationDetailChildrenCompleted;
-                CheckForCalculationDetailChildrenCompletedEventHandler eventHandler2;
+                CheckForCalculationDetailChildrenCompletedEventHandler current = this.checkForCalculationDetailChildrenCompleted;
+                CheckForCalculationDetailChildrenCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    CheckForCalculationDetailChildrenCompletedEventHandler value2 = (CheckForCalculationDetailChildrenCompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<CheckForCalculationDetailChildrenCompletedEventHandler>(ref this.checkForCalculationDetailChildrenCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    CheckForCalculationDetailChildrenCompletedEventHandler updated = (CheckForCalculationDetailChildrenCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CheckForCalculationDetailChildrenCompletedEventHandler>(ref this.checkForCalculationDetailChildrenCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                CheckForCalculationDetailChildrenCompletedEventHandler eventHandler = this.checkForCalculationDetailChildrenCompleted;
-                CheckForCalculationDetailChildrenCompletedEventHandler eventHandler2;
+                CheckForCalculationDetailChildrenCompletedEventHandler current = this.checkForCalculationDetailChildrenCompleted;
+                CheckForCalculationDetailChildrenCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    CheckForCalculationDetailChildrenCompletedEventHandler value2 = (CheckForCalculationDetailChildrenCompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<CheckForCalculationDetailChildrenCompletedEventHandler>(ref this.checkForCalculationDetailChildrenCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    CheckForCalculationDetailChildrenCompletedEventHandler updated = (CheckForCalculationDetailChildrenCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<CheckForCalculationDetailChildrenCompletedEventHandler>(ref this.checkForCalculationDetailChildrenCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -176,22 +176,22 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler eventHandler = this.loadByIDCompleted;
-                LoadByIDCompletedEventHandler eventHandler2;
+                LoadByIDCompletedEventHandler current = this.loadByIDCompleted;
+                LoadByIDCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    LoadByIDCompletedEventHandler value2 = (LoadByIDCompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.loadByIDCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = (LoadByIDCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.loadByIDCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                LoadByIDCompletedEventHandler eventHandler = this.loadByIDCompleted;
-                LoadByIDCompletedEventHandler eventHandler2;
+                LoadByIDCompletedEventHandler current = this.loadByIDCompleted;
+                LoadByIDCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    LoadByIDCompletedEventHandler value2 = (LoadByIDCompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.loadByIDCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = (LoadByIDCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.loadByIDCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -201,22 +201,22 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler eventHandler = this.loadByID1Completed;
-                LoadByID1CompletedEventHandler eventHandler2;
+                LoadByID1CompletedEventHandler current = this.loadByID1Completed;
+                LoadByID1CompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    LoadByID1CompletedEventHandler value2 = (LoadByID1CompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.loadByID1Completed, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = (LoadByID1CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.loadByID1Completed, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                LoadByID1CompletedEventHandler eventHandler = this.loadByID1Completed;
-                LoadByID1CompletedEventHandler eventHandler2;
+                LoadByID1CompletedEventHandler current = this.loadByID1Completed;
+                LoadByID1CompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    LoadByID1CompletedEventHandler value2 = (LoadByID1CompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.loadByID1Completed, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = (LoadByID1CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.loadByID1Completed, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -226,22 +226,22 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler eventHandler = this.loadByKeyCompleted;
-                LoadByKeyCompletedEventHandler eventHandler2;
+                LoadByKeyCompletedEventHandler current = this.loadByKeyCompleted;
+                LoadByKeyCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    LoadByKeyCompletedEventHandler value2 = (LoadByKeyCompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.loadByKeyCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = (LoadByKeyCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.loadByKeyCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                LoadByKeyCompletedEventHandler eventHandler = this.loadByKeyCompleted;
-                LoadByKeyCompletedEventHandler eventHandler2;
+                LoadByKeyCompletedEventHandler current = this.loadByKeyCompleted;
+                LoadByKeyCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    LoadByKeyCompletedEventHandler value2 = (LoadByKeyCompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.loadByKeyCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = (LoadByKeyCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.loadByKeyCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -251,22 +251,22 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler eventHandler = this.loadByKey1Completed;
-                LoadByKey1CompletedEventHandler eventHandler2;
+                LoadByKey1CompletedEventHandler current = this.loadByKey1Completed;
+                LoadByKey1CompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    LoadByKey1CompletedEventHandler value2 = (LoadByKey1CompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.loadByKey1Completed, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = (LoadByKey1CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.loadByKey1Completed, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                LoadByKey1CompletedEventHandler eventHandler = this.loadByKey1Completed;
-                LoadByKey1CompletedEventHandler eventHandler2;
+                LoadByKey1CompletedEventHandler current = this.loadByKey1Completed;
+                LoadByKey1CompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    LoadByKey1CompletedEventHandler value2 = (LoadByKey1CompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.loadByKey1Completed, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = (LoadByKey1CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.loadByKey1Completed, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
@@ -276,22 +276,22 @@ namespace Welririx.Resources.RateTable.WebServices {
         /// </summary>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler eventHandler = this.getLastResultCompleted;
-                GetLastResultCompletedEventHandler eventHandler2;
+                GetLastResultCompletedEventHandler current = this.getLastResultCompleted;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    GetLastResultCompletedEventHandler value2 = (GetLastResultCompletedEventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.getLastResultCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.getLastResultCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetLastResultCompletedEventHandler eventHandler = this.getLastResultCompleted;
-                GetLastResultCompletedEventHandler eventHandler2;
+                GetLastResultCompletedEventHandler current = this.getLastResultCompleted;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    eventHandler2 = eventHandler;
-                    GetLastResultCompletedEventHandler value2 = (GetLastResultCompletedEventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.getLastResultCompleted, value2, eventHandler2);
-                } while ((object)eventHandler != (object)eventHandler2);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.getLastResultCompleted, updated, previous);
+                } while ((object)current != (object)previous);
             }
         }
         
