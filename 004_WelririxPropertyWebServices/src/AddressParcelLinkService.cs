@@ -67,193 +67,193 @@ namespace Welririx.Property.WebServices {
         
         public event AddCompletedEventHandler AddCompleted {
             add {
-                AddCompletedEventHandler AddCompletedEventVariable;
-                AddCompletedEventHandler AddCompletedEventOriginal;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler current;
                 do {
-                    AddCompletedEventVariable = this.AddCompletedEvent;
-                    AddCompletedEventHandler AddCompletedEventTemionary = ((AddCompletedEventHandler)(System.Delegate.Combine(AddCompletedEventVariable, value)));
+                    previous = this.AddCompletedEvent;
+                    AddCompletedEventHandler updated = ((AddCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // The new list is stored only if the field still holds the snapshot taken
                     // above. If another thread changed it first, CompareExchange returns that
                     // thread's list, the check fails, and the loop retries against the fresh
                     // value. This lets concurrent subscribers join without a lock and without
                     // losing each other's handlers.
-                    AddCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.AddCompletedEvent, AddCompletedEventTemionary, AddCompletedEventVariable);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddCompletedEvent, updated, previous);
                 }
-                while (((object)AddCompletedEventVariable != (object)AddCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
             remove {
-                AddCompletedEventHandler AddCompletedEventVariable;
-                AddCompletedEventHandler AddCompletedEventOriginal;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler current;
                 do {
-                    AddCompletedEventVariable = this.AddCompletedEvent;
+                    previous = this.AddCompletedEvent;
                     // Delegate.Remove returns null once the last handler is removed. That null is
                     // stored as is, so the later null checks in the completion methods see the
                     // event as having no subscribers.
-                    AddCompletedEventHandler AddCompletedEventTemionary = ((AddCompletedEventHandler)(System.Delegate.Remove(AddCompletedEventVariable, value)));
-                    AddCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.AddCompletedEvent, AddCompletedEventTemionary, AddCompletedEventVariable);
+                    AddCompletedEventHandler updated = ((AddCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddCompletedEvent, updated, previous);
                 }
-                while (((object)AddCompletedEventVariable != (object)AddCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
         }
         
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler UpdateCompletedEventVariable;
-                UpdateCompletedEventHandler UpdateCompletedEventOriginal;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current;
                 do {
-                    UpdateCompletedEventVariable = this.UpdateCompletedEvent;
-                    UpdateCompletedEventHandler UpdateCompletedEventTemionary = ((UpdateCompletedEventHandler)(System.Delegate.Combine(UpdateCompletedEventVariable, value)));
-                    UpdateCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, UpdateCompletedEventTemionary, UpdateCompletedEventVariable);
+                    previous = this.UpdateCompletedEvent;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while (((object)UpdateCompletedEventVariable != (object)UpdateCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
             remove {
-                UpdateCompletedEventHandler UpdateCompletedEventVariable;
-                UpdateCompletedEventHandler UpdateCompletedEventOriginal;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current;
                 do {
-                    UpdateCompletedEventVariable = this.UpdateCompletedEvent;
-                    UpdateCompletedEventHandler UpdateCompletedEventTemionary = ((UpdateCompletedEventHandler)(System.Delegate.Remove(UpdateCompletedEventVariable, value)));
-                    UpdateCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, UpdateCompletedEventTemionary, UpdateCompletedEventVariable);
+                    previous = this.UpdateCompletedEvent;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while (((object)UpdateCompletedEventVariable != (object)UpdateCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
         }
         
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler DeleteCompletedEventVariable;
-                DeleteCompletedEventHandler DeleteCompletedEventOriginal;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler current;
                 do {
-                    DeleteCompletedEventVariable = this.DeleteCompletedEvent;
-                    DeleteCompletedEventHandler DeleteCompletedEventTemionary = ((DeleteCompletedEventHandler)(System.Delegate.Combine(DeleteCompletedEventVariable, value)));
-                    DeleteCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.DeleteCompletedEvent, DeleteCompletedEventTemionary, DeleteCompletedEventVariable);
+                    previous = this.DeleteCompletedEvent;
+                    DeleteCompletedEventHandler updated = ((DeleteCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteCompletedEvent, updated, previous);
                 }
-                while (((object)DeleteCompletedEventVariable != (object)DeleteCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
             remove {
-                DeleteCompletedEventHandler DeleteCompletedEventVariable;
-                DeleteCompletedEventHandler DeleteCompletedEventOriginal;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler current;
                 do {
-                    DeleteCompletedEventVariable = this.DeleteCompletedEvent;
-                    DeleteCompletedEventHandler DeleteCompletedEventTemionary = ((DeleteCompletedEventHandler)(System.Delegate.Remove(DeleteCompletedEventVariable, value)));
-                    DeleteCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.DeleteCompletedEvent, DeleteCompletedEventTemionary, DeleteCompletedEventVariable);
+                    previous = this.DeleteCompletedEvent;
+                    DeleteCompletedEventHandler updated = ((DeleteCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteCompletedEvent, updated, previous);
                 }
-                while (((object)DeleteCompletedEventVariable != (object)DeleteCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
         }
         
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler LoadByIDCompletedEventVariable;
-                LoadByIDCompletedEventHandler LoadByIDCompletedEventOriginal;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler current;
                 do {
-                    LoadByIDCompletedEventVariable = this.LoadByIDCompletedEvent;
-                    LoadByIDCompletedEventHandler LoadByIDCompletedEventTemionary = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(LoadByIDCompletedEventVariable, value)));
-                    LoadByIDCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.LoadByIDCompletedEvent, LoadByIDCompletedEventTemionary, LoadByIDCompletedEventVariable);
+                    previous = this.LoadByIDCompletedEvent;
+                    LoadByIDCompletedEventHandler updated = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByIDCompletedEvent, updated, previous);
                 }
-                while (((object)LoadByIDCompletedEventVariable != (object)LoadByIDCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
             remove {
-                LoadByIDCompletedEventHandler LoadByIDCompletedEventVariable;
-                LoadByIDCompletedEventHandler LoadByIDCompletedEventOriginal;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler current;
                 do {
-                    LoadByIDCompletedEventVariable = this.LoadByIDCompletedEvent;
-                    LoadByIDCompletedEventHandler LoadByIDCompletedEventTemionary = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(LoadByIDCompletedEventVariable, value)));
-                    LoadByIDCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.LoadByIDCompletedEvent, LoadByIDCompletedEventTemionary, LoadByIDCompletedEventVariable);
+                    previous = this.LoadByIDCompletedEvent;
+                    LoadByIDCompletedEventHandler updated = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByIDCompletedEvent, updated, previous);
                 }
-                while (((object)LoadByIDCompletedEventVariable != (object)LoadByIDCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
         }
         
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler LoadByID1CompletedEventVariable;
-                LoadByID1CompletedEventHandler LoadByID1CompletedEventOriginal;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler current;
                 do {
-                    LoadByID1CompletedEventVariable = this.LoadByID1CompletedEvent;
-                    LoadByID1CompletedEventHandler LoadByID1CompletedEventTemionary = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(LoadByID1CompletedEventVariable, value)));
-                    LoadByID1CompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.LoadByID1CompletedEvent, LoadByID1CompletedEventTemionary, LoadByID1CompletedEventVariable);
+                    previous = this.LoadByID1CompletedEvent;
+                    LoadByID1CompletedEventHandler updated = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByID1CompletedEvent, updated, previous);
                 }
-                while (((object)LoadByID1CompletedEventVariable != (object)LoadByID1CompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
             remove {
-                LoadByID1CompletedEventHandler LoadByID1CompletedEventVariable;
-                LoadByID1CompletedEventHandler LoadByID1CompletedEventOriginal;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler current;
                 do {
-                    LoadByID1CompletedEventVariable = this.LoadByID1CompletedEvent;
-                    LoadByID1CompletedEventHandler LoadByID1CompletedEventTemionary = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(LoadByID1CompletedEventVariable, value)));
-                    LoadByID1CompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.LoadByID1CompletedEvent, LoadByID1CompletedEventTemionary, LoadByID1CompletedEventVariable);
+                    previous = this.LoadByID1CompletedEvent;
+                    LoadByID1CompletedEventHandler updated = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByID1CompletedEvent, updated, previous);
                 }
-                while (((object)LoadByID1CompletedEventVariable != (object)LoadByID1CompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
         }
         
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedEventVariable;
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedEventOriginal;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler current;
                 do {
-                    LoadByKeyCompletedEventVariable = this.LoadByKeyCompletedEvent;
-                    LoadByKeyCompletedEventHandler LoadByKeyCompletedEventTemionary = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(LoadByKeyCompletedEventVariable, value)));
-                    LoadByKeyCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.LoadByKeyCompletedEvent, LoadByKeyCompletedEventTemionary, LoadByKeyCompletedEventVariable);
+                    previous = this.LoadByKeyCompletedEvent;
+                    LoadByKeyCompletedEventHandler updated = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByKeyCompletedEvent, updated, previous);
                 }
-                while (((object)LoadByKeyCompletedEventVariable != (object)LoadByKeyCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
             remove {
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedEventVariable;
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedEventOriginal;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler current;
                 do {
-                    LoadByKeyCompletedEventVariable = this.LoadByKeyCompletedEvent;
-                    LoadByKeyCompletedEventHandler LoadByKeyCompletedEventTemionary = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(LoadByKeyCompletedEventVariable, value)));
-                    LoadByKeyCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.LoadByKeyCompletedEvent, LoadByKeyCompletedEventTemionary, LoadByKeyCompletedEventVariable);
+                    previous = this.LoadByKeyCompletedEvent;
+                    LoadByKeyCompletedEventHandler updated = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByKeyCompletedEvent, updated, previous);
                 }
-                while (((object)LoadByKeyCompletedEventVariable != (object)LoadByKeyCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
         }
         
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedEventVariable;
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedEventOriginal;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler current;
                 do {
-                    LoadByKey1CompletedEventVariable = this.LoadByKey1CompletedEvent;
-                    LoadByKey1CompletedEventHandler LoadByKey1CompletedEventTemionary = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(LoadByKey1CompletedEventVariable, value)));
-                    LoadByKey1CompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.LoadByKey1CompletedEvent, LoadByKey1CompletedEventTemionary, LoadByKey1CompletedEventVariable);
+                    previous = this.LoadByKey1CompletedEvent;
+                    LoadByKey1CompletedEventHandler updated = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByKey1CompletedEvent, updated, previous);
                 }
-                while (((object)LoadByKey1CompletedEventVariable != (object)LoadByKey1CompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
             remove {
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedEventVariable;
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedEventOriginal;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler current;
                 do {
-                    LoadByKey1CompletedEventVariable = this.LoadByKey1CompletedEvent;
-                    LoadByKey1CompletedEventHandler LoadByKey1CompletedEventTemionary = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(LoadByKey1CompletedEventVariable, value)));
-                    LoadByKey1CompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.LoadByKey1CompletedEvent, LoadByKey1CompletedEventTemionary, LoadByKey1CompletedEventVariable);
+                    previous = this.LoadByKey1CompletedEvent;
+                    LoadByKey1CompletedEventHandler updated = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByKey1CompletedEvent, updated, previous);
                 }
-                while (((object)LoadByKey1CompletedEventVariable != (object)LoadByKey1CompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
         }
         
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventVariable;
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventOriginal;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current;
                 do {
-                    GetLastResultCompletedEventVariable = this.GetLastResultCompletedEvent;
-                    GetLastResultCompletedEventHandler GetLastResultCompletedEventTemionary = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(GetLastResultCompletedEventVariable, value)));
-                    GetLastResultCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, GetLastResultCompletedEventTemionary, GetLastResultCompletedEventVariable);
+                    previous = this.GetLastResultCompletedEvent;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while (((object)GetLastResultCompletedEventVariable != (object)GetLastResultCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
             remove {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventVariable;
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventOriginal;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current;
                 do {
-                    GetLastResultCompletedEventVariable = this.GetLastResultCompletedEvent;
-                    GetLastResultCompletedEventHandler GetLastResultCompletedEventTemionary = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(GetLastResultCompletedEventVariable, value)));
-                    GetLastResultCompletedEventOriginal = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, GetLastResultCompletedEventTemionary, GetLastResultCompletedEventVariable);
+                    previous = this.GetLastResultCompletedEvent;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while (((object)GetLastResultCompletedEventVariable != (object)GetLastResultCompletedEventOriginal));
+                while (((object)previous != (object)current));
             }
         }
         

@@ -94,12 +94,12 @@ namespace Welririx.Property.WebServices {
             if ((this.AddOperationCompleted == null)) {
                 this.AddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddOperationCompleted);
             }
-            object[] @object;
-            @object = new object[] {
+            object[] parameters;
+            parameters = new object[] {
                         oBusinessObject};
             // Returns at once. The updated record is not written back to the argument; it arrives
             // only in the completed event's Results.
-            this.InvokeAsync("Add", @object, this.AddOperationCompleted, userState);
+            this.InvokeAsync("Add", parameters, this.AddOperationCompleted, userState);
         }
         
         /// <summary>
@@ -142,10 +142,10 @@ namespace Welririx.Property.WebServices {
             if ((this.UpdateOperationCompleted == null)) {
                 this.UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOperationCompleted);
             }
-            object[] @object;
-            @object = new object[] {
+            object[] parameters;
+            parameters = new object[] {
                         oBusinessObject};
-            this.InvokeAsync("Update", @object, this.UpdateOperationCompleted, userState);
+            this.InvokeAsync("Update", parameters, this.UpdateOperationCompleted, userState);
         }
         
         private void OnUpdateOperationCompleted(object arg) {
@@ -181,10 +181,10 @@ namespace Welririx.Property.WebServices {
             if ((this.DeleteOperationCompleted == null)) {
                 this.DeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteOperationCompleted);
             }
-            object[] @object;
-            @object = new object[] {
+            object[] parameters;
+            parameters = new object[] {
                         oBusinessObject};
-            this.InvokeAsync("Delete", @object, this.DeleteOperationCompleted, userState);
+            this.InvokeAsync("Delete", parameters, this.DeleteOperationCompleted, userState);
         }
         
         private void OnDeleteOperationCompleted(object arg) {
@@ -220,10 +220,10 @@ namespace Welririx.Property.WebServices {
             if ((this.LoadByIDOperationCompleted == null)) {
                 this.LoadByIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByIDOperationCompleted);
             }
-            object[] @object;
-            @object = new object[] {
+            object[] parameters;
+            parameters = new object[] {
                         oBusinessObject};
-            this.InvokeAsync("LoadByID", @object, this.LoadByIDOperationCompleted, userState);
+            this.InvokeAsync("LoadByID", parameters, this.LoadByIDOperationCompleted, userState);
         }
         
         private void OnLoadByIDOperationCompleted(object arg) {
@@ -268,14 +268,14 @@ namespace Welririx.Property.WebServices {
             if ((this.LoadByID1OperationCompleted == null)) {
                 this.LoadByID1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByID1OperationCompleted);
             }
-            object[] @object;
+            object[] parameters;
             // The argument order must match the parameter order of the synchronous LoadByID1
             // method, because the serializer maps arguments by position.
-            @object = new object[] {
+            parameters = new object[] {
                         oBusinessObject,
                         properties,
                         genericComponents};
-            this.InvokeAsync("LoadByID1", @object, this.LoadByID1OperationCompleted, userState);
+            this.InvokeAsync("LoadByID1", parameters, this.LoadByID1OperationCompleted, userState);
         }
         
         private void OnLoadByID1OperationCompleted(object arg) {
@@ -311,10 +311,10 @@ namespace Welririx.Property.WebServices {
             if ((this.LoadByKeyOperationCompleted == null)) {
                 this.LoadByKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByKeyOperationCompleted);
             }
-            object[] @object;
-            @object = new object[] {
+            object[] parameters;
+            parameters = new object[] {
                         oBusinessObject};
-            this.InvokeAsync("LoadByKey", @object, this.LoadByKeyOperationCompleted, userState);
+            this.InvokeAsync("LoadByKey", parameters, this.LoadByKeyOperationCompleted, userState);
         }
         
         private void OnLoadByKeyOperationCompleted(object arg) {
@@ -357,12 +357,12 @@ namespace Welririx.Property.WebServices {
             if ((this.LoadByKey1OperationCompleted == null)) {
                 this.LoadByKey1OperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoadByKey1OperationCompleted);
             }
-            object[] @object;
-            @object = new object[] {
+            object[] parameters;
+            parameters = new object[] {
                         oBusinessObject,
                         properties,
                         genericComponents};
-            this.InvokeAsync("LoadByKey1", @object, this.LoadByKey1OperationCompleted, userState);
+            this.InvokeAsync("LoadByKey1", parameters, this.LoadByKey1OperationCompleted, userState);
         }
         
         private void OnLoadByKey1OperationCompleted(object arg) {

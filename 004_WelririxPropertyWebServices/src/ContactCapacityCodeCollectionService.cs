@@ -56,35 +56,35 @@ namespace Welririx.Property.WebServices {
         }
 
         /// <summary>
-        /// Lock-free subscribe. The handler is combined with the snapshot j and written only if the
-        /// field still equals j. If another thread changed the field in between, CompareExchange
+        /// Lock-free subscribe. The handler is combined with the snapshot previous and written only if the
+        /// field still equals previous. If another thread changed the field in between, CompareExchange
         /// returns the newer value, the loop retries against it, and no subscription is lost.
         /// </summary>
         public event LoadCompletedEventHandler LoadCompleted {
             add {
-                LoadCompletedEventHandler i, j;
-                i = loadCompletedHandler;
+                LoadCompletedEventHandler current, previous;
+                current = loadCompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref loadCompletedHandler,
-                            (LoadCompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (LoadCompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             // Lock-free unsubscribe, using the same compare-and-retry loop as add. Removing a
             // handler that was never added leaves the field unchanged, and the loop ends after one
             // pass.
             remove {
-                LoadCompletedEventHandler i, j;
-                i = loadCompletedHandler;
+                LoadCompletedEventHandler current, previous;
+                current = loadCompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref loadCompletedHandler,
-                            (LoadCompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (LoadCompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
 
@@ -94,26 +94,26 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler i, j;
-                i = updateCompletedHandler;
+                UpdateCompletedEventHandler current, previous;
+                current = updateCompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref updateCompletedHandler,
-                            (UpdateCompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (UpdateCompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             remove {
-                UpdateCompletedEventHandler i, j;
-                i = updateCompletedHandler;
+                UpdateCompletedEventHandler current, previous;
+                current = updateCompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref updateCompletedHandler,
-                            (UpdateCompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (UpdateCompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
 
@@ -123,26 +123,26 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event Load1CompletedEventHandler Load1Completed {
             add {
-                Load1CompletedEventHandler i, j;
-                i = load1CompletedHandler;
+                Load1CompletedEventHandler current, previous;
+                current = load1CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref load1CompletedHandler,
-                            (Load1CompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (Load1CompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             remove {
-                Load1CompletedEventHandler i, j;
-                i = load1CompletedHandler;
+                Load1CompletedEventHandler current, previous;
+                current = load1CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref load1CompletedHandler,
-                            (Load1CompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (Load1CompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
 
@@ -152,26 +152,26 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event Load2CompletedEventHandler Load2Completed {
             add {
-                Load2CompletedEventHandler i, j;
-                i = load2CompletedHandler;
+                Load2CompletedEventHandler current, previous;
+                current = load2CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref load2CompletedHandler,
-                            (Load2CompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (Load2CompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             remove {
-                Load2CompletedEventHandler i, j;
-                i = load2CompletedHandler;
+                Load2CompletedEventHandler current, previous;
+                current = load2CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref load2CompletedHandler,
-                            (Load2CompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (Load2CompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
 
@@ -180,26 +180,26 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event Load3CompletedEventHandler Load3Completed {
             add {
-                Load3CompletedEventHandler i, j;
-                i = load3CompletedHandler;
+                Load3CompletedEventHandler current, previous;
+                current = load3CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref load3CompletedHandler,
-                            (Load3CompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (Load3CompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             remove {
-                Load3CompletedEventHandler i, j;
-                i = load3CompletedHandler;
+                Load3CompletedEventHandler current, previous;
+                current = load3CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref load3CompletedHandler,
-                            (Load3CompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (Load3CompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
 
@@ -208,26 +208,26 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadSlimCompletedEventHandler LoadSlimCompleted {
             add {
-                LoadSlimCompletedEventHandler i, j;
-                i = loadSlimCompletedHandler;
+                LoadSlimCompletedEventHandler current, previous;
+                current = loadSlimCompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref loadSlimCompletedHandler,
-                            (LoadSlimCompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (LoadSlimCompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             remove {
-                LoadSlimCompletedEventHandler i, j;
-                i = loadSlimCompletedHandler;
+                LoadSlimCompletedEventHandler current, previous;
+                current = loadSlimCompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref loadSlimCompletedHandler,
-                            (LoadSlimCompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (LoadSlimCompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
 
@@ -236,26 +236,26 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
             add {
-                LoadSlim1CompletedEventHandler i, j;
-                i = loadSlim1CompletedHandler;
+                LoadSlim1CompletedEventHandler current, previous;
+                current = loadSlim1CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref loadSlim1CompletedHandler,
-                            (LoadSlim1CompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (LoadSlim1CompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             remove {
-                LoadSlim1CompletedEventHandler i, j;
-                i = loadSlim1CompletedHandler;
+                LoadSlim1CompletedEventHandler current, previous;
+                current = loadSlim1CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref loadSlim1CompletedHandler,
-                            (LoadSlim1CompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (LoadSlim1CompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
 
@@ -264,26 +264,26 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
             add {
-                LoadSlim2CompletedEventHandler i, j;
-                i = loadSlim2CompletedHandler;
+                LoadSlim2CompletedEventHandler current, previous;
+                current = loadSlim2CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref loadSlim2CompletedHandler,
-                            (LoadSlim2CompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (LoadSlim2CompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             remove {
-                LoadSlim2CompletedEventHandler i, j;
-                i = loadSlim2CompletedHandler;
+                LoadSlim2CompletedEventHandler current, previous;
+                current = loadSlim2CompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref loadSlim2CompletedHandler,
-                            (LoadSlim2CompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (LoadSlim2CompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
 
@@ -292,26 +292,26 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler i, j;
-                i = getLastResultCompletedHandler;
+                GetLastResultCompletedEventHandler current, previous;
+                current = getLastResultCompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref getLastResultCompletedHandler,
-                            (GetLastResultCompletedEventHandler)System.Delegate.Combine(j, value),
-                            j);
-                } while (i != j);
+                            (GetLastResultCompletedEventHandler)System.Delegate.Combine(previous, value),
+                            previous);
+                } while (current != previous);
             }
             remove {
-                GetLastResultCompletedEventHandler i, j;
-                i = getLastResultCompletedHandler;
+                GetLastResultCompletedEventHandler current, previous;
+                current = getLastResultCompletedHandler;
                 do {
-                    j = i;
-                    i = System.Threading.Interlocked.CompareExchange(
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(
                             ref getLastResultCompletedHandler,
-                            (GetLastResultCompletedEventHandler)System.Delegate.Remove(j, value),
-                            j);
-                } while (i != j);
+                            (GetLastResultCompletedEventHandler)System.Delegate.Remove(previous, value),
+                            previous);
+                } while (current != previous);
             }
         }
         

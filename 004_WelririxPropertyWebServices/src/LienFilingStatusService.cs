@@ -64,202 +64,202 @@ namespace Welririx.Property.WebServices {
         /// <remarks/>
         public event AddCompletedEventHandler AddCompleted {
             add {
-                AddCompletedEventHandler handler;
-                AddCompletedEventHandler handler2;
-                var value2 = this.AddCompletedEvent;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler updated;
+                var current = this.AddCompletedEvent;
                 do {
-                    handler = value2;
+                    previous = current;
                     // Combine with a null current value just returns the new handler, so the first
                     // subscriber needs no special case.
-                    handler2 = (AddCompletedEventHandler)System.Delegate.Combine(handler, value);
+                    updated = (AddCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Lock-free subscribe. Another thread may change the field between the read
                     // and the exchange. CompareExchange then returns that newer value, the loop
                     // rebuilds the combined delegate from it and tries again, so no concurrent
                     // subscription is lost. Delegates are immutable, so Combine builds a new list
                     // and leaves the old one intact.
-                    value2 = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                AddCompletedEventHandler handler;
-                AddCompletedEventHandler handler2;
-                var value2 = this.AddCompletedEvent;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler updated;
+                var current = this.AddCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (AddCompletedEventHandler)System.Delegate.Remove(handler, value);
+                    previous = current;
+                    updated = (AddCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Same retry loop as the add accessor. Removing a handler that was never added
                     // leaves the list as it was. Removing the last handler stores null, which is
                     // what the completion callback tests before raising.
-                    value2 = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler handler;
-                UpdateCompletedEventHandler handler2;
-                var value2 = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler updated;
+                var current = this.UpdateCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (UpdateCompletedEventHandler)System.Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (UpdateCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                UpdateCompletedEventHandler handler;
-                UpdateCompletedEventHandler handler2;
-                var value2 = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler updated;
+                var current = this.UpdateCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (UpdateCompletedEventHandler)System.Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (UpdateCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler handler;
-                DeleteCompletedEventHandler handler2;
-                var value2 = this.DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler updated;
+                var current = this.DeleteCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (DeleteCompletedEventHandler)System.Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (DeleteCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                DeleteCompletedEventHandler handler;
-                DeleteCompletedEventHandler handler2;
-                var value2 = this.DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler updated;
+                var current = this.DeleteCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (DeleteCompletedEventHandler)System.Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (DeleteCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler handler;
-                LoadByIDCompletedEventHandler handler2;
-                var value2 = this.LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler updated;
+                var current = this.LoadByIDCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (LoadByIDCompletedEventHandler)System.Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (LoadByIDCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                LoadByIDCompletedEventHandler handler;
-                LoadByIDCompletedEventHandler handler2;
-                var value2 = this.LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler updated;
+                var current = this.LoadByIDCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (LoadByIDCompletedEventHandler)System.Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (LoadByIDCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler handler;
-                LoadByID1CompletedEventHandler handler2;
-                var value2 = this.LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler updated;
+                var current = this.LoadByID1CompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (LoadByID1CompletedEventHandler)System.Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (LoadByID1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                LoadByID1CompletedEventHandler handler;
-                LoadByID1CompletedEventHandler handler2;
-                var value2 = this.LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler updated;
+                var current = this.LoadByID1CompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (LoadByID1CompletedEventHandler)System.Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (LoadByID1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler handler;
-                LoadByKeyCompletedEventHandler handler2;
-                var value2 = this.LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler updated;
+                var current = this.LoadByKeyCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                LoadByKeyCompletedEventHandler handler;
-                LoadByKeyCompletedEventHandler handler2;
-                var value2 = this.LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler updated;
+                var current = this.LoadByKeyCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler handler;
-                LoadByKey1CompletedEventHandler handler2;
-                var value2 = this.LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler updated;
+                var current = this.LoadByKey1CompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                LoadByKey1CompletedEventHandler handler;
-                LoadByKey1CompletedEventHandler handler2;
-                var value2 = this.LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler updated;
+                var current = this.LoadByKey1CompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         
         /// <remarks/>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler handler;
-                GetLastResultCompletedEventHandler handler2;
-                var value2 = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler updated;
+                var current = this.GetLastResultCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (GetLastResultCompletedEventHandler)System.Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (GetLastResultCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
             remove {
-                GetLastResultCompletedEventHandler handler;
-                GetLastResultCompletedEventHandler handler2;
-                var value2 = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler updated;
+                var current = this.GetLastResultCompletedEvent;
                 do {
-                    handler = value2;
-                    handler2 = (GetLastResultCompletedEventHandler)System.Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, handler2, handler);
-                } while ((value2 != handler));
+                    previous = current;
+                    updated = (GetLastResultCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
+                } while ((current != previous));
             }
         }
         

@@ -81,30 +81,30 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                AddCompletedEventHandler handler;
-                AddCompletedEventHandler value2 = this.AddCompletedEvent;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler current = this.AddCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    AddCompletedEventHandler handler3 = (AddCompletedEventHandler)Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, handler3, handler);
+                    previous = current;
+                    AddCompletedEventHandler updated = (AddCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                AddCompletedEventHandler handler;
-                AddCompletedEventHandler value2 = this.AddCompletedEvent;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler current = this.AddCompletedEvent;
                 do
                 {
-                    handler = value2;
+                    previous = current;
                     // Removing a handler that was never added leaves the list as it is, and the
                     // exchange still succeeds. If the same handler was added more than once, only
                     // its last occurrence is removed.
-                    AddCompletedEventHandler handler3 = (AddCompletedEventHandler)Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, handler3, handler);
+                    AddCompletedEventHandler updated = (AddCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -112,27 +112,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                UpdateCompletedEventHandler handler;
-                UpdateCompletedEventHandler value2 = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    UpdateCompletedEventHandler handler3 = (UpdateCompletedEventHandler)Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, handler3, handler);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                UpdateCompletedEventHandler handler;
-                UpdateCompletedEventHandler value2 = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    UpdateCompletedEventHandler handler3 = (UpdateCompletedEventHandler)Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, handler3, handler);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -140,27 +140,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                DeleteCompletedEventHandler handler;
-                DeleteCompletedEventHandler value2 = this.DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler current = this.DeleteCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    DeleteCompletedEventHandler handler3 = (DeleteCompletedEventHandler)Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, handler3, handler);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = (DeleteCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                DeleteCompletedEventHandler handler;
-                DeleteCompletedEventHandler value2 = this.DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler current = this.DeleteCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    DeleteCompletedEventHandler handler3 = (DeleteCompletedEventHandler)Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, handler3, handler);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = (DeleteCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -168,27 +168,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                LoadByIDCompletedEventHandler handler;
-                LoadByIDCompletedEventHandler value2 = this.LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler current = this.LoadByIDCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    LoadByIDCompletedEventHandler handler3 = (LoadByIDCompletedEventHandler)Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, handler3, handler);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = (LoadByIDCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadByIDCompletedEventHandler handler;
-                LoadByIDCompletedEventHandler value2 = this.LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler current = this.LoadByIDCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    LoadByIDCompletedEventHandler handler3 = (LoadByIDCompletedEventHandler)Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, handler3, handler);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = (LoadByIDCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -196,27 +196,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                LoadByID1CompletedEventHandler handler;
-                LoadByID1CompletedEventHandler value2 = this.LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler current = this.LoadByID1CompletedEvent;
                 do
                 {
-                    handler = value2;
-                    LoadByID1CompletedEventHandler handler3 = (LoadByID1CompletedEventHandler)Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, handler3, handler);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = (LoadByID1CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadByID1CompletedEventHandler handler;
-                LoadByID1CompletedEventHandler value2 = this.LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler current = this.LoadByID1CompletedEvent;
                 do
                 {
-                    handler = value2;
-                    LoadByID1CompletedEventHandler handler3 = (LoadByID1CompletedEventHandler)Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, handler3, handler);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = (LoadByID1CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -224,27 +224,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                LoadByKeyCompletedEventHandler handler;
-                LoadByKeyCompletedEventHandler value2 = this.LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler current = this.LoadByKeyCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    LoadByKeyCompletedEventHandler handler3 = (LoadByKeyCompletedEventHandler)Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, handler3, handler);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = (LoadByKeyCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadByKeyCompletedEventHandler handler;
-                LoadByKeyCompletedEventHandler value2 = this.LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler current = this.LoadByKeyCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    LoadByKeyCompletedEventHandler handler3 = (LoadByKeyCompletedEventHandler)Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, handler3, handler);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = (LoadByKeyCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -252,27 +252,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                LoadByKey1CompletedEventHandler handler;
-                LoadByKey1CompletedEventHandler value2 = this.LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler current = this.LoadByKey1CompletedEvent;
                 do
                 {
-                    handler = value2;
-                    LoadByKey1CompletedEventHandler handler3 = (LoadByKey1CompletedEventHandler)Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, handler3, handler);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = (LoadByKey1CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadByKey1CompletedEventHandler handler;
-                LoadByKey1CompletedEventHandler value2 = this.LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler current = this.LoadByKey1CompletedEvent;
                 do
                 {
-                    handler = value2;
-                    LoadByKey1CompletedEventHandler handler3 = (LoadByKey1CompletedEventHandler)Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, handler3, handler);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = (LoadByKey1CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -280,27 +280,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                GetLastResultCompletedEventHandler handler;
-                GetLastResultCompletedEventHandler value2 = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    GetLastResultCompletedEventHandler handler3 = (GetLastResultCompletedEventHandler)Delegate.Combine(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, handler3, handler);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetLastResultCompletedEventHandler handler;
-                GetLastResultCompletedEventHandler value2 = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
                 do
                 {
-                    handler = value2;
-                    GetLastResultCompletedEventHandler handler3 = (GetLastResultCompletedEventHandler)Delegate.Remove(handler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, handler3, handler);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while ((object)value2 != (object)handler);
+                while ((object)current != (object)previous);
             }
         }
 

@@ -63,13 +63,13 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.AddCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.addCompleted;
-                    Welririx.Property.WebServices.AddCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.AddCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
+                    Welririx.Property.WebServices.AddCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.AddCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
                     // Lock-free subscription: the combined delegate is only stored if the field
                     // still holds the value read at the start of this pass. If another thread
                     // changed it in between, CompareExchange returns that newer value, the loop
                     // condition is true, and the combine is retried against it, so no concurrent
                     // subscription is lost.
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.addCompleted, handlerSnapshot, handlerPrevious);
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.addCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
             remove {
@@ -77,11 +77,11 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.AddCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.addCompleted;
-                    Welririx.Property.WebServices.AddCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.AddCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
+                    Welririx.Property.WebServices.AddCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.AddCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
                     // Same retry loop as add. Delegate.Remove returns the list unchanged when the
                     // handler is not subscribed, so removing an unknown handler is a no-op, not an
                     // error.
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.addCompleted, handlerSnapshot, handlerPrevious);
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.addCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
         }
@@ -92,8 +92,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.UpdateCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.updateCompleted;
-                    Welririx.Property.WebServices.UpdateCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.UpdateCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.updateCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.UpdateCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.UpdateCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.updateCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
             remove {
@@ -101,8 +101,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.UpdateCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.updateCompleted;
-                    Welririx.Property.WebServices.UpdateCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.UpdateCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.updateCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.UpdateCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.UpdateCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.updateCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
         }
@@ -113,8 +113,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.DeleteCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.deleteCompleted;
-                    Welririx.Property.WebServices.DeleteCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.DeleteCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.deleteCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.DeleteCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.DeleteCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.deleteCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
             remove {
@@ -122,8 +122,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.DeleteCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.deleteCompleted;
-                    Welririx.Property.WebServices.DeleteCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.DeleteCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.deleteCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.DeleteCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.DeleteCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.deleteCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
         }
@@ -134,8 +134,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.LoadByIDCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.loadByIDCompleted;
-                    Welririx.Property.WebServices.LoadByIDCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.LoadByIDCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.LoadByIDCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.LoadByIDCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
             remove {
@@ -143,8 +143,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.LoadByIDCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.loadByIDCompleted;
-                    Welririx.Property.WebServices.LoadByIDCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.LoadByIDCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.LoadByIDCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.LoadByIDCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
         }
@@ -155,8 +155,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.LoadByID1CompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.loadByID1Completed;
-                    Welririx.Property.WebServices.LoadByID1CompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.LoadByID1CompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByID1Completed, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.LoadByID1CompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.LoadByID1CompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByID1Completed, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
             remove {
@@ -164,8 +164,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.LoadByID1CompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.loadByID1Completed;
-                    Welririx.Property.WebServices.LoadByID1CompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.LoadByID1CompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByID1Completed, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.LoadByID1CompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.LoadByID1CompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByID1Completed, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
         }
@@ -176,8 +176,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.LoadByKeyCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.loadByKeyCompleted;
-                    Welririx.Property.WebServices.LoadByKeyCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.LoadByKeyCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.LoadByKeyCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.LoadByKeyCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
             remove {
@@ -185,8 +185,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.LoadByKeyCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.loadByKeyCompleted;
-                    Welririx.Property.WebServices.LoadByKeyCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.LoadByKeyCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.LoadByKeyCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.LoadByKeyCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
         }
@@ -197,8 +197,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.LoadByKey1CompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.loadByKey1Completed;
-                    Welririx.Property.WebServices.LoadByKey1CompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.LoadByKey1CompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1Completed, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.LoadByKey1CompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.LoadByKey1CompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1Completed, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
             remove {
@@ -206,8 +206,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.LoadByKey1CompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.loadByKey1Completed;
-                    Welririx.Property.WebServices.LoadByKey1CompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.LoadByKey1CompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1Completed, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.LoadByKey1CompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.LoadByKey1CompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1Completed, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
         }
@@ -218,8 +218,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.GetLastResultCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.getLastResultCompleted;
-                    Welririx.Property.WebServices.GetLastResultCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.GetLastResultCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.GetLastResultCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.GetLastResultCompletedEventHandler)(System.Delegate.Combine(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
             remove {
@@ -227,8 +227,8 @@ namespace Welririx.Property.WebServices {
                 Welririx.Property.WebServices.GetLastResultCompletedEventHandler handlerCurrent;
                 do {
                     handlerPrevious = this.getLastResultCompleted;
-                    Welririx.Property.WebServices.GetLastResultCompletedEventHandler handlerSnapshot = ((Welririx.Property.WebServices.GetLastResultCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
-                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompleted, handlerSnapshot, handlerPrevious);
+                    Welririx.Property.WebServices.GetLastResultCompletedEventHandler handlerUpdated = ((Welririx.Property.WebServices.GetLastResultCompletedEventHandler)(System.Delegate.Remove(handlerPrevious, value)));
+                    handlerCurrent = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompleted, handlerUpdated, handlerPrevious);
                 } while ((handlerCurrent != handlerPrevious));
             }
         }

@@ -73,202 +73,202 @@ namespace Welririx.Property.WebServices {
             add {
                 // Take a snapshot of the current invocation list; the loop retries from whatever
                 // value another thread left behind.
-                LoadCompletedEventHandler LoadCompletedEventLocal = this.LoadCompletedEvent;
+                LoadCompletedEventHandler LoadCompletedEventCurrent = this.LoadCompletedEvent;
                 LoadCompletedEventHandler LoadCompletedEventPrev;
                 do {
-                    LoadCompletedEventPrev = LoadCompletedEventLocal;
+                    LoadCompletedEventPrev = LoadCompletedEventCurrent;
                     // Delegate.Combine builds a new list and leaves the snapshot untouched, so a
                     // failed swap discards nothing shared. Combining with a null handler yields
                     // the snapshot itself.
                     LoadCompletedEventHandler LoadCompletedEventCombined = (LoadCompletedEventHandler)System.Delegate.Combine(LoadCompletedEventPrev, value) ;
                     // The swap succeeds only if the field still holds the snapshot; otherwise it
                     // returns the newer value, which becomes the next snapshot.
-                    LoadCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, LoadCompletedEventCombined, LoadCompletedEventPrev);
-                }while((object) LoadCompletedEventLocal != (object) LoadCompletedEventPrev);
+                    LoadCompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, LoadCompletedEventCombined, LoadCompletedEventPrev);
+                }while((object) LoadCompletedEventCurrent != (object) LoadCompletedEventPrev);
             }
             // Same compare-and-swap loop as add. Removing a handler that was never subscribed
             // leaves the list unchanged, and the loop then ends after one pass.
             remove {
-                LoadCompletedEventHandler LoadCompletedEventLocal = this.LoadCompletedEvent;
+                LoadCompletedEventHandler LoadCompletedEventCurrent = this.LoadCompletedEvent;
                 LoadCompletedEventHandler LoadCompletedEventPrev;
                 do {
-                    LoadCompletedEventPrev = LoadCompletedEventLocal;
+                    LoadCompletedEventPrev = LoadCompletedEventCurrent;
                     // Delegate.Remove drops the last matching occurrence only. A handler added
                     // twice must be removed twice before it stops firing.
                     LoadCompletedEventHandler LoadCompletedEventCombined = (LoadCompletedEventHandler)System.Delegate.Remove(LoadCompletedEventPrev, value) ;
                     // The comparison below is by reference, because delegates compare by content.
                     // Only reference equality proves that no other thread swapped in a new list
                     // between the read and the write.
-                    LoadCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, LoadCompletedEventCombined, LoadCompletedEventPrev);
-                }while((object) LoadCompletedEventLocal != (object) LoadCompletedEventPrev);
+                    LoadCompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, LoadCompletedEventCombined, LoadCompletedEventPrev);
+                }while((object) LoadCompletedEventCurrent != (object) LoadCompletedEventPrev);
             }
         }
         
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler UpdateCompletedEventLocal = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler UpdateCompletedEventCurrent = this.UpdateCompletedEvent;
                 UpdateCompletedEventHandler UpdateCompletedEventPrev;
                 do {
-                    UpdateCompletedEventPrev = UpdateCompletedEventLocal;
+                    UpdateCompletedEventPrev = UpdateCompletedEventCurrent;
                     UpdateCompletedEventHandler UpdateCompletedEventCombined = (UpdateCompletedEventHandler)System.Delegate.Combine(UpdateCompletedEventPrev, value) ;
-                    UpdateCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, UpdateCompletedEventCombined, UpdateCompletedEventPrev);
-                }while((object) UpdateCompletedEventLocal != (object) UpdateCompletedEventPrev);
+                    UpdateCompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, UpdateCompletedEventCombined, UpdateCompletedEventPrev);
+                }while((object) UpdateCompletedEventCurrent != (object) UpdateCompletedEventPrev);
             }
             remove {
-                UpdateCompletedEventHandler UpdateCompletedEventLocal = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler UpdateCompletedEventCurrent = this.UpdateCompletedEvent;
                 UpdateCompletedEventHandler UpdateCompletedEventPrev;
                 do {
-                    UpdateCompletedEventPrev = UpdateCompletedEventLocal;
+                    UpdateCompletedEventPrev = UpdateCompletedEventCurrent;
                     UpdateCompletedEventHandler UpdateCompletedEventCombined = (UpdateCompletedEventHandler)System.Delegate.Remove(UpdateCompletedEventPrev, value) ;
-                    UpdateCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, UpdateCompletedEventCombined, UpdateCompletedEventPrev);
-                }while((object) UpdateCompletedEventLocal != (object) UpdateCompletedEventPrev);
+                    UpdateCompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, UpdateCompletedEventCombined, UpdateCompletedEventPrev);
+                }while((object) UpdateCompletedEventCurrent != (object) UpdateCompletedEventPrev);
             }
         }
         
         public event Load1CompletedEventHandler Load1Completed {
             add {
-                Load1CompletedEventHandler Load1CompletedEventLocal = this.Load1CompletedEvent;
+                Load1CompletedEventHandler Load1CompletedEventCurrent = this.Load1CompletedEvent;
                 Load1CompletedEventHandler Load1CompletedEventPrev;
                 do {
-                    Load1CompletedEventPrev = Load1CompletedEventLocal;
+                    Load1CompletedEventPrev = Load1CompletedEventCurrent;
                     Load1CompletedEventHandler Load1CompletedEventCombined = (Load1CompletedEventHandler)System.Delegate.Combine(Load1CompletedEventPrev, value) ;
-                    Load1CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, Load1CompletedEventCombined, Load1CompletedEventPrev);
-                }while((object) Load1CompletedEventLocal != (object) Load1CompletedEventPrev);
+                    Load1CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, Load1CompletedEventCombined, Load1CompletedEventPrev);
+                }while((object) Load1CompletedEventCurrent != (object) Load1CompletedEventPrev);
             }
             remove {
-                Load1CompletedEventHandler Load1CompletedEventLocal = this.Load1CompletedEvent;
+                Load1CompletedEventHandler Load1CompletedEventCurrent = this.Load1CompletedEvent;
                 Load1CompletedEventHandler Load1CompletedEventPrev;
                 do {
-                    Load1CompletedEventPrev = Load1CompletedEventLocal;
+                    Load1CompletedEventPrev = Load1CompletedEventCurrent;
                     Load1CompletedEventHandler Load1CompletedEventCombined = (Load1CompletedEventHandler)System.Delegate.Remove(Load1CompletedEventPrev, value) ;
-                    Load1CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, Load1CompletedEventCombined, Load1CompletedEventPrev);
-                }while((object) Load1CompletedEventLocal != (object) Load1CompletedEventPrev);
+                    Load1CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, Load1CompletedEventCombined, Load1CompletedEventPrev);
+                }while((object) Load1CompletedEventCurrent != (object) Load1CompletedEventPrev);
             }
         }
         
         public event Load2CompletedEventHandler Load2Completed {
             add {
-                Load2CompletedEventHandler Load2CompletedEventLocal = this.Load2CompletedEvent;
+                Load2CompletedEventHandler Load2CompletedEventCurrent = this.Load2CompletedEvent;
                 Load2CompletedEventHandler Load2CompletedEventPrev;
                 do {
-                    Load2CompletedEventPrev = Load2CompletedEventLocal;
+                    Load2CompletedEventPrev = Load2CompletedEventCurrent;
                     Load2CompletedEventHandler Load2CompletedEventCombined = (Load2CompletedEventHandler)System.Delegate.Combine(Load2CompletedEventPrev, value) ;
-                    Load2CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, Load2CompletedEventCombined, Load2CompletedEventPrev);
-                }while((object) Load2CompletedEventLocal != (object) Load2CompletedEventPrev);
+                    Load2CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, Load2CompletedEventCombined, Load2CompletedEventPrev);
+                }while((object) Load2CompletedEventCurrent != (object) Load2CompletedEventPrev);
             }
             remove {
-                Load2CompletedEventHandler Load2CompletedEventLocal = this.Load2CompletedEvent;
+                Load2CompletedEventHandler Load2CompletedEventCurrent = this.Load2CompletedEvent;
                 Load2CompletedEventHandler Load2CompletedEventPrev;
                 do {
-                    Load2CompletedEventPrev = Load2CompletedEventLocal;
+                    Load2CompletedEventPrev = Load2CompletedEventCurrent;
                     Load2CompletedEventHandler Load2CompletedEventCombined = (Load2CompletedEventHandler)System.Delegate.Remove(Load2CompletedEventPrev, value) ;
-                    Load2CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, Load2CompletedEventCombined, Load2CompletedEventPrev);
-                }while((object) Load2CompletedEventLocal != (object) Load2CompletedEventPrev);
+                    Load2CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, Load2CompletedEventCombined, Load2CompletedEventPrev);
+                }while((object) Load2CompletedEventCurrent != (object) Load2CompletedEventPrev);
             }
         }
         
         public event Load3CompletedEventHandler Load3Completed {
             add {
-                Load3CompletedEventHandler Load3CompletedEventLocal = this.Load3CompletedEvent;
+                Load3CompletedEventHandler Load3CompletedEventCurrent = this.Load3CompletedEvent;
                 Load3CompletedEventHandler Load3CompletedEventPrev;
                 do {
-                    Load3CompletedEventPrev = Load3CompletedEventLocal;
+                    Load3CompletedEventPrev = Load3CompletedEventCurrent;
                     Load3CompletedEventHandler Load3CompletedEventCombined = (Load3CompletedEventHandler)System.Delegate.Combine(Load3CompletedEventPrev, value) ;
-                    Load3CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, Load3CompletedEventCombined, Load3CompletedEventPrev);
-                }while((object) Load3CompletedEventLocal != (object) Load3CompletedEventPrev);
+                    Load3CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, Load3CompletedEventCombined, Load3CompletedEventPrev);
+                }while((object) Load3CompletedEventCurrent != (object) Load3CompletedEventPrev);
             }
             remove {
-                Load3CompletedEventHandler Load3CompletedEventLocal = this.Load3CompletedEvent;
+                Load3CompletedEventHandler Load3CompletedEventCurrent = this.Load3CompletedEvent;
                 Load3CompletedEventHandler Load3CompletedEventPrev;
                 do {
-                    Load3CompletedEventPrev = Load3CompletedEventLocal;
+                    Load3CompletedEventPrev = Load3CompletedEventCurrent;
                     Load3CompletedEventHandler Load3CompletedEventCombined = (Load3CompletedEventHandler)System.Delegate.Remove(Load3CompletedEventPrev, value) ;
-                    Load3CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, Load3CompletedEventCombined, Load3CompletedEventPrev);
-                }while((object) Load3CompletedEventLocal != (object) Load3CompletedEventPrev);
+                    Load3CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, Load3CompletedEventCombined, Load3CompletedEventPrev);
+                }while((object) Load3CompletedEventCurrent != (object) Load3CompletedEventPrev);
             }
         }
         
         public event LoadSlimCompletedEventHandler LoadSlimCompleted {
             add {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEventLocal = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler LoadSlimCompletedEventCurrent = this.LoadSlimCompletedEvent;
                 LoadSlimCompletedEventHandler LoadSlimCompletedEventPrev;
                 do {
-                    LoadSlimCompletedEventPrev = LoadSlimCompletedEventLocal;
+                    LoadSlimCompletedEventPrev = LoadSlimCompletedEventCurrent;
                     LoadSlimCompletedEventHandler LoadSlimCompletedEventCombined = (LoadSlimCompletedEventHandler)System.Delegate.Combine(LoadSlimCompletedEventPrev, value) ;
-                    LoadSlimCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, LoadSlimCompletedEventCombined, LoadSlimCompletedEventPrev);
-                }while((object) LoadSlimCompletedEventLocal != (object) LoadSlimCompletedEventPrev);
+                    LoadSlimCompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, LoadSlimCompletedEventCombined, LoadSlimCompletedEventPrev);
+                }while((object) LoadSlimCompletedEventCurrent != (object) LoadSlimCompletedEventPrev);
             }
             remove {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEventLocal = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler LoadSlimCompletedEventCurrent = this.LoadSlimCompletedEvent;
                 LoadSlimCompletedEventHandler LoadSlimCompletedEventPrev;
                 do {
-                    LoadSlimCompletedEventPrev = LoadSlimCompletedEventLocal;
+                    LoadSlimCompletedEventPrev = LoadSlimCompletedEventCurrent;
                     LoadSlimCompletedEventHandler LoadSlimCompletedEventCombined = (LoadSlimCompletedEventHandler)System.Delegate.Remove(LoadSlimCompletedEventPrev, value) ;
-                    LoadSlimCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, LoadSlimCompletedEventCombined, LoadSlimCompletedEventPrev);
-                }while((object) LoadSlimCompletedEventLocal != (object) LoadSlimCompletedEventPrev);
+                    LoadSlimCompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, LoadSlimCompletedEventCombined, LoadSlimCompletedEventPrev);
+                }while((object) LoadSlimCompletedEventCurrent != (object) LoadSlimCompletedEventPrev);
             }
         }
         
         public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
             add {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventLocal = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventCurrent = this.LoadSlim1CompletedEvent;
                 LoadSlim1CompletedEventHandler LoadSlim1CompletedEventPrev;
                 do {
-                    LoadSlim1CompletedEventPrev = LoadSlim1CompletedEventLocal;
+                    LoadSlim1CompletedEventPrev = LoadSlim1CompletedEventCurrent;
                     LoadSlim1CompletedEventHandler LoadSlim1CompletedEventCombined = (LoadSlim1CompletedEventHandler)System.Delegate.Combine(LoadSlim1CompletedEventPrev, value) ;
-                    LoadSlim1CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, LoadSlim1CompletedEventCombined, LoadSlim1CompletedEventPrev);
-                }while((object) LoadSlim1CompletedEventLocal != (object) LoadSlim1CompletedEventPrev);
+                    LoadSlim1CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, LoadSlim1CompletedEventCombined, LoadSlim1CompletedEventPrev);
+                }while((object) LoadSlim1CompletedEventCurrent != (object) LoadSlim1CompletedEventPrev);
             }
             remove {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventLocal = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventCurrent = this.LoadSlim1CompletedEvent;
                 LoadSlim1CompletedEventHandler LoadSlim1CompletedEventPrev;
                 do {
-                    LoadSlim1CompletedEventPrev = LoadSlim1CompletedEventLocal;
+                    LoadSlim1CompletedEventPrev = LoadSlim1CompletedEventCurrent;
                     LoadSlim1CompletedEventHandler LoadSlim1CompletedEventCombined = (LoadSlim1CompletedEventHandler)System.Delegate.Remove(LoadSlim1CompletedEventPrev, value) ;
-                    LoadSlim1CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, LoadSlim1CompletedEventCombined, LoadSlim1CompletedEventPrev);
-                }while((object) LoadSlim1CompletedEventLocal != (object) LoadSlim1CompletedEventPrev);
+                    LoadSlim1CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, LoadSlim1CompletedEventCombined, LoadSlim1CompletedEventPrev);
+                }while((object) LoadSlim1CompletedEventCurrent != (object) LoadSlim1CompletedEventPrev);
             }
         }
         
         public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
             add {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventLocal = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventCurrent = this.LoadSlim2CompletedEvent;
                 LoadSlim2CompletedEventHandler LoadSlim2CompletedEventPrev;
                 do {
-                    LoadSlim2CompletedEventPrev = LoadSlim2CompletedEventLocal;
+                    LoadSlim2CompletedEventPrev = LoadSlim2CompletedEventCurrent;
                     LoadSlim2CompletedEventHandler LoadSlim2CompletedEventCombined = (LoadSlim2CompletedEventHandler)System.Delegate.Combine(LoadSlim2CompletedEventPrev, value) ;
-                    LoadSlim2CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, LoadSlim2CompletedEventCombined, LoadSlim2CompletedEventPrev);
-                }while((object) LoadSlim2CompletedEventLocal != (object) LoadSlim2CompletedEventPrev);
+                    LoadSlim2CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, LoadSlim2CompletedEventCombined, LoadSlim2CompletedEventPrev);
+                }while((object) LoadSlim2CompletedEventCurrent != (object) LoadSlim2CompletedEventPrev);
             }
             remove {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventLocal = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventCurrent = this.LoadSlim2CompletedEvent;
                 LoadSlim2CompletedEventHandler LoadSlim2CompletedEventPrev;
                 do {
-                    LoadSlim2CompletedEventPrev = LoadSlim2CompletedEventLocal;
+                    LoadSlim2CompletedEventPrev = LoadSlim2CompletedEventCurrent;
                     LoadSlim2CompletedEventHandler LoadSlim2CompletedEventCombined = (LoadSlim2CompletedEventHandler)System.Delegate.Remove(LoadSlim2CompletedEventPrev, value) ;
-                    LoadSlim2CompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, LoadSlim2CompletedEventCombined, LoadSlim2CompletedEventPrev);
-                }while((object) LoadSlim2CompletedEventLocal != (object) LoadSlim2CompletedEventPrev);
+                    LoadSlim2CompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, LoadSlim2CompletedEventCombined, LoadSlim2CompletedEventPrev);
+                }while((object) LoadSlim2CompletedEventCurrent != (object) LoadSlim2CompletedEventPrev);
             }
         }
         
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventLocal = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler GetLastResultCompletedEventCurrent = this.GetLastResultCompletedEvent;
                 GetLastResultCompletedEventHandler GetLastResultCompletedEventPrev;
                 do {
-                    GetLastResultCompletedEventPrev = GetLastResultCompletedEventLocal;
+                    GetLastResultCompletedEventPrev = GetLastResultCompletedEventCurrent;
                     GetLastResultCompletedEventHandler GetLastResultCompletedEventCombined = (GetLastResultCompletedEventHandler)System.Delegate.Combine(GetLastResultCompletedEventPrev, value) ;
-                    GetLastResultCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, GetLastResultCompletedEventCombined, GetLastResultCompletedEventPrev);
-                }while((object) GetLastResultCompletedEventLocal != (object) GetLastResultCompletedEventPrev);
+                    GetLastResultCompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, GetLastResultCompletedEventCombined, GetLastResultCompletedEventPrev);
+                }while((object) GetLastResultCompletedEventCurrent != (object) GetLastResultCompletedEventPrev);
             }
             remove {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventLocal = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler GetLastResultCompletedEventCurrent = this.GetLastResultCompletedEvent;
                 GetLastResultCompletedEventHandler GetLastResultCompletedEventPrev;
                 do {
-                    GetLastResultCompletedEventPrev = GetLastResultCompletedEventLocal;
+                    GetLastResultCompletedEventPrev = GetLastResultCompletedEventCurrent;
                     GetLastResultCompletedEventHandler GetLastResultCompletedEventCombined = (GetLastResultCompletedEventHandler)System.Delegate.Remove(GetLastResultCompletedEventPrev, value) ;
-                    GetLastResultCompletedEventLocal = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, GetLastResultCompletedEventCombined, GetLastResultCompletedEventPrev);
-                }while((object) GetLastResultCompletedEventLocal != (object) GetLastResultCompletedEventPrev);
+                    GetLastResultCompletedEventCurrent = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, GetLastResultCompletedEventCombined, GetLastResultCompletedEventPrev);
+                }while((object) GetLastResultCompletedEventCurrent != (object) GetLastResultCompletedEventPrev);
             }
         }
         

@@ -74,28 +74,28 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event AddCompletedEventHandler AddCompleted {
             add {
-                AddCompletedEventHandler add;
-                AddCompletedEventHandler delegater = this.AddCompletedEvent;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler current = this.AddCompletedEvent;
                 do {
-                    add = delegater;
-                    AddCompletedEventHandler compare = ((AddCompletedEventHandler)(System.Delegate.Combine(add, value)));
+                    previous = current;
+                    AddCompletedEventHandler updated = ((AddCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // CompareExchange returns the value that was in the field. Matching the
                     // snapshot means this thread's delegate was stored, which ends the loop.
-                    delegater = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, compare, add);
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, add) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
             // Same retry pattern as add. Removing a handler that was never added leaves the list
             // unchanged and exits on the first pass.
             remove {
-                AddCompletedEventHandler remove;
-                AddCompletedEventHandler delegater = this.AddCompletedEvent;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler current = this.AddCompletedEvent;
                 do {
-                    remove = delegater;
-                    AddCompletedEventHandler compare = ((AddCompletedEventHandler)(System.Delegate.Remove(remove, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, compare, remove);
+                    previous = current;
+                    AddCompletedEventHandler updated = ((AddCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<AddCompletedEventHandler>(ref this.AddCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, remove) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
         }
         
@@ -104,24 +104,24 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler add;
-                UpdateCompletedEventHandler delegater = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
                 do {
-                    add = delegater;
-                    UpdateCompletedEventHandler compare = ((UpdateCompletedEventHandler)(System.Delegate.Combine(add, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, compare, add);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, add) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
-                UpdateCompletedEventHandler remove;
-                UpdateCompletedEventHandler delegater = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
                 do {
-                    remove = delegater;
-                    UpdateCompletedEventHandler compare = ((UpdateCompletedEventHandler)(System.Delegate.Remove(remove, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, compare, remove);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, remove) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
         }
         
@@ -130,24 +130,24 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler add;
-                DeleteCompletedEventHandler delegater = this.DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler current = this.DeleteCompletedEvent;
                 do {
-                    add = delegater;
-                    DeleteCompletedEventHandler compare = ((DeleteCompletedEventHandler)(System.Delegate.Combine(add, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, compare, add);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = ((DeleteCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, add) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
-                DeleteCompletedEventHandler remove;
-                DeleteCompletedEventHandler delegater = this.DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler current = this.DeleteCompletedEvent;
                 do {
-                    remove = delegater;
-                    DeleteCompletedEventHandler compare = ((DeleteCompletedEventHandler)(System.Delegate.Remove(remove, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, compare, remove);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = ((DeleteCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<DeleteCompletedEventHandler>(ref this.DeleteCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, remove) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
         }
         
@@ -156,24 +156,24 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler add;
-                LoadByIDCompletedEventHandler delegater = this.LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler current = this.LoadByIDCompletedEvent;
                 do {
-                    add = delegater;
-                    LoadByIDCompletedEventHandler compare = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(add, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, compare, add);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, add) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
-                LoadByIDCompletedEventHandler remove;
-                LoadByIDCompletedEventHandler delegater = this.LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler current = this.LoadByIDCompletedEvent;
                 do {
-                    remove = delegater;
-                    LoadByIDCompletedEventHandler compare = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(remove, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, compare, remove);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<LoadByIDCompletedEventHandler>(ref this.LoadByIDCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, remove) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
         }
         
@@ -183,24 +183,24 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler add;
-                LoadByID1CompletedEventHandler delegater = this.LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler current = this.LoadByID1CompletedEvent;
                 do {
-                    add = delegater;
-                    LoadByID1CompletedEventHandler compare = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(add, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, compare, add);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, add) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
-                LoadByID1CompletedEventHandler remove;
-                LoadByID1CompletedEventHandler delegater = this.LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler current = this.LoadByID1CompletedEvent;
                 do {
-                    remove = delegater;
-                    LoadByID1CompletedEventHandler compare = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(remove, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, compare, remove);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<LoadByID1CompletedEventHandler>(ref this.LoadByID1CompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, remove) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
         }
         
@@ -209,24 +209,24 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler add;
-                LoadByKeyCompletedEventHandler delegater = this.LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler current = this.LoadByKeyCompletedEvent;
                 do {
-                    add = delegater;
-                    LoadByKeyCompletedEventHandler compare = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(add, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, compare, add);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, add) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
-                LoadByKeyCompletedEventHandler remove;
-                LoadByKeyCompletedEventHandler delegater = this.LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler current = this.LoadByKeyCompletedEvent;
                 do {
-                    remove = delegater;
-                    LoadByKeyCompletedEventHandler compare = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(remove, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, compare, remove);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKeyCompletedEventHandler>(ref this.LoadByKeyCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, remove) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
         }
         
@@ -236,24 +236,24 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler add;
-                LoadByKey1CompletedEventHandler delegater = this.LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler current = this.LoadByKey1CompletedEvent;
                 do {
-                    add = delegater;
-                    LoadByKey1CompletedEventHandler compare = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(add, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, compare, add);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, add) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
-                LoadByKey1CompletedEventHandler remove;
-                LoadByKey1CompletedEventHandler delegater = this.LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler current = this.LoadByKey1CompletedEvent;
                 do {
-                    remove = delegater;
-                    LoadByKey1CompletedEventHandler compare = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(remove, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, compare, remove);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<LoadByKey1CompletedEventHandler>(ref this.LoadByKey1CompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, remove) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
         }
         
@@ -262,24 +262,24 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler add;
-                GetLastResultCompletedEventHandler delegater = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
                 do {
-                    add = delegater;
-                    GetLastResultCompletedEventHandler compare = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(add, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, compare, add);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, add) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
             remove {
-                GetLastResultCompletedEventHandler remove;
-                GetLastResultCompletedEventHandler delegater = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
                 do {
-                    remove = delegater;
-                    GetLastResultCompletedEventHandler compare = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(remove, value)));
-                    delegater = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, compare, remove);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegater, remove) == false));
+                while ((object.ReferenceEquals(current, previous) == false));
             }
         }
         

@@ -71,215 +71,215 @@ namespace Welririx.Property.WebServices {
 
         public event LoadCompletedEventHandler LoadCompleted {
             add {
-                LoadCompletedEventHandler LoadCompletedEventHandler1 = this.LoadCompletedEvent;
-                LoadCompletedEventHandler LoadCompletedEventHandler2;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 // A lock-free add. It combines the new handler with a snapshot of the list, then
                 // publishes the result only if the field still holds that snapshot. If another
                 // thread changed the field in between, CompareExchange returns the newer list and
                 // the loop retries against it. A concurrent add or remove is therefore never lost.
                 do {
-                    LoadCompletedEventHandler2 = LoadCompletedEventHandler1;
-                    LoadCompletedEventHandler LoadCompletedEventHandler3 = ((LoadCompletedEventHandler)(System.Delegate.Combine(LoadCompletedEventHandler2, value)));
-                    LoadCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, LoadCompletedEventHandler3, LoadCompletedEventHandler2);
+                    previous = current;
+                    LoadCompletedEventHandler updated = ((LoadCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, updated, previous);
                 }
-                while (((object)(LoadCompletedEventHandler1) != (object)(LoadCompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                LoadCompletedEventHandler LoadCompletedEventHandler1 = this.LoadCompletedEvent;
-                LoadCompletedEventHandler LoadCompletedEventHandler2;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 // The same compare-and-swap retry as the add accessor. Delegate.Remove takes off
                 // the last matching handler. Removing a handler that was never added leaves the
                 // list unchanged, and removing the last one leaves the field null.
                 do {
-                    LoadCompletedEventHandler2 = LoadCompletedEventHandler1;
-                    LoadCompletedEventHandler LoadCompletedEventHandler3 = ((LoadCompletedEventHandler)(System.Delegate.Remove(LoadCompletedEventHandler2, value)));
-                    LoadCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, LoadCompletedEventHandler3, LoadCompletedEventHandler2);
+                    previous = current;
+                    LoadCompletedEventHandler updated = ((LoadCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadCompletedEvent, updated, previous);
                 }
-                while (((object)(LoadCompletedEventHandler1) != (object)(LoadCompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
 
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler UpdateCompletedEventHandler1 = this.UpdateCompletedEvent;
-                UpdateCompletedEventHandler UpdateCompletedEventHandler2;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    UpdateCompletedEventHandler2 = UpdateCompletedEventHandler1;
-                    UpdateCompletedEventHandler UpdateCompletedEventHandler3 = ((UpdateCompletedEventHandler)(System.Delegate.Combine(UpdateCompletedEventHandler2, value)));
-                    UpdateCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, UpdateCompletedEventHandler3, UpdateCompletedEventHandler2);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while (((object)(UpdateCompletedEventHandler1) != (object)(UpdateCompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                UpdateCompletedEventHandler UpdateCompletedEventHandler1 = this.UpdateCompletedEvent;
-                UpdateCompletedEventHandler UpdateCompletedEventHandler2;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    UpdateCompletedEventHandler2 = UpdateCompletedEventHandler1;
-                    UpdateCompletedEventHandler UpdateCompletedEventHandler3 = ((UpdateCompletedEventHandler)(System.Delegate.Remove(UpdateCompletedEventHandler2, value)));
-                    UpdateCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, UpdateCompletedEventHandler3, UpdateCompletedEventHandler2);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, updated, previous);
                 }
-                while (((object)(UpdateCompletedEventHandler1) != (object)(UpdateCompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
 
         public event Load1CompletedEventHandler Load1Completed {
             add {
-                Load1CompletedEventHandler Load1CompletedEventHandler1 = this.Load1CompletedEvent;
-                Load1CompletedEventHandler Load1CompletedEventHandler2;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do {
-                    Load1CompletedEventHandler2 = Load1CompletedEventHandler1;
-                    Load1CompletedEventHandler Load1CompletedEventHandler3 = ((Load1CompletedEventHandler)(System.Delegate.Combine(Load1CompletedEventHandler2, value)));
-                    Load1CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, Load1CompletedEventHandler3, Load1CompletedEventHandler2);
+                    previous = current;
+                    Load1CompletedEventHandler updated = ((Load1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, updated, previous);
                 }
-                while (((object)(Load1CompletedEventHandler1) != (object)(Load1CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                Load1CompletedEventHandler Load1CompletedEventHandler1 = this.Load1CompletedEvent;
-                Load1CompletedEventHandler Load1CompletedEventHandler2;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do {
-                    Load1CompletedEventHandler2 = Load1CompletedEventHandler1;
-                    Load1CompletedEventHandler Load1CompletedEventHandler3 = ((Load1CompletedEventHandler)(System.Delegate.Remove(Load1CompletedEventHandler2, value)));
-                    Load1CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, Load1CompletedEventHandler3, Load1CompletedEventHandler2);
+                    previous = current;
+                    Load1CompletedEventHandler updated = ((Load1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load1CompletedEvent, updated, previous);
                 }
-                while (((object)(Load1CompletedEventHandler1) != (object)(Load1CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
 
         public event Load2CompletedEventHandler Load2Completed {
             add {
-                Load2CompletedEventHandler Load2CompletedEventHandler1 = this.Load2CompletedEvent;
-                Load2CompletedEventHandler Load2CompletedEventHandler2;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do {
-                    Load2CompletedEventHandler2 = Load2CompletedEventHandler1;
-                    Load2CompletedEventHandler Load2CompletedEventHandler3 = ((Load2CompletedEventHandler)(System.Delegate.Combine(Load2CompletedEventHandler2, value)));
-                    Load2CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, Load2CompletedEventHandler3, Load2CompletedEventHandler2);
+                    previous = current;
+                    Load2CompletedEventHandler updated = ((Load2CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, updated, previous);
                 }
-                while (((object)(Load2CompletedEventHandler1) != (object)(Load2CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                Load2CompletedEventHandler Load2CompletedEventHandler1 = this.Load2CompletedEvent;
-                Load2CompletedEventHandler Load2CompletedEventHandler2;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do {
-                    Load2CompletedEventHandler2 = Load2CompletedEventHandler1;
-                    Load2CompletedEventHandler Load2CompletedEventHandler3 = ((Load2CompletedEventHandler)(System.Delegate.Remove(Load2CompletedEventHandler2, value)));
-                    Load2CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, Load2CompletedEventHandler3, Load2CompletedEventHandler2);
+                    previous = current;
+                    Load2CompletedEventHandler updated = ((Load2CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load2CompletedEvent, updated, previous);
                 }
-                while (((object)(Load2CompletedEventHandler1) != (object)(Load2CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
 
         public event Load3CompletedEventHandler Load3Completed {
             add {
-                Load3CompletedEventHandler Load3CompletedEventHandler1 = this.Load3CompletedEvent;
-                Load3CompletedEventHandler Load3CompletedEventHandler2;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do {
-                    Load3CompletedEventHandler2 = Load3CompletedEventHandler1;
-                    Load3CompletedEventHandler Load3CompletedEventHandler3 = ((Load3CompletedEventHandler)(System.Delegate.Combine(Load3CompletedEventHandler2, value)));
-                    Load3CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, Load3CompletedEventHandler3, Load3CompletedEventHandler2);
+                    previous = current;
+                    Load3CompletedEventHandler updated = ((Load3CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, updated, previous);
                 }
-                while (((object)(Load3CompletedEventHandler1) != (object)(Load3CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                Load3CompletedEventHandler Load3CompletedEventHandler1 = this.Load3CompletedEvent;
-                Load3CompletedEventHandler Load3CompletedEventHandler2;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do {
-                    Load3CompletedEventHandler2 = Load3CompletedEventHandler1;
-                    Load3CompletedEventHandler Load3CompletedEventHandler3 = ((Load3CompletedEventHandler)(System.Delegate.Remove(Load3CompletedEventHandler2, value)));
-                    Load3CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, Load3CompletedEventHandler3, Load3CompletedEventHandler2);
+                    previous = current;
+                    Load3CompletedEventHandler updated = ((Load3CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.Load3CompletedEvent, updated, previous);
                 }
-                while (((object)(Load3CompletedEventHandler1) != (object)(Load3CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
 
         public event LoadSlimCompletedEventHandler LoadSlimCompleted {
             add {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEventHandler1 = this.LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler LoadSlimCompletedEventHandler2;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    LoadSlimCompletedEventHandler2 = LoadSlimCompletedEventHandler1;
-                    LoadSlimCompletedEventHandler LoadSlimCompletedEventHandler3 = ((LoadSlimCompletedEventHandler)(System.Delegate.Combine(LoadSlimCompletedEventHandler2, value)));
-                    LoadSlimCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, LoadSlimCompletedEventHandler3, LoadSlimCompletedEventHandler2);
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = ((LoadSlimCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, updated, previous);
                 }
-                while (((object)(LoadSlimCompletedEventHandler1) != (object)(LoadSlimCompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                LoadSlimCompletedEventHandler LoadSlimCompletedEventHandler1 = this.LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler LoadSlimCompletedEventHandler2;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    LoadSlimCompletedEventHandler2 = LoadSlimCompletedEventHandler1;
-                    LoadSlimCompletedEventHandler LoadSlimCompletedEventHandler3 = ((LoadSlimCompletedEventHandler)(System.Delegate.Remove(LoadSlimCompletedEventHandler2, value)));
-                    LoadSlimCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, LoadSlimCompletedEventHandler3, LoadSlimCompletedEventHandler2);
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = ((LoadSlimCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlimCompletedEvent, updated, previous);
                 }
-                while (((object)(LoadSlimCompletedEventHandler1) != (object)(LoadSlimCompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
 
         public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
             add {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventHandler1 = this.LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventHandler2;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    LoadSlim1CompletedEventHandler2 = LoadSlim1CompletedEventHandler1;
-                    LoadSlim1CompletedEventHandler LoadSlim1CompletedEventHandler3 = ((LoadSlim1CompletedEventHandler)(System.Delegate.Combine(LoadSlim1CompletedEventHandler2, value)));
-                    LoadSlim1CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, LoadSlim1CompletedEventHandler3, LoadSlim1CompletedEventHandler2);
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = ((LoadSlim1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, updated, previous);
                 }
-                while (((object)(LoadSlim1CompletedEventHandler1) != (object)(LoadSlim1CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventHandler1 = this.LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler LoadSlim1CompletedEventHandler2;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    LoadSlim1CompletedEventHandler2 = LoadSlim1CompletedEventHandler1;
-                    LoadSlim1CompletedEventHandler LoadSlim1CompletedEventHandler3 = ((LoadSlim1CompletedEventHandler)(System.Delegate.Remove(LoadSlim1CompletedEventHandler2, value)));
-                    LoadSlim1CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, LoadSlim1CompletedEventHandler3, LoadSlim1CompletedEventHandler2);
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = ((LoadSlim1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim1CompletedEvent, updated, previous);
                 }
-                while (((object)(LoadSlim1CompletedEventHandler1) != (object)(LoadSlim1CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
 
         public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
             add {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventHandler1 = this.LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventHandler2;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    LoadSlim2CompletedEventHandler2 = LoadSlim2CompletedEventHandler1;
-                    LoadSlim2CompletedEventHandler LoadSlim2CompletedEventHandler3 = ((LoadSlim2CompletedEventHandler)(System.Delegate.Combine(LoadSlim2CompletedEventHandler2, value)));
-                    LoadSlim2CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, LoadSlim2CompletedEventHandler3, LoadSlim2CompletedEventHandler2);
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = ((LoadSlim2CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, updated, previous);
                 }
-                while (((object)(LoadSlim2CompletedEventHandler1) != (object)(LoadSlim2CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventHandler1 = this.LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler LoadSlim2CompletedEventHandler2;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    LoadSlim2CompletedEventHandler2 = LoadSlim2CompletedEventHandler1;
-                    LoadSlim2CompletedEventHandler LoadSlim2CompletedEventHandler3 = ((LoadSlim2CompletedEventHandler)(System.Delegate.Remove(LoadSlim2CompletedEventHandler2, value)));
-                    LoadSlim2CompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, LoadSlim2CompletedEventHandler3, LoadSlim2CompletedEventHandler2);
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = ((LoadSlim2CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadSlim2CompletedEvent, updated, previous);
                 }
-                while (((object)(LoadSlim2CompletedEventHandler1) != (object)(LoadSlim2CompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
 
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler1 = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler2;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    GetLastResultCompletedEventHandler2 = GetLastResultCompletedEventHandler1;
-                    GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler3 = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(GetLastResultCompletedEventHandler2, value)));
-                    GetLastResultCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, GetLastResultCompletedEventHandler3, GetLastResultCompletedEventHandler2);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while (((object)(GetLastResultCompletedEventHandler1) != (object)(GetLastResultCompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
             remove {
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler1 = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler2;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    GetLastResultCompletedEventHandler2 = GetLastResultCompletedEventHandler1;
-                    GetLastResultCompletedEventHandler GetLastResultCompletedEventHandler3 = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(GetLastResultCompletedEventHandler2, value)));
-                    GetLastResultCompletedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, GetLastResultCompletedEventHandler3, GetLastResultCompletedEventHandler2);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, updated, previous);
                 }
-                while (((object)(GetLastResultCompletedEventHandler1) != (object)(GetLastResultCompletedEventHandler2)));
+                while (((object)(current) != (object)(previous)));
             }
         }
         

@@ -77,30 +77,30 @@ namespace Welririx.Property.WebServices {
             // in this pass. If another thread subscribed or unsubscribed meanwhile, the exchange
             // returns that newer value and the loop retries on it, so no handler is lost.
             add {
-                LoadCompletedEventHandler handler = this.LoadCompletedEvent;
-                LoadCompletedEventHandler eventVar;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 do {
-                    eventVar = handler;
+                    previous = current;
                     // The first subscriber makes Combine return the handler itself, since the
                     // snapshot is null.
-                    LoadCompletedEventHandler handler2 = (LoadCompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LoadCompletedEventHandler>(ref this.LoadCompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    LoadCompletedEventHandler updated = (LoadCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadCompletedEventHandler>(ref this.LoadCompletedEvent, updated, previous);
+                } while (current != previous);
             }
             // Lock-free unsubscribe, using the same retry rule as the add accessor. Removing a
             // handler that is not subscribed leaves the list unchanged. Removing the last handler
             // sets the field back to null, which the completion handler reads as having no
             // listeners.
             remove {
-                LoadCompletedEventHandler handler = this.LoadCompletedEvent;
-                LoadCompletedEventHandler eventVar;
+                LoadCompletedEventHandler current = this.LoadCompletedEvent;
+                LoadCompletedEventHandler previous;
                 do {
-                    eventVar = handler;
+                    previous = current;
                     // Delegate.Remove takes out only the last occurrence of the handler, so a
                     // handler added twice must be removed twice.
-                    LoadCompletedEventHandler handler2 = (LoadCompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LoadCompletedEventHandler>(ref this.LoadCompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    LoadCompletedEventHandler updated = (LoadCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadCompletedEventHandler>(ref this.LoadCompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -108,22 +108,22 @@ namespace Welririx.Property.WebServices {
         public event UpdateCompletedEventHandler UpdateCompleted {
             // Same lock-free compare-exchange pattern as the LoadCompleted accessors.
             add {
-                UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
-                UpdateCompletedEventHandler eventVar;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    UpdateCompletedEventHandler handler2 = (UpdateCompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, updated, previous);
+                } while (current != previous);
             }
             remove {
-                UpdateCompletedEventHandler handler = this.UpdateCompletedEvent;
-                UpdateCompletedEventHandler eventVar;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    UpdateCompletedEventHandler handler2 = (UpdateCompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<UpdateCompletedEventHandler>(ref this.UpdateCompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -131,22 +131,22 @@ namespace Welririx.Property.WebServices {
         public event Load1CompletedEventHandler Load1Completed {
             // Same lock-free compare-exchange pattern as the LoadCompleted accessors.
             add {
-                Load1CompletedEventHandler handler = this.Load1CompletedEvent;
-                Load1CompletedEventHandler eventVar;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    Load1CompletedEventHandler handler2 = (Load1CompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<Load1CompletedEventHandler>(ref this.Load1CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    Load1CompletedEventHandler updated = (Load1CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<Load1CompletedEventHandler>(ref this.Load1CompletedEvent, updated, previous);
+                } while (current != previous);
             }
             remove {
-                Load1CompletedEventHandler handler = this.Load1CompletedEvent;
-                Load1CompletedEventHandler eventVar;
+                Load1CompletedEventHandler current = this.Load1CompletedEvent;
+                Load1CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    Load1CompletedEventHandler handler2 = (Load1CompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<Load1CompletedEventHandler>(ref this.Load1CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    Load1CompletedEventHandler updated = (Load1CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<Load1CompletedEventHandler>(ref this.Load1CompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -154,22 +154,22 @@ namespace Welririx.Property.WebServices {
         public event Load2CompletedEventHandler Load2Completed {
             // Same lock-free compare-exchange pattern as the LoadCompleted accessors.
             add {
-                Load2CompletedEventHandler handler = this.Load2CompletedEvent;
-                Load2CompletedEventHandler eventVar;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    Load2CompletedEventHandler handler2 = (Load2CompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<Load2CompletedEventHandler>(ref this.Load2CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    Load2CompletedEventHandler updated = (Load2CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<Load2CompletedEventHandler>(ref this.Load2CompletedEvent, updated, previous);
+                } while (current != previous);
             }
             remove {
-                Load2CompletedEventHandler handler = this.Load2CompletedEvent;
-                Load2CompletedEventHandler eventVar;
+                Load2CompletedEventHandler current = this.Load2CompletedEvent;
+                Load2CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    Load2CompletedEventHandler handler2 = (Load2CompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<Load2CompletedEventHandler>(ref this.Load2CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    Load2CompletedEventHandler updated = (Load2CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<Load2CompletedEventHandler>(ref this.Load2CompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -177,22 +177,22 @@ namespace Welririx.Property.WebServices {
         public event Load3CompletedEventHandler Load3Completed {
             // Same lock-free compare-exchange pattern as the LoadCompleted accessors.
             add {
-                Load3CompletedEventHandler handler = this.Load3CompletedEvent;
-                Load3CompletedEventHandler eventVar;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    Load3CompletedEventHandler handler2 = (Load3CompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<Load3CompletedEventHandler>(ref this.Load3CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    Load3CompletedEventHandler updated = (Load3CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<Load3CompletedEventHandler>(ref this.Load3CompletedEvent, updated, previous);
+                } while (current != previous);
             }
             remove {
-                Load3CompletedEventHandler handler = this.Load3CompletedEvent;
-                Load3CompletedEventHandler eventVar;
+                Load3CompletedEventHandler current = this.Load3CompletedEvent;
+                Load3CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    Load3CompletedEventHandler handler2 = (Load3CompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<Load3CompletedEventHandler>(ref this.Load3CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    Load3CompletedEventHandler updated = (Load3CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<Load3CompletedEventHandler>(ref this.Load3CompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -200,22 +200,22 @@ namespace Welririx.Property.WebServices {
         public event LoadSlimCompletedEventHandler LoadSlimCompleted {
             // Same lock-free compare-exchange pattern as the LoadCompleted accessors.
             add {
-                LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler eventVar;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    LoadSlimCompletedEventHandler handler2 = (LoadSlimCompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LoadSlimCompletedEventHandler>(ref this.LoadSlimCompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = (LoadSlimCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadSlimCompletedEventHandler>(ref this.LoadSlimCompletedEvent, updated, previous);
+                } while (current != previous);
             }
             remove {
-                LoadSlimCompletedEventHandler handler = this.LoadSlimCompletedEvent;
-                LoadSlimCompletedEventHandler eventVar;
+                LoadSlimCompletedEventHandler current = this.LoadSlimCompletedEvent;
+                LoadSlimCompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    LoadSlimCompletedEventHandler handler2 = (LoadSlimCompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LoadSlimCompletedEventHandler>(ref this.LoadSlimCompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    LoadSlimCompletedEventHandler updated = (LoadSlimCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadSlimCompletedEventHandler>(ref this.LoadSlimCompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -223,22 +223,22 @@ namespace Welririx.Property.WebServices {
         public event LoadSlim1CompletedEventHandler LoadSlim1Completed {
             // Same lock-free compare-exchange pattern as the LoadCompleted accessors.
             add {
-                LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler eventVar;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    LoadSlim1CompletedEventHandler handler2 = (LoadSlim1CompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LoadSlim1CompletedEventHandler>(ref this.LoadSlim1CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = (LoadSlim1CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadSlim1CompletedEventHandler>(ref this.LoadSlim1CompletedEvent, updated, previous);
+                } while (current != previous);
             }
             remove {
-                LoadSlim1CompletedEventHandler handler = this.LoadSlim1CompletedEvent;
-                LoadSlim1CompletedEventHandler eventVar;
+                LoadSlim1CompletedEventHandler current = this.LoadSlim1CompletedEvent;
+                LoadSlim1CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    LoadSlim1CompletedEventHandler handler2 = (LoadSlim1CompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LoadSlim1CompletedEventHandler>(ref this.LoadSlim1CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    LoadSlim1CompletedEventHandler updated = (LoadSlim1CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadSlim1CompletedEventHandler>(ref this.LoadSlim1CompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
         
@@ -246,22 +246,22 @@ namespace Welririx.Property.WebServices {
         public event LoadSlim2CompletedEventHandler LoadSlim2Completed {
             // Same lock-free compare-exchange pattern as the LoadCompleted accessors.
             add {
-                LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler eventVar;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    LoadSlim2CompletedEventHandler handler2 = (LoadSlim2CompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LoadSlim2CompletedEventHandler>(ref this.LoadSlim2CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = (LoadSlim2CompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadSlim2CompletedEventHandler>(ref this.LoadSlim2CompletedEvent, updated, previous);
+                } while (current != previous);
             }
             remove {
-                LoadSlim2CompletedEventHandler handler = this.LoadSlim2CompletedEvent;
-                LoadSlim2CompletedEventHandler eventVar;
+                LoadSlim2CompletedEventHandler current = this.LoadSlim2CompletedEvent;
+                LoadSlim2CompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    LoadSlim2CompletedEventHandler handler2 = (LoadSlim2CompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<LoadSlim2CompletedEventHandler>(ref this.LoadSlim2CompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    LoadSlim2CompletedEventHandler updated = (LoadSlim2CompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<LoadSlim2CompletedEventHandler>(ref this.LoadSlim2CompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
 
@@ -269,22 +269,22 @@ namespace Welririx.Property.WebServices {
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             // Same lock-free compare-exchange pattern as the LoadCompleted accessors.
             add {
-                GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler eventVar;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    GetLastResultCompletedEventHandler handler2 = (GetLastResultCompletedEventHandler)Delegate.Combine(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
+                } while (current != previous);
             }
             remove {
-                GetLastResultCompletedEventHandler handler = this.GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler eventVar;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    eventVar = handler;
-                    GetLastResultCompletedEventHandler handler2 = (GetLastResultCompletedEventHandler)Delegate.Remove(eventVar, value);
-                    handler = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, handler2, eventVar);
-                } while (handler != eventVar);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange<GetLastResultCompletedEventHandler>(ref this.GetLastResultCompletedEvent, updated, previous);
+                } while (current != previous);
             }
         }
 

@@ -46,192 +46,192 @@ namespace Welririx.Property.WebServices {
         /// <remarks/>
         public event AddCompletedEventHandler AddCompleted {
             add {
-                AddCompletedEventHandler delegatecarg = this.addCompletedHandler;
-                AddCompletedEventHandler delegatelarg;
+                AddCompletedEventHandler current = this.addCompletedHandler;
+                AddCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    AddCompletedEventHandler delegatarg = ((AddCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    AddCompletedEventHandler updated = ((AddCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                AddCompletedEventHandler delegatecarg = this.addCompletedHandler;
-                AddCompletedEventHandler delegatelarg;
+                AddCompletedEventHandler current = this.addCompletedHandler;
+                AddCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    AddCompletedEventHandler delegatarg = ((AddCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    AddCompletedEventHandler updated = ((AddCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
         
         /// <remarks/>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler delegatecarg = this.updateCompletedHandler;
-                UpdateCompletedEventHandler delegatelarg;
+                UpdateCompletedEventHandler current = this.updateCompletedHandler;
+                UpdateCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    UpdateCompletedEventHandler delegatarg = ((UpdateCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                UpdateCompletedEventHandler delegatecarg = this.updateCompletedHandler;
-                UpdateCompletedEventHandler delegatelarg;
+                UpdateCompletedEventHandler current = this.updateCompletedHandler;
+                UpdateCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    UpdateCompletedEventHandler delegatarg = ((UpdateCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = ((UpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
         
         /// <remarks/>
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler delegatecarg = this.deleteCompletedHandler;
-                DeleteCompletedEventHandler delegatelarg;
+                DeleteCompletedEventHandler current = this.deleteCompletedHandler;
+                DeleteCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    DeleteCompletedEventHandler delegatarg = ((DeleteCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = ((DeleteCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                DeleteCompletedEventHandler delegatecarg = this.deleteCompletedHandler;
-                DeleteCompletedEventHandler delegatelarg;
+                DeleteCompletedEventHandler current = this.deleteCompletedHandler;
+                DeleteCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    DeleteCompletedEventHandler delegatarg = ((DeleteCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = ((DeleteCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
         
         /// <remarks/>
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler delegatecarg = this.loadByIDCompletedHandler;
-                LoadByIDCompletedEventHandler delegatelarg;
+                LoadByIDCompletedEventHandler current = this.loadByIDCompletedHandler;
+                LoadByIDCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    LoadByIDCompletedEventHandler delegatarg = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                LoadByIDCompletedEventHandler delegatecarg = this.loadByIDCompletedHandler;
-                LoadByIDCompletedEventHandler delegatelarg;
+                LoadByIDCompletedEventHandler current = this.loadByIDCompletedHandler;
+                LoadByIDCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    LoadByIDCompletedEventHandler delegatarg = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
         
         /// <remarks/>
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler delegatecarg = this.loadByID1CompletedHandler;
-                LoadByID1CompletedEventHandler delegatelarg;
+                LoadByID1CompletedEventHandler current = this.loadByID1CompletedHandler;
+                LoadByID1CompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    LoadByID1CompletedEventHandler delegatarg = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                LoadByID1CompletedEventHandler delegatecarg = this.loadByID1CompletedHandler;
-                LoadByID1CompletedEventHandler delegatelarg;
+                LoadByID1CompletedEventHandler current = this.loadByID1CompletedHandler;
+                LoadByID1CompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    LoadByID1CompletedEventHandler delegatarg = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
         
         /// <remarks/>
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler delegatecarg = this.loadByKeyCompletedHandler;
-                LoadByKeyCompletedEventHandler delegatelarg;
+                LoadByKeyCompletedEventHandler current = this.loadByKeyCompletedHandler;
+                LoadByKeyCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    LoadByKeyCompletedEventHandler delegatarg = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                LoadByKeyCompletedEventHandler delegatecarg = this.loadByKeyCompletedHandler;
-                LoadByKeyCompletedEventHandler delegatelarg;
+                LoadByKeyCompletedEventHandler current = this.loadByKeyCompletedHandler;
+                LoadByKeyCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    LoadByKeyCompletedEventHandler delegatarg = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
         
         /// <remarks/>
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler delegatecarg = this.loadByKey1CompletedHandler;
-                LoadByKey1CompletedEventHandler delegatelarg;
+                LoadByKey1CompletedEventHandler current = this.loadByKey1CompletedHandler;
+                LoadByKey1CompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    LoadByKey1CompletedEventHandler delegatarg = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                LoadByKey1CompletedEventHandler delegatecarg = this.loadByKey1CompletedHandler;
-                LoadByKey1CompletedEventHandler delegatelarg;
+                LoadByKey1CompletedEventHandler current = this.loadByKey1CompletedHandler;
+                LoadByKey1CompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    LoadByKey1CompletedEventHandler delegatarg = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
         
         /// <remarks/>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler delegatecarg = this.getLastResultCompletedHandler;
-                GetLastResultCompletedEventHandler delegatelarg;
+                GetLastResultCompletedEventHandler current = this.getLastResultCompletedHandler;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    GetLastResultCompletedEventHandler delegatarg = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                GetLastResultCompletedEventHandler delegatecarg = this.getLastResultCompletedHandler;
-                GetLastResultCompletedEventHandler delegatelarg;
+                GetLastResultCompletedEventHandler current = this.getLastResultCompletedHandler;
+                GetLastResultCompletedEventHandler previous;
                 do {
-                    delegatelarg = delegatecarg;
-                    GetLastResultCompletedEventHandler delegatarg = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(delegatelarg, value)));
-                    delegatecarg = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, delegatarg, delegatelarg);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedHandler, updated, previous);
                 }
-                while ((object.ReferenceEquals(delegatecarg, delegatelarg) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
         
@@ -269,8 +269,8 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             AddCompletedEventHandler handler = this.addCompletedHandler;
             if ((handler != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                handler(this, new AddCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,8 +308,8 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             UpdateCompletedEventHandler handler = this.updateCompletedHandler;
             if ((handler != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                handler(this, new UpdateCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,8 +347,8 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             DeleteCompletedEventHandler handler = this.deleteCompletedHandler;
             if ((handler != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                handler(this, new DeleteCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,8 +386,8 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             LoadByIDCompletedEventHandler handler = this.loadByIDCompletedHandler;
             if ((handler != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                handler(this, new LoadByIDCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new LoadByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,8 +431,8 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             LoadByID1CompletedEventHandler handler = this.loadByID1CompletedHandler;
             if ((handler != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                handler(this, new LoadByID1CompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new LoadByID1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,8 +470,8 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             LoadByKeyCompletedEventHandler handler = this.loadByKeyCompletedHandler;
             if ((handler != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                handler(this, new LoadByKeyCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new LoadByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,8 +515,8 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             LoadByKey1CompletedEventHandler handler = this.loadByKey1CompletedHandler;
             if ((handler != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                handler(this, new LoadByKey1CompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new LoadByKey1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,8 +550,8 @@ namespace Welririx.Property.WebServices {
             base.Validate();
             GetLastResultCompletedEventHandler handler = this.getLastResultCompletedHandler;
             if ((handler != null)) {
-                System.Web.Services.Protocols.InvokeCompletedEventArgs invokearg = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                handler(this, new GetLastResultCompletedEventArgs(invokearg.Results, invokearg.Error, invokearg.Cancelled, invokearg.UserState));
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                handler(this, new GetLastResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

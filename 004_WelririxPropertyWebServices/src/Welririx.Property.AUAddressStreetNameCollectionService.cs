@@ -84,7 +84,7 @@ namespace Welririx.Property.WebServices {
             this.Validate();
             // The operation name must match this method's name, since that is how the proxy finds
             // its SOAP attributes.
-            object[] results = (object[])Invoke("LoadPossibleMatchingStreetNames", (object[])new object[] { oBusinessObject, streetName });
+            object[] results = Invoke("LoadPossibleMatchingStreetNames", new object[] { oBusinessObject, streetName });
             // results[0] is always the return value, followed by each ref parameter in declaration
             // order. The collection therefore sits at index 1. The caller's variable is replaced
             // with the deserialized copy from the response, so changes to the old instance are not
@@ -138,7 +138,7 @@ namespace Welririx.Property.WebServices {
 		[return: XmlElementAttribute("Welririx.Property.AUAddressStreetNameCollection_Load_AllResult")]
         public WebServiceResult Load(ref AUAddressStreetNameCollection oBusinessObject) {
             this.Validate();
-            object[] results = (object[])Invoke("Load", (object[])new object[] { oBusinessObject });
+            object[] results = Invoke("Load", new object[] { oBusinessObject });
             // The caller's collection is overwritten with the one the service sent back. Any other
             // references to the old instance still see the pre-call state.
             oBusinessObject = ((AUAddressStreetNameCollection)(results[1]));
@@ -179,7 +179,7 @@ namespace Welririx.Property.WebServices {
         [return: XmlElementAttribute("Welririx.Property.AUAddressStreetNameCollection_UpdateResult")]
         public WebServiceResult Update(ref AUAddressStreetNameCollection oBusinessObject) {
             this.Validate();
-            object[] results = (object[])Invoke("Update", (object[])new object[] { oBusinessObject });
+            object[] results = Invoke("Update", new object[] { oBusinessObject });
             // Update returns the collection as the server left it after saving, and it replaces
             // the caller's reference. Read saved state from this variable, not from earlier
             // aliases of the object.
@@ -226,7 +226,7 @@ namespace Welririx.Property.WebServices {
             // Load overloads share one C# name, so Invoke can only tell them apart by the message
             // name. Renaming one side alone makes this call resolve to a different overload or to
             // none.
-            object[] results = (object[])Invoke("Load1", (object[])new object[] { oBusinessObject, search });
+            object[] results = Invoke("Load1", new object[] { oBusinessObject, search });
             oBusinessObject = ((AUAddressStreetNameCollection)(results[1]));
             return ((WebServiceResult)(results[0]));
         }
@@ -267,7 +267,7 @@ namespace Welririx.Property.WebServices {
             // "Load2" must match this overload's MessageName, and the array must list search
             // before order, as the signature does. The two are the same type, so swapping them
             // still serializes but sends the sort fields as the filter.
-            object[] results = (object[])Invoke("Load2", (object[])new object[] { oBusinessObject, search, order });
+            object[] results = Invoke("Load2", new object[] { oBusinessObject, search, order });
             oBusinessObject = ((AUAddressStreetNameCollection)(results[1]));
             return ((WebServiceResult)(results[0]));
         }
@@ -309,7 +309,7 @@ namespace Welririx.Property.WebServices {
             // The array order here is search, order, MaxRecords. The LoadSlim overloads place
             // MaxRecords before search, so keep each array in step with its own signature rather
             // than copying between families.
-            object[] results = (object[])Invoke("Load3", (object[])new object[] { oBusinessObject, search, order, MaxRecords });
+            object[] results = Invoke("Load3", new object[] { oBusinessObject, search, order, MaxRecords });
             oBusinessObject = ((AUAddressStreetNameCollection)(results[1]));
             return ((WebServiceResult)(results[0]));
         }
@@ -348,7 +348,7 @@ namespace Welririx.Property.WebServices {
             // columnsToReturn is sent first, ahead of the collection. The collection's index in
             // the response is still 1, because only the return value precedes ref parameters
             // there.
-            object[] results = (object[])Invoke("LoadSlim", (object[])new object[] { columnsToReturn, oSlimBusinessObject, search });
+            object[] results = Invoke("LoadSlim", new object[] { columnsToReturn, oSlimBusinessObject, search });
             oSlimBusinessObject = ((AUAddressStreetNameCollection)(results[1]));
             return ((WebServiceResult)(results[0]));
         }
@@ -389,7 +389,7 @@ namespace Welririx.Property.WebServices {
             // MaxRecords comes second-to-last here but third in Load3. The array must follow this
             // method's own parameter order, because arguments are matched to the wire message by
             // position.
-            object[] results = (object[])Invoke("LoadSlim1", (object[])new object[] { columnsToReturn, oSlimBusinessObject, MaxRecords, search });
+            object[] results = Invoke("LoadSlim1", new object[] { columnsToReturn, oSlimBusinessObject, MaxRecords, search });
             oSlimBusinessObject = ((AUAddressStreetNameCollection)(results[1]));
             return ((WebServiceResult)(results[0]));
         }
@@ -428,7 +428,7 @@ namespace Welririx.Property.WebServices {
             this.Validate();
             // "LoadSlim2" must match the MessageName above. The five arguments go in signature
             // order: columns, collection, MaxRecords, search, order.
-            object[] results = (object[])Invoke("LoadSlim2", (object[])new object[] { columnsToReturn, oSlimBusinessObject, MaxRecords, search, order });
+            object[] results = Invoke("LoadSlim2", new object[] { columnsToReturn, oSlimBusinessObject, MaxRecords, search, order });
             oSlimBusinessObject = ((AUAddressStreetNameCollection)(results[1]));
             return ((WebServiceResult)(results[0]));
         }

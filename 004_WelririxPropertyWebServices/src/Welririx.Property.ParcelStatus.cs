@@ -57,27 +57,27 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event AddCompletedEventHandler AddCompleted {
             add {
-                AddCompletedEventHandler AddCompleted2;
-                AddCompletedEventHandler AddCompleted = this.AddCompletedEvent;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler current = this.AddCompletedEvent;
                 do {
-                    AddCompleted2 = AddCompleted;
+                    previous = current;
                     // CompareExchange returns the value the field held before the swap. If that
                     // differs from the value the combine started from, the swap did not happen and
                     // the loop runs again. Delegate.Combine with a null first argument returns
                     // just the new handler, so the first subscriber needs no special case.
-                    AddCompleted = System.Threading.Interlocked.CompareExchange(ref this.AddCompletedEvent, ((AddCompletedEventHandler)(System.Delegate.Combine(AddCompleted2, value))), AddCompleted2);
-                } while (((object)AddCompleted != (object)AddCompleted2));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddCompletedEvent, ((AddCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
             remove {
-                AddCompletedEventHandler AddCompleted2;
-                AddCompletedEventHandler AddCompleted = this.AddCompletedEvent;
+                AddCompletedEventHandler previous;
+                AddCompletedEventHandler current = this.AddCompletedEvent;
                 do {
-                    AddCompleted2 = AddCompleted;
+                    previous = current;
                     // Delegate.Remove leaves the list unchanged when the handler was never added,
                     // so removing an unknown handler does nothing and raises no error. Removing
                     // the last handler sets the field back to null.
-                    AddCompleted = System.Threading.Interlocked.CompareExchange(ref this.AddCompletedEvent, ((AddCompletedEventHandler)(System.Delegate.Remove(AddCompleted2, value))), AddCompleted2);
-                } while (((object)AddCompleted != (object)AddCompleted2));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.AddCompletedEvent, ((AddCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
         }
         
@@ -87,20 +87,20 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler UpdateCompleted2;
-                UpdateCompletedEventHandler UpdateCompleted = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
                 do {
-                    UpdateCompleted2 = UpdateCompleted;
-                    UpdateCompleted = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, ((UpdateCompletedEventHandler)(System.Delegate.Combine(UpdateCompleted2, value))), UpdateCompleted2);
-                } while (((object)UpdateCompleted != (object)UpdateCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, ((UpdateCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
             remove {
-                UpdateCompletedEventHandler UpdateCompleted2;
-                UpdateCompletedEventHandler UpdateCompleted = this.UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
+                UpdateCompletedEventHandler current = this.UpdateCompletedEvent;
                 do {
-                    UpdateCompleted2 = UpdateCompleted;
-                    UpdateCompleted = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, ((UpdateCompletedEventHandler)(System.Delegate.Remove(UpdateCompleted2, value))), UpdateCompleted2);
-                } while (((object)UpdateCompleted != (object)UpdateCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.UpdateCompletedEvent, ((UpdateCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
         }
         
@@ -110,20 +110,20 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler DeleteCompleted2;
-                DeleteCompletedEventHandler DeleteCompleted = this.DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler current = this.DeleteCompletedEvent;
                 do {
-                    DeleteCompleted2 = DeleteCompleted;
-                    DeleteCompleted = System.Threading.Interlocked.CompareExchange(ref this.DeleteCompletedEvent, ((DeleteCompletedEventHandler)(System.Delegate.Combine(DeleteCompleted2, value))), DeleteCompleted2);
-                } while (((object)DeleteCompleted != (object)DeleteCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteCompletedEvent, ((DeleteCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
             remove {
-                DeleteCompletedEventHandler DeleteCompleted2;
-                DeleteCompletedEventHandler DeleteCompleted = this.DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
+                DeleteCompletedEventHandler current = this.DeleteCompletedEvent;
                 do {
-                    DeleteCompleted2 = DeleteCompleted;
-                    DeleteCompleted = System.Threading.Interlocked.CompareExchange(ref this.DeleteCompletedEvent, ((DeleteCompletedEventHandler)(System.Delegate.Remove(DeleteCompleted2, value))), DeleteCompleted2);
-                } while (((object)DeleteCompleted != (object)DeleteCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.DeleteCompletedEvent, ((DeleteCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
         }
         
@@ -133,20 +133,20 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler LoadByIDCompleted2;
-                LoadByIDCompletedEventHandler LoadByIDCompleted = this.LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler current = this.LoadByIDCompletedEvent;
                 do {
-                    LoadByIDCompleted2 = LoadByIDCompleted;
-                    LoadByIDCompleted = System.Threading.Interlocked.CompareExchange(ref this.LoadByIDCompletedEvent, ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(LoadByIDCompleted2, value))), LoadByIDCompleted2);
-                } while (((object)LoadByIDCompleted != (object)LoadByIDCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByIDCompletedEvent, ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
             remove {
-                LoadByIDCompletedEventHandler LoadByIDCompleted2;
-                LoadByIDCompletedEventHandler LoadByIDCompleted = this.LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
+                LoadByIDCompletedEventHandler current = this.LoadByIDCompletedEvent;
                 do {
-                    LoadByIDCompleted2 = LoadByIDCompleted;
-                    LoadByIDCompleted = System.Threading.Interlocked.CompareExchange(ref this.LoadByIDCompletedEvent, ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(LoadByIDCompleted2, value))), LoadByIDCompleted2);
-                } while (((object)LoadByIDCompleted != (object)LoadByIDCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByIDCompletedEvent, ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
         }
         
@@ -156,20 +156,20 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler LoadByID1Completed2;
-                LoadByID1CompletedEventHandler LoadByID1Completed = this.LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler current = this.LoadByID1CompletedEvent;
                 do {
-                    LoadByID1Completed2 = LoadByID1Completed;
-                    LoadByID1Completed = System.Threading.Interlocked.CompareExchange(ref this.LoadByID1CompletedEvent, ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(LoadByID1Completed2, value))), LoadByID1Completed2);
-                } while (((object)LoadByID1Completed != (object)LoadByID1Completed2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByID1CompletedEvent, ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
             remove {
-                LoadByID1CompletedEventHandler LoadByID1Completed2;
-                LoadByID1CompletedEventHandler LoadByID1Completed = this.LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
+                LoadByID1CompletedEventHandler current = this.LoadByID1CompletedEvent;
                 do {
-                    LoadByID1Completed2 = LoadByID1Completed;
-                    LoadByID1Completed = System.Threading.Interlocked.CompareExchange(ref this.LoadByID1CompletedEvent, ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(LoadByID1Completed2, value))), LoadByID1Completed2);
-                } while (((object)LoadByID1Completed != (object)LoadByID1Completed2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByID1CompletedEvent, ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
         }
         
@@ -179,20 +179,20 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler LoadByKeyCompleted2;
-                LoadByKeyCompletedEventHandler LoadByKeyCompleted = this.LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler current = this.LoadByKeyCompletedEvent;
                 do {
-                    LoadByKeyCompleted2 = LoadByKeyCompleted;
-                    LoadByKeyCompleted = System.Threading.Interlocked.CompareExchange(ref this.LoadByKeyCompletedEvent, ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(LoadByKeyCompleted2, value))), LoadByKeyCompleted2);
-                } while (((object)LoadByKeyCompleted != (object)LoadByKeyCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByKeyCompletedEvent, ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
             remove {
-                LoadByKeyCompletedEventHandler LoadByKeyCompleted2;
-                LoadByKeyCompletedEventHandler LoadByKeyCompleted = this.LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
+                LoadByKeyCompletedEventHandler current = this.LoadByKeyCompletedEvent;
                 do {
-                    LoadByKeyCompleted2 = LoadByKeyCompleted;
-                    LoadByKeyCompleted = System.Threading.Interlocked.CompareExchange(ref this.LoadByKeyCompletedEvent, ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(LoadByKeyCompleted2, value))), LoadByKeyCompleted2);
-                } while (((object)LoadByKeyCompleted != (object)LoadByKeyCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByKeyCompletedEvent, ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
         }
         
@@ -202,20 +202,20 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler LoadByKey1Completed2;
-                LoadByKey1CompletedEventHandler LoadByKey1Completed = this.LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler current = this.LoadByKey1CompletedEvent;
                 do {
-                    LoadByKey1Completed2 = LoadByKey1Completed;
-                    LoadByKey1Completed = System.Threading.Interlocked.CompareExchange(ref this.LoadByKey1CompletedEvent, ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(LoadByKey1Completed2, value))), LoadByKey1Completed2);
-                } while (((object)LoadByKey1Completed != (object)LoadByKey1Completed2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByKey1CompletedEvent, ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
             remove {
-                LoadByKey1CompletedEventHandler LoadByKey1Completed2;
-                LoadByKey1CompletedEventHandler LoadByKey1Completed = this.LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
+                LoadByKey1CompletedEventHandler current = this.LoadByKey1CompletedEvent;
                 do {
-                    LoadByKey1Completed2 = LoadByKey1Completed;
-                    LoadByKey1Completed = System.Threading.Interlocked.CompareExchange(ref this.LoadByKey1CompletedEvent, ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(LoadByKey1Completed2, value))), LoadByKey1Completed2);
-                } while (((object)LoadByKey1Completed != (object)LoadByKey1Completed2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.LoadByKey1CompletedEvent, ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
         }
         
@@ -225,20 +225,20 @@ namespace Welririx.Property.WebServices {
         /// </summary>
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler GetLastResultCompleted2;
-                GetLastResultCompletedEventHandler GetLastResultCompleted = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
                 do {
-                    GetLastResultCompleted2 = GetLastResultCompleted;
-                    GetLastResultCompleted = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(GetLastResultCompleted2, value))), GetLastResultCompleted2);
-                } while (((object)GetLastResultCompleted != (object)GetLastResultCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
             remove {
-                GetLastResultCompletedEventHandler GetLastResultCompleted2;
-                GetLastResultCompletedEventHandler GetLastResultCompleted = this.GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
+                GetLastResultCompletedEventHandler current = this.GetLastResultCompletedEvent;
                 do {
-                    GetLastResultCompleted2 = GetLastResultCompleted;
-                    GetLastResultCompleted = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(GetLastResultCompleted2, value))), GetLastResultCompleted2);
-                } while (((object)GetLastResultCompleted != (object)GetLastResultCompleted2));
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref this.GetLastResultCompletedEvent, ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(previous, value))), previous);
+                } while (((object)current != (object)previous));
             }
         }
         

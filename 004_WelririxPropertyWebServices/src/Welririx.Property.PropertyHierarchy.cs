@@ -75,39 +75,39 @@ namespace Welririx.Property.WebServices
             {
                 // The field is read once before the loop. Each retry then reuses the value
                 // CompareExchange returned, rather than reading the field again.
-                UpdateHierarchyLinkCompletedEventHandler UpdateHierarchyLinkCompletedCopy = UpdateHierarchyLinkCompletedEvent;
-                UpdateHierarchyLinkCompletedEventHandler UpdateHierarchyLinkCompletedOriginal;
+                UpdateHierarchyLinkCompletedEventHandler current = UpdateHierarchyLinkCompletedEvent;
+                UpdateHierarchyLinkCompletedEventHandler previous;
                 do
                 {
-                    UpdateHierarchyLinkCompletedOriginal = UpdateHierarchyLinkCompletedCopy;
+                    previous = current;
                     // Delegate.Combine returns a new delegate and never alters the one passed in.
                     // A thread that read the old list keeps a consistent snapshot. Combining with
-                    // a null original yields just the new handler.
-                    UpdateHierarchyLinkCompletedEventHandler UpdateHierarchyLinkCompletedHandler = (UpdateHierarchyLinkCompletedEventHandler)System.Delegate.Combine(UpdateHierarchyLinkCompletedOriginal, value);
+                    // a null previous yields just the new handler.
+                    UpdateHierarchyLinkCompletedEventHandler updated = (UpdateHierarchyLinkCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // CompareExchange stores the new list only if the field still holds the
                     // delegate read at the start of this pass. If another thread subscribed or
                     // unsubscribed in between, the swap is skipped, the fresh value is returned
                     // and the loop retries. Without the retry, one of two concurrent subscriptions
                     // could be silently lost.
-                    UpdateHierarchyLinkCompletedCopy = System.Threading.Interlocked.CompareExchange(ref UpdateHierarchyLinkCompletedEvent, UpdateHierarchyLinkCompletedHandler, UpdateHierarchyLinkCompletedOriginal);
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateHierarchyLinkCompletedEvent, updated, previous);
                 }
-                while ((object)UpdateHierarchyLinkCompletedCopy != (object)UpdateHierarchyLinkCompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                UpdateHierarchyLinkCompletedEventHandler UpdateHierarchyLinkCompletedCopy = UpdateHierarchyLinkCompletedEvent;
-                UpdateHierarchyLinkCompletedEventHandler UpdateHierarchyLinkCompletedOriginal;
+                UpdateHierarchyLinkCompletedEventHandler current = UpdateHierarchyLinkCompletedEvent;
+                UpdateHierarchyLinkCompletedEventHandler previous;
                 do
                 {
-                    UpdateHierarchyLinkCompletedOriginal = UpdateHierarchyLinkCompletedCopy;
+                    previous = current;
                     // Delegate.Remove removes the last matching occurrence of the handler. If the
                     // handler is not subscribed, the list comes back unchanged and the swap stores
                     // the same reference. Removing the only handler yields null, which turns off
                     // event raising in OnUpdateHierarchyLinkOperationCompleted.
-                    UpdateHierarchyLinkCompletedEventHandler UpdateHierarchyLinkCompletedHandler = (UpdateHierarchyLinkCompletedEventHandler)System.Delegate.Remove(UpdateHierarchyLinkCompletedOriginal, value);
-                    UpdateHierarchyLinkCompletedCopy = System.Threading.Interlocked.CompareExchange(ref UpdateHierarchyLinkCompletedEvent, UpdateHierarchyLinkCompletedHandler, UpdateHierarchyLinkCompletedOriginal);
+                    UpdateHierarchyLinkCompletedEventHandler updated = (UpdateHierarchyLinkCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateHierarchyLinkCompletedEvent, updated, previous);
                 }
-                while ((object)UpdateHierarchyLinkCompletedCopy != (object)UpdateHierarchyLinkCompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -116,27 +116,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                AddCompletedEventHandler AddCompletedCopy = AddCompletedEvent;
-                AddCompletedEventHandler AddCompletedOriginal;
+                AddCompletedEventHandler current = AddCompletedEvent;
+                AddCompletedEventHandler previous;
                 do
                 {
-                    AddCompletedOriginal = AddCompletedCopy;
-                    AddCompletedEventHandler AddCompletedHandler = (AddCompletedEventHandler)System.Delegate.Combine(AddCompletedOriginal, value);
-                    AddCompletedCopy = System.Threading.Interlocked.CompareExchange(ref AddCompletedEvent, AddCompletedHandler, AddCompletedOriginal);
+                    previous = current;
+                    AddCompletedEventHandler updated = (AddCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddCompletedEvent, updated, previous);
                 }
-                while ((object)AddCompletedCopy != (object)AddCompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                AddCompletedEventHandler AddCompletedCopy = AddCompletedEvent;
-                AddCompletedEventHandler AddCompletedOriginal;
+                AddCompletedEventHandler current = AddCompletedEvent;
+                AddCompletedEventHandler previous;
                 do
                 {
-                    AddCompletedOriginal = AddCompletedCopy;
-                    AddCompletedEventHandler AddCompletedHandler = (AddCompletedEventHandler)System.Delegate.Remove(AddCompletedOriginal, value);
-                    AddCompletedCopy = System.Threading.Interlocked.CompareExchange(ref AddCompletedEvent, AddCompletedHandler, AddCompletedOriginal);
+                    previous = current;
+                    AddCompletedEventHandler updated = (AddCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddCompletedEvent, updated, previous);
                 }
-                while ((object)AddCompletedCopy != (object)AddCompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -145,27 +145,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                UpdateCompletedEventHandler UpdateCompletedCopy = UpdateCompletedEvent;
-                UpdateCompletedEventHandler UpdateCompletedOriginal;
+                UpdateCompletedEventHandler current = UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do
                 {
-                    UpdateCompletedOriginal = UpdateCompletedCopy;
-                    UpdateCompletedEventHandler UpdateCompletedHandler = (UpdateCompletedEventHandler)System.Delegate.Combine(UpdateCompletedOriginal, value);
-                    UpdateCompletedCopy = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, UpdateCompletedHandler, UpdateCompletedOriginal);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, updated, previous);
                 }
-                while ((object)UpdateCompletedCopy != (object)UpdateCompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                UpdateCompletedEventHandler UpdateCompletedCopy = UpdateCompletedEvent;
-                UpdateCompletedEventHandler UpdateCompletedOriginal;
+                UpdateCompletedEventHandler current = UpdateCompletedEvent;
+                UpdateCompletedEventHandler previous;
                 do
                 {
-                    UpdateCompletedOriginal = UpdateCompletedCopy;
-                    UpdateCompletedEventHandler UpdateCompletedHandler = (UpdateCompletedEventHandler)System.Delegate.Remove(UpdateCompletedOriginal, value);
-                    UpdateCompletedCopy = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, UpdateCompletedHandler, UpdateCompletedOriginal);
+                    previous = current;
+                    UpdateCompletedEventHandler updated = (UpdateCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateCompletedEvent, updated, previous);
                 }
-                while ((object)UpdateCompletedCopy != (object)UpdateCompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -174,27 +174,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                DeleteCompletedEventHandler DeleteCompletedCopy = DeleteCompletedEvent;
-                DeleteCompletedEventHandler DeleteCompletedOriginal;
+                DeleteCompletedEventHandler current = DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
                 do
                 {
-                    DeleteCompletedOriginal = DeleteCompletedCopy;
-                    DeleteCompletedEventHandler DeleteCompletedHandler = (DeleteCompletedEventHandler)System.Delegate.Combine(DeleteCompletedOriginal, value);
-                    DeleteCompletedCopy = System.Threading.Interlocked.CompareExchange(ref DeleteCompletedEvent, DeleteCompletedHandler, DeleteCompletedOriginal);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = (DeleteCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref DeleteCompletedEvent, updated, previous);
                 }
-                while ((object)DeleteCompletedCopy != (object)DeleteCompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                DeleteCompletedEventHandler DeleteCompletedCopy = DeleteCompletedEvent;
-                DeleteCompletedEventHandler DeleteCompletedOriginal;
+                DeleteCompletedEventHandler current = DeleteCompletedEvent;
+                DeleteCompletedEventHandler previous;
                 do
                 {
-                    DeleteCompletedOriginal = DeleteCompletedCopy;
-                    DeleteCompletedEventHandler DeleteCompletedHandler = (DeleteCompletedEventHandler)System.Delegate.Remove(DeleteCompletedOriginal, value);
-                    DeleteCompletedCopy = System.Threading.Interlocked.CompareExchange(ref DeleteCompletedEvent, DeleteCompletedHandler, DeleteCompletedOriginal);
+                    previous = current;
+                    DeleteCompletedEventHandler updated = (DeleteCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref DeleteCompletedEvent, updated, previous);
                 }
-                while ((object)DeleteCompletedCopy != (object)DeleteCompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -203,27 +203,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                LoadByIDCompletedEventHandler LoadByIDCompletedCopy = LoadByIDCompletedEvent;
-                LoadByIDCompletedEventHandler LoadByIDCompletedOriginal;
+                LoadByIDCompletedEventHandler current = LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
                 do
                 {
-                    LoadByIDCompletedOriginal = LoadByIDCompletedCopy;
-                    LoadByIDCompletedEventHandler LoadByIDCompletedHandler = (LoadByIDCompletedEventHandler)System.Delegate.Combine(LoadByIDCompletedOriginal, value);
-                    LoadByIDCompletedCopy = System.Threading.Interlocked.CompareExchange(ref LoadByIDCompletedEvent, LoadByIDCompletedHandler, LoadByIDCompletedOriginal);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = (LoadByIDCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByIDCompletedEvent, updated, previous);
                 }
-                while ((object)LoadByIDCompletedCopy != (object)LoadByIDCompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadByIDCompletedEventHandler LoadByIDCompletedCopy = LoadByIDCompletedEvent;
-                LoadByIDCompletedEventHandler LoadByIDCompletedOriginal;
+                LoadByIDCompletedEventHandler current = LoadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler previous;
                 do
                 {
-                    LoadByIDCompletedOriginal = LoadByIDCompletedCopy;
-                    LoadByIDCompletedEventHandler LoadByIDCompletedHandler = (LoadByIDCompletedEventHandler)System.Delegate.Remove(LoadByIDCompletedOriginal, value);
-                    LoadByIDCompletedCopy = System.Threading.Interlocked.CompareExchange(ref LoadByIDCompletedEvent, LoadByIDCompletedHandler, LoadByIDCompletedOriginal);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated = (LoadByIDCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByIDCompletedEvent, updated, previous);
                 }
-                while ((object)LoadByIDCompletedCopy != (object)LoadByIDCompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -232,27 +232,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                LoadByID1CompletedEventHandler LoadByID1CompletedCopy = LoadByID1CompletedEvent;
-                LoadByID1CompletedEventHandler LoadByID1CompletedOriginal;
+                LoadByID1CompletedEventHandler current = LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
                 do
                 {
-                    LoadByID1CompletedOriginal = LoadByID1CompletedCopy;
-                    LoadByID1CompletedEventHandler LoadByID1CompletedHandler = (LoadByID1CompletedEventHandler)System.Delegate.Combine(LoadByID1CompletedOriginal, value);
-                    LoadByID1CompletedCopy = System.Threading.Interlocked.CompareExchange(ref LoadByID1CompletedEvent, LoadByID1CompletedHandler, LoadByID1CompletedOriginal);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = (LoadByID1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByID1CompletedEvent, updated, previous);
                 }
-                while ((object)LoadByID1CompletedCopy != (object)LoadByID1CompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadByID1CompletedEventHandler LoadByID1CompletedCopy = LoadByID1CompletedEvent;
-                LoadByID1CompletedEventHandler LoadByID1CompletedOriginal;
+                LoadByID1CompletedEventHandler current = LoadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler previous;
                 do
                 {
-                    LoadByID1CompletedOriginal = LoadByID1CompletedCopy;
-                    LoadByID1CompletedEventHandler LoadByID1CompletedHandler = (LoadByID1CompletedEventHandler)System.Delegate.Remove(LoadByID1CompletedOriginal, value);
-                    LoadByID1CompletedCopy = System.Threading.Interlocked.CompareExchange(ref LoadByID1CompletedEvent, LoadByID1CompletedHandler, LoadByID1CompletedOriginal);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated = (LoadByID1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByID1CompletedEvent, updated, previous);
                 }
-                while ((object)LoadByID1CompletedCopy != (object)LoadByID1CompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -261,27 +261,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedCopy = LoadByKeyCompletedEvent;
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedOriginal;
+                LoadByKeyCompletedEventHandler current = LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
                 do
                 {
-                    LoadByKeyCompletedOriginal = LoadByKeyCompletedCopy;
-                    LoadByKeyCompletedEventHandler LoadByKeyCompletedHandler = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(LoadByKeyCompletedOriginal, value);
-                    LoadByKeyCompletedCopy = System.Threading.Interlocked.CompareExchange(ref LoadByKeyCompletedEvent, LoadByKeyCompletedHandler, LoadByKeyCompletedOriginal);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = (LoadByKeyCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByKeyCompletedEvent, updated, previous);
                 }
-                while ((object)LoadByKeyCompletedCopy != (object)LoadByKeyCompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedCopy = LoadByKeyCompletedEvent;
-                LoadByKeyCompletedEventHandler LoadByKeyCompletedOriginal;
+                LoadByKeyCompletedEventHandler current = LoadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler previous;
                 do
                 {
-                    LoadByKeyCompletedOriginal = LoadByKeyCompletedCopy;
-                    LoadByKeyCompletedEventHandler LoadByKeyCompletedHandler = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(LoadByKeyCompletedOriginal, value);
-                    LoadByKeyCompletedCopy = System.Threading.Interlocked.CompareExchange(ref LoadByKeyCompletedEvent, LoadByKeyCompletedHandler, LoadByKeyCompletedOriginal);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated = (LoadByKeyCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByKeyCompletedEvent, updated, previous);
                 }
-                while ((object)LoadByKeyCompletedCopy != (object)LoadByKeyCompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -290,27 +290,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedCopy = LoadByKey1CompletedEvent;
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedOriginal;
+                LoadByKey1CompletedEventHandler current = LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
                 do
                 {
-                    LoadByKey1CompletedOriginal = LoadByKey1CompletedCopy;
-                    LoadByKey1CompletedEventHandler LoadByKey1CompletedHandler = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(LoadByKey1CompletedOriginal, value);
-                    LoadByKey1CompletedCopy = System.Threading.Interlocked.CompareExchange(ref LoadByKey1CompletedEvent, LoadByKey1CompletedHandler, LoadByKey1CompletedOriginal);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = (LoadByKey1CompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByKey1CompletedEvent, updated, previous);
                 }
-                while ((object)LoadByKey1CompletedCopy != (object)LoadByKey1CompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedCopy = LoadByKey1CompletedEvent;
-                LoadByKey1CompletedEventHandler LoadByKey1CompletedOriginal;
+                LoadByKey1CompletedEventHandler current = LoadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler previous;
                 do
                 {
-                    LoadByKey1CompletedOriginal = LoadByKey1CompletedCopy;
-                    LoadByKey1CompletedEventHandler LoadByKey1CompletedHandler = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(LoadByKey1CompletedOriginal, value);
-                    LoadByKey1CompletedCopy = System.Threading.Interlocked.CompareExchange(ref LoadByKey1CompletedEvent, LoadByKey1CompletedHandler, LoadByKey1CompletedOriginal);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated = (LoadByKey1CompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref LoadByKey1CompletedEvent, updated, previous);
                 }
-                while ((object)LoadByKey1CompletedCopy != (object)LoadByKey1CompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
@@ -319,27 +319,27 @@ namespace Welririx.Property.WebServices
         {
             add
             {
-                GetLastResultCompletedEventHandler GetLastResultCompletedCopy = GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler GetLastResultCompletedOriginal;
+                GetLastResultCompletedEventHandler current = GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do
                 {
-                    GetLastResultCompletedOriginal = GetLastResultCompletedCopy;
-                    GetLastResultCompletedEventHandler GetLastResultCompletedHandler = (GetLastResultCompletedEventHandler)System.Delegate.Combine(GetLastResultCompletedOriginal, value);
-                    GetLastResultCompletedCopy = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, GetLastResultCompletedHandler, GetLastResultCompletedOriginal);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, updated, previous);
                 }
-                while ((object)GetLastResultCompletedCopy != (object)GetLastResultCompletedOriginal);
+                while ((object)current != (object)previous);
             }
             remove
             {
-                GetLastResultCompletedEventHandler GetLastResultCompletedCopy = GetLastResultCompletedEvent;
-                GetLastResultCompletedEventHandler GetLastResultCompletedOriginal;
+                GetLastResultCompletedEventHandler current = GetLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler previous;
                 do
                 {
-                    GetLastResultCompletedOriginal = GetLastResultCompletedCopy;
-                    GetLastResultCompletedEventHandler GetLastResultCompletedHandler = (GetLastResultCompletedEventHandler)System.Delegate.Remove(GetLastResultCompletedOriginal, value);
-                    GetLastResultCompletedCopy = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, GetLastResultCompletedHandler, GetLastResultCompletedOriginal);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated = (GetLastResultCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetLastResultCompletedEvent, updated, previous);
                 }
-                while ((object)GetLastResultCompletedCopy != (object)GetLastResultCompletedOriginal);
+                while ((object)current != (object)previous);
             }
         }
 
