@@ -76,224 +76,224 @@ namespace Welririx.Core.AccessControl.WebServices {
         /// </summary>
         public event AddCompletedEventHandler AddCompleted {
             add {
-                AddCompletedEventHandler h;
-                AddCompletedEventHandler s;
-                h = this.addCompletedEvent;
+                AddCompletedEventHandler current;
+                AddCompletedEventHandler previous;
+                current = this.addCompletedEvent;
                 do {
-                    s = h;
-                    AddCompletedEventHandler v;
-                    v = ((AddCompletedEventHandler)(System.Delegate.Combine(s, value)));
+                    previous = current;
+                    AddCompletedEventHandler updated;
+                    updated = ((AddCompletedEventHandler)(System.Delegate.Combine(previous, value)));
                     // Lock-free subscribe: the combined delegate is stored only if the field still
-                    // holds the snapshot taken in s. If another thread changed the field in
+                    // holds the snapshot taken in previous. If another thread changed the field in
                     // between, CompareExchange returns that newer value and the loop retries
                     // against it, so no concurrent subscription is lost.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.addCompletedEvent, v, s);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                AddCompletedEventHandler h;
-                AddCompletedEventHandler s;
-                h = this.addCompletedEvent;
+                AddCompletedEventHandler current;
+                AddCompletedEventHandler previous;
+                current = this.addCompletedEvent;
                 do {
-                    s = h;
-                    AddCompletedEventHandler v;
-                    v = ((AddCompletedEventHandler)(System.Delegate.Remove(s, value)));
+                    previous = current;
+                    AddCompletedEventHandler updated;
+                    updated = ((AddCompletedEventHandler)(System.Delegate.Remove(previous, value)));
                     // Same retry loop as in add. Removing a handler that was never subscribed
                     // leaves the delegate unchanged, so the exchange succeeds on the first pass
                     // and nothing else happens.
-                    h = System.Threading.Interlocked.CompareExchange(ref this.addCompletedEvent, v, s);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
 
         public event UpdateCompletedEventHandler UpdateCompleted {
             add {
-                UpdateCompletedEventHandler h;
-                UpdateCompletedEventHandler s;
-                h = this.updateCompletedEvent;
+                UpdateCompletedEventHandler current;
+                UpdateCompletedEventHandler previous;
+                current = this.updateCompletedEvent;
                 do {
-                    s = h;
-                    UpdateCompletedEventHandler v;
-                    v = ((UpdateCompletedEventHandler)(System.Delegate.Combine(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedEvent, v, s);
+                    previous = current;
+                    UpdateCompletedEventHandler updated;
+                    updated = ((UpdateCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                UpdateCompletedEventHandler h;
-                UpdateCompletedEventHandler s;
-                h = this.updateCompletedEvent;
+                UpdateCompletedEventHandler current;
+                UpdateCompletedEventHandler previous;
+                current = this.updateCompletedEvent;
                 do {
-                    s = h;
-                    UpdateCompletedEventHandler v;
-                    v = ((UpdateCompletedEventHandler)(System.Delegate.Remove(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedEvent, v, s);
+                    previous = current;
+                    UpdateCompletedEventHandler updated;
+                    updated = ((UpdateCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
 
         public event DeleteCompletedEventHandler DeleteCompleted {
             add {
-                DeleteCompletedEventHandler h;
-                DeleteCompletedEventHandler s;
-                h = this.deleteCompletedEvent;
+                DeleteCompletedEventHandler current;
+                DeleteCompletedEventHandler previous;
+                current = this.deleteCompletedEvent;
                 do {
-                    s = h;
-                    DeleteCompletedEventHandler v;
-                    v = ((DeleteCompletedEventHandler)(System.Delegate.Combine(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedEvent, v, s);
+                    previous = current;
+                    DeleteCompletedEventHandler updated;
+                    updated = ((DeleteCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                DeleteCompletedEventHandler h;
-                DeleteCompletedEventHandler s;
-                h = this.deleteCompletedEvent;
+                DeleteCompletedEventHandler current;
+                DeleteCompletedEventHandler previous;
+                current = this.deleteCompletedEvent;
                 do {
-                    s = h;
-                    DeleteCompletedEventHandler v;
-                    v = ((DeleteCompletedEventHandler)(System.Delegate.Remove(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedEvent, v, s);
+                    previous = current;
+                    DeleteCompletedEventHandler updated;
+                    updated = ((DeleteCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
 
         public event LoadByIDCompletedEventHandler LoadByIDCompleted {
             add {
-                LoadByIDCompletedEventHandler h;
-                LoadByIDCompletedEventHandler s;
-                h = this.loadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler current;
+                LoadByIDCompletedEventHandler previous;
+                current = this.loadByIDCompletedEvent;
                 do {
-                    s = h;
-                    LoadByIDCompletedEventHandler v;
-                    v = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedEvent, v, s);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated;
+                    updated = ((LoadByIDCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                LoadByIDCompletedEventHandler h;
-                LoadByIDCompletedEventHandler s;
-                h = this.loadByIDCompletedEvent;
+                LoadByIDCompletedEventHandler current;
+                LoadByIDCompletedEventHandler previous;
+                current = this.loadByIDCompletedEvent;
                 do {
-                    s = h;
-                    LoadByIDCompletedEventHandler v;
-                    v = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedEvent, v, s);
+                    previous = current;
+                    LoadByIDCompletedEventHandler updated;
+                    updated = ((LoadByIDCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByIDCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
 
         public event LoadByID1CompletedEventHandler LoadByID1Completed {
             add {
-                LoadByID1CompletedEventHandler h;
-                LoadByID1CompletedEventHandler s;
-                h = this.loadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler current;
+                LoadByID1CompletedEventHandler previous;
+                current = this.loadByID1CompletedEvent;
                 do {
-                    s = h;
-                    LoadByID1CompletedEventHandler v;
-                    v = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedEvent, v, s);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated;
+                    updated = ((LoadByID1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                LoadByID1CompletedEventHandler h;
-                LoadByID1CompletedEventHandler s;
-                h = this.loadByID1CompletedEvent;
+                LoadByID1CompletedEventHandler current;
+                LoadByID1CompletedEventHandler previous;
+                current = this.loadByID1CompletedEvent;
                 do {
-                    s = h;
-                    LoadByID1CompletedEventHandler v;
-                    v = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedEvent, v, s);
+                    previous = current;
+                    LoadByID1CompletedEventHandler updated;
+                    updated = ((LoadByID1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByID1CompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
 
         public event LoadByKeyCompletedEventHandler LoadByKeyCompleted {
             add {
-                LoadByKeyCompletedEventHandler h;
-                LoadByKeyCompletedEventHandler s;
-                h = this.loadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler current;
+                LoadByKeyCompletedEventHandler previous;
+                current = this.loadByKeyCompletedEvent;
                 do {
-                    s = h;
-                    LoadByKeyCompletedEventHandler v;
-                    v = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedEvent, v, s);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated;
+                    updated = ((LoadByKeyCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                LoadByKeyCompletedEventHandler h;
-                LoadByKeyCompletedEventHandler s;
-                h = this.loadByKeyCompletedEvent;
+                LoadByKeyCompletedEventHandler current;
+                LoadByKeyCompletedEventHandler previous;
+                current = this.loadByKeyCompletedEvent;
                 do {
-                    s = h;
-                    LoadByKeyCompletedEventHandler v;
-                    v = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedEvent, v, s);
+                    previous = current;
+                    LoadByKeyCompletedEventHandler updated;
+                    updated = ((LoadByKeyCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByKeyCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
 
         public event LoadByKey1CompletedEventHandler LoadByKey1Completed {
             add {
-                LoadByKey1CompletedEventHandler h;
-                LoadByKey1CompletedEventHandler s;
-                h = this.loadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler current;
+                LoadByKey1CompletedEventHandler previous;
+                current = this.loadByKey1CompletedEvent;
                 do {
-                    s = h;
-                    LoadByKey1CompletedEventHandler v;
-                    v = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedEvent, v, s);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated;
+                    updated = ((LoadByKey1CompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                LoadByKey1CompletedEventHandler h;
-                LoadByKey1CompletedEventHandler s;
-                h = this.loadByKey1CompletedEvent;
+                LoadByKey1CompletedEventHandler current;
+                LoadByKey1CompletedEventHandler previous;
+                current = this.loadByKey1CompletedEvent;
                 do {
-                    s = h;
-                    LoadByKey1CompletedEventHandler v;
-                    v = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedEvent, v, s);
+                    previous = current;
+                    LoadByKey1CompletedEventHandler updated;
+                    updated = ((LoadByKey1CompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.loadByKey1CompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
 
         public event GetLastResultCompletedEventHandler GetLastResultCompleted {
             add {
-                GetLastResultCompletedEventHandler h;
-                GetLastResultCompletedEventHandler s;
-                h = this.getLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler current;
+                GetLastResultCompletedEventHandler previous;
+                current = this.getLastResultCompletedEvent;
                 do {
-                    s = h;
-                    GetLastResultCompletedEventHandler v;
-                    v = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedEvent, v, s);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated;
+                    updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Combine(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
             remove {
-                GetLastResultCompletedEventHandler h;
-                GetLastResultCompletedEventHandler s;
-                h = this.getLastResultCompletedEvent;
+                GetLastResultCompletedEventHandler current;
+                GetLastResultCompletedEventHandler previous;
+                current = this.getLastResultCompletedEvent;
                 do {
-                    s = h;
-                    GetLastResultCompletedEventHandler v;
-                    v = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(s, value)));
-                    h = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedEvent, v, s);
+                    previous = current;
+                    GetLastResultCompletedEventHandler updated;
+                    updated = ((GetLastResultCompletedEventHandler)(System.Delegate.Remove(previous, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getLastResultCompletedEvent, updated, previous);
                 }
-                while ((object.ReferenceEquals(h, s) != true));
+                while ((object.ReferenceEquals(current, previous) != true));
             }
         }
 
